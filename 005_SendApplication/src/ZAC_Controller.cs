@@ -1,0 +1,98 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Data.OleDb;
+using System.IO;
+using System.Management;
+using System.Windows.Forms;
+
+namespace Send_Application
+{
+    public partial class ZAC_Controller
+    {
+        /// <summary>
+        /// Rebuilds a scratch "template" folder under path, writes the built-in template file into
+        /// it, converts the built-in cipher data into zacFile, packs from the template file, then
+        /// deletes the folder.
+        /// </summary>
+        public void LoadZAC_FromResource(ref ZACFile zacFile, ENCODE_TYPE type, string path, PROJ_NAME project)
+        {
+            // 壓縮檔檔名
+            string zacFN = path + "\\template";
+            byte[] buffer = new byte[] { };
+            string tmp = "";
+            tmp = zacFN;
+
+            // A leftover folder from an earlier run is removed first, so the template file is
+            // written into an empty folder.
+            if (Directory.Exists(zacFN))
+            {
+                Directory.Delete(zacFN, true);
+            }
+
+            Directory.CreateDirectory(zacFN);
+
+
+            if (project == PROJ_NAME.PRIRIRO)
+            {
+                zacFN += "\\New File.GAB";
+            }
+            else
+            {
+                zacFN += "\\New File.ZAC";
+            }
+
+            buffer = Properties.Resources.English;
+
+            FileStream fs = new FileStream(zacFN, FileMode.Create);
+            fs.Write(buffer, 0, buffer.Length);
+            fs.Close();
+            fs = null;
+
+            // 1-1 轉成原本內容
+            LoadCipher8000_ToZACFile(zacFile.fullname, Properties.Resources.agx, ref zacFile, true);
+
+            // 1-2 包成zac
+            LoadZAC_ToZAC(zacFN, ref zacFile);
+
+            // tmp keeps the folder path because zacFN now names the file inside it.
+            if (Directory.Exists(tmp))
+            {
+                Directory.Delete(tmp, true);
+            }
+        }
+
+        /// <summary>
+        /// rawdata is cleared first, so it holds only this table's rows; the result is always true.
+        /// </summary>
+        bool QueryData_ToZAC(string fn, ref List<ZAC_Controller.ZAC_PACKAGE> rawdata)
+        {
+            bool ret = true;
+            rawdata.Clear();
+
+            dbinit(fn);
+
+            //SQL-Command
+            OleDbCommand cmd = new OleDbCommand();
+            cmd.Connection = cnn;
+            cmd.CommandType = CommandType.Text; //CommandType
+
+            cmd.CommandText = "SELECT * FROM ZAC;";
+
+            dbReader = cmd.ExecuteReader();
+            while (dbReader.Read())
+            {
+                ZAC_PACKAGE _z = new ZAC_PACKAGE();
+
+                string _name = dbReader["Name"].ToString();
+                // Content is cast directly to byte[], so a NULL Content cell throws.
+                byte[] _cont = (byte[])dbReader["Content"];
+                _z.Initialize(_name, _cont);
+                rawdata.Add(_z);
+            }
+
+            cmd = null;
+            dbRelease();
+            return ret;
+        }
+    }
+}
