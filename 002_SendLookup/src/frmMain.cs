@@ -169,7 +169,7 @@ namespace Send_Lookup
             if (first_run_pelrizo == true)
             {
                 cbxLanguage.Text = "português";
-                SetLangIndex(1);
+                SetLangIndex(cbxLanguage.SelectedIndex);
             }
             else
                 cbxLanguage.SelectedIndex = langSet;
@@ -321,13 +321,11 @@ namespace Send_Lookup
             string str = sr.ReadLine();
             while (str != null)
             {
-                if (str.Trim() != "")
-                    list.Add(str.Trim());
+                list.Add(str.Trim());
                 str = sr.ReadLine();
             }
             // Values are positional: port, baud rate, file path, paragraph flag, offset, length.
-            // Blank lines are dropped before counting, so a settings file with an empty file path
-            // has five values and is ignored as a whole.
+            // Blank lines are kept, so a settings file with an empty file path is still read.
             if (list.Count >= 6)
             {
                 cbxComport.Text = list[0];
@@ -750,7 +748,7 @@ namespace Send_Lookup
             }
 
             // Creating the Portuguese message file sets first_run_pelrizo, which makes Load
-            // select Portuguese and store index 1. Existing files are never replaced.
+            // select Portuguese and store its index. Existing files are never replaced.
             if (!File.Exists(m_msg + "português.message") && vender == PROJ_NAME.PRIRIRO)
             {
                 str = Resources.msg_pelrizo_português;
@@ -833,10 +831,10 @@ namespace Send_Lookup
         }
         private void cbxLanguage_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (File.Exists(m_lang + "\\" + cbxLanguage.Text + ".lng"))
+            if (File.Exists(m_lang + "\\" + cbxLanguage.Text + ".LNG"))
             {
                 //language path
-                StreamReader sr = new StreamReader(m_lang + "\\" + cbxLanguage.Text + ".lng", Encoding.UTF8);
+                StreamReader sr = new StreamReader(m_lang + "\\" + cbxLanguage.Text + ".LNG", Encoding.UTF8);
                 //store language file
                 String str = "";
 
@@ -1142,8 +1140,8 @@ namespace Send_Lookup
                             }
                             else
                                 counter++;
-                            if (state < 0) break;
                             if (counter >= 30) bgwRemote.ReportProgress(state = -2, msg[47]);
+                            if (state < 0) break;
                         }
                     }
                     //write vt

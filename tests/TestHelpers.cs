@@ -1,0 +1,114 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    static class Repo
+    {
+        public static readonly string Root = FindRoot();
+
+        static string FindRoot()
+        {
+            foreach (AssemblyMetadataAttribute a in typeof(Repo).Assembly.GetCustomAttributes(typeof(AssemblyMetadataAttribute), false))
+                if (a.Key == "RepoRoot") return Path.GetFullPath(a.Value);
+            throw new DirectoryNotFoundException("RepoRoot");
+        }
+
+        public static string TempFolder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "renratro-tests", Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+    }
+
+    /// <summary>The terminal stand-in (stubs/Terminal) on a port of its own, for one test.</summary>
+    sealed class Terminal : IDisposable
+    {
+        static int next = 40;
+        readonly Process process;
+        public readonly string Folder = Repo.TempFolder();
+        public readonly string Port;
+
+        public Terminal(string options = "")
+        {
+            Port = "/dev/ttyUSB" + Interlocked.Increment(ref next);
+            string devices = Path.Combine(Folder, "usb-devices");
+            Environment.SetEnvironmentVariable("TERMINAL_USB_DEVICES", devices);
+            ProcessStartInfo psi = new ProcessStartInfo("python3",
+                "\"" + Path.Combine(Repo.Root, "stubs", "Terminal", "terminal.py") + "\" --dir \"" + Folder + "\" --port " + Port + " " + options);
+            psi.UseShellExecute = false;
+            psi.RedirectStandardOutput = true;
+            psi.EnvironmentVariables["TERMINAL_USB_DEVICES"] = devices;
+            process = Process.Start(psi);
+            Assert.Equal(Port, process.StandardOutput.ReadLine());
+        }
+
+        public byte[] Memory(string name) { return File.ReadAllBytes(Path.Combine(Folder, name)); }
+
+        public void Dispose()
+        {
+            Process.Start("kill", process.Id.ToString()).WaitForExit();
+            process.WaitForExit(5000);
+        }
+    }
+
+    static class Ui
+    {
+        static readonly System.Collections.Concurrent.BlockingCollection<Action> work = new System.Collections.Concurrent.BlockingCollection<Action>();
+
+        static Ui()
+        {
+            // Mono's Windows Forms keeps to the thread that first used it, so every window of the
+            // test run lives on this one thread, as in a Windows Forms program.
+            Thread thread = new Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) a(); });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+        }
+
+        /// <summary>Runs a test body on the user-interface thread.</summary>
+        public static void Run(Action body)
+        {
+            Exception error = null;
+            ManualResetEvent done = new ManualResetEvent(false);
+            work.Add(() =>
+            {
+                try { body(); }
+                catch (Exception e) { error = e; }
+                done.Set();
+            });
+            done.WaitOne();
+            if (error != null) throw new Exception("Test failed on the UI thread", error);
+        }
+
+        public static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        public static object Call(object owner, string name, params object[] args)
+        {
+            return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(owner, args);
+        }
+
+        /// <summary>Processes window messages until the condition holds.</summary>
+        public static void WaitFor(Func<bool> condition, int timeoutMs = 30000, Func<string> state = null)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                Assert.True(watch.ElapsedMilliseconds < timeoutMs, "timed out " + (state == null ? "" : state()));
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+    }
+}
