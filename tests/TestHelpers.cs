@@ -111,4 +111,33 @@ namespace Tests
             }
         }
     }
+
+    static class Deep
+    {
+        /// <summary>Asserts that two values hold the same data, field by field; the paths in skip
+        /// (such as "fullname") are left out.</summary>
+        public static void Equal(object expected, object actual, params string[] skip)
+        {
+            Compare(expected, actual, "", skip);
+        }
+
+        static void Compare(object expected, object actual, string path, string[] skip)
+        {
+            if (Array.IndexOf(skip, path.TrimStart('.')) >= 0) return;
+            if (expected == null || actual == null || expected is string || expected.GetType().IsPrimitive || expected.GetType().IsEnum)
+            {
+                Assert.True(Equals(expected, actual), path + ": expected " + expected + ", got " + actual);
+                return;
+            }
+            if (expected is System.Collections.IList)
+            {
+                System.Collections.IList a = (System.Collections.IList)expected, b = (System.Collections.IList)actual;
+                Assert.True(a.Count == b.Count, path + ": expected " + a.Count + " entries, got " + b.Count);
+                for (int i = 0; i < a.Count; i++) Compare(a[i], b[i], path + "[" + i + "]", skip);
+                return;
+            }
+            foreach (FieldInfo f in expected.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
+                Compare(f.GetValue(expected), f.GetValue(actual), path + "." + f.Name, skip);
+        }
+    }
 }

@@ -1,4 +1,4 @@
-namespace Receive_Application
+namespace RenraTro
 {
     using System;
     using System.Collections.Generic;
@@ -6,14 +6,14 @@ namespace Receive_Application
     using System.IO;
     using System.Text;
 
-    public partial class ZAC_Controller
+    public partial class ZAC
     {
         /// <summary>
         /// Builds the whole setup as an ordered list of named byte sections and hands it to
         /// AddData_ToZAC. Returns false only when the settings file cannot be opened; a missing
         /// file is created first.
         /// </summary>
-        private bool SaveZAC_ToFile(ZACFile zacFile)
+        public bool SaveZAC_ToFile(ZACFile zacFile)
         {
             List<ZAC_PACKAGE> zac_package = new List<ZAC_PACKAGE>();
             ZAC_PACKAGE zac_data = default(ZAC_PACKAGE);
@@ -241,7 +241,7 @@ namespace Receive_Application
             // below only overwrites selected bits and bytes. Anything not set here keeps its value
             // from the resource, and the resource must hold at least 250 bytes or Array.Copy
             // throws.
-            byte[] buffer3 = Receive_Application.Properties.Resources.newSetting;
+            byte[] buffer3 = Properties.Resources.newSetting;
             byte[] buffer4 = new byte[250];
             memset(ref buffer4, 0, 0, buffer4.Length);
             Array.Copy(buffer3, 0, buffer4, 0, buffer4.Length);
@@ -269,9 +269,8 @@ namespace Receive_Application
             Change_Bit(ref buffer4, 5, 4, zacFile.ccd.code39.FullCode39_Enable);
             Change_Bit(ref buffer4, 5, 5, zacFile.ccd.code39.ITPRConversion);
             Change_Bit(ref buffer4, 5, 6, zacFile.ccd.code39.ITPR_TransmitAChar);
-            // Bit 7 of byte 5 is set from CheckDigitVerification, the same value that is written
-            // to bit 2.
-            Change_Bit(ref buffer4, 5, 7, zacFile.ccd.code39.CheckDigitVerification);
+            // Bit 7 of byte 5 holds Concatenation, where LoadZAC_ToZAC reads it back.
+            Change_Bit(ref buffer4, 5, 7, zacFile.ccd.code39.ConcatenationEnable);
             buffer4[6] = zacFile.ccd.code39.Min;
             buffer4[7] = zacFile.ccd.code39.Max;
             Change_Bit(ref buffer4, 8, 0, zacFile.ccd.codabar.Enable);

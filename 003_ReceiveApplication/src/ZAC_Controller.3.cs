@@ -1,8 +1,8 @@
 using System;
 
-namespace Receive_Application
+namespace RenraTro
 {
-    public partial class ZAC_Controller
+    public partial class ZAC
     {
         /// <summary>
         /// Maps the character-set code stored in a controller's configuration image to a display
@@ -26,7 +26,7 @@ namespace Receive_Application
                     language = "język polski (ISO-8859-2)";
                     break;
                 case 3:
-                    language = "português (ISO-8859-1)";
+                    language = "Português (ISO-8859-1)";
                     break;
                 case 4:
                     language = "русский (ISO-8859-5)";

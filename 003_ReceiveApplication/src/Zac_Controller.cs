@@ -1,4 +1,4 @@
-namespace Receive_Application
+namespace RenraTro
 {
     using System;
     using System.Data;
@@ -9,7 +9,7 @@ namespace Receive_Application
 
     using System.IO;
 
-    public partial class ZAC_Controller
+    public partial class ZAC
     {
         /// <summary>
         /// Inserts a row named symbol only when none exists; it never overwrites existing content.
@@ -101,7 +101,7 @@ namespace Receive_Application
 
         private void CreateZAC_File(string dbFullPath)
         {
-            Byte[] m_resource = Receive_Application.Properties.Resources.source;
+            Byte[] m_resource = Properties.Resources.source;
             // CreateNew throws if the file already exists, so an existing database is never
             // replaced.
             FileStream MyFile = new FileStream(dbFullPath, System.IO.FileMode.CreateNew);

@@ -1,6 +1,6 @@
-namespace Send_Application
+namespace RenraTro
 {
-    public partial class ZAC_Controller
+    public partial class ZAC
     {
         #region From SendSetting
         /// <summary>

@@ -5,9 +5,9 @@ using System.IO;
 using System.Management;
 using System.Windows.Forms;
 
-namespace Send_Application
+namespace RenraTro
 {
-    public partial class ZAC_Controller
+    public partial class ZAC
     {
         /// <summary>
         /// Rebuilds a scratch "template" folder under path, writes the built-in template file into
@@ -51,8 +51,10 @@ namespace Send_Application
             // 1-1 轉成原本內容
             LoadCipher8000_ToZACFile(zacFile.fullname, Properties.Resources.agx, ref zacFile, true);
 
-            // 1-2 包成zac
+            // 1-2 包成zac; the coding the caller chose stays, whatever the template's is.
+            string lang = zacFile.lang;
             LoadZAC_ToZAC(zacFN, ref zacFile);
+            if (lang != null) zacFile.lang = lang;
 
             // tmp keeps the folder path because zacFN now names the file inside it.
             if (Directory.Exists(tmp))
@@ -64,7 +66,7 @@ namespace Send_Application
         /// <summary>
         /// rawdata is cleared first, so it holds only this table's rows; the result is always true.
         /// </summary>
-        bool QueryData_ToZAC(string fn, ref List<ZAC_Controller.ZAC_PACKAGE> rawdata)
+        bool QueryData_ToZAC(string fn, ref List<ZAC_PACKAGE> rawdata)
         {
             bool ret = true;
             rawdata.Clear();

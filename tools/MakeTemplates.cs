@@ -1,0 +1,110 @@
+// Makes the data files of the application-file class (004_RenraTro/resources) and settings.dat,
+// with the class itself. Build and run under Mono from the repository root:
+//   mcs tools/MakeTemplates.cs 004_RenraTro/src/ZAC*.cs 003_ReceiveApplication/src/*ZAC_Controller*.cs \
+//     003_ReceiveApplication/src/Zac_Controller.cs 005_SendApplication/src/ZAC_Controller*.cs \
+//     stubs/OleDb/OleDb.cs -r:Mono.Data.Sqlite -r:System.Data -r:System.Management -out:/tmp/MakeTemplates.exe
+//   mono /tmp/MakeTemplates.exe
+// source.gab   an empty application file: table ZAC(Name, Content) with a row for each package
+// newSetting   the 250-byte CCD/Laser block that the saver starts from (no bit set)
+// agx.agx      the default terminal image: the 31 prompt groups with their default English texts
+// English.gab  the template of a new application: the default image as an application file
+// settings.dat the programs' settings: table SETTINGS(Name, Content)
+using System;
+using System.IO;
+using System.Text;
+using Mono.Data.Sqlite;
+using RenraTro;
+
+namespace RenraTro.Properties
+{
+    static class Resources
+    {
+        public static byte[] source { get { return File.ReadAllBytes("004_RenraTro/resources/source.gab"); } }
+        public static byte[] newSetting { get { return File.ReadAllBytes("004_RenraTro/resources/newSetting.bin"); } }
+        public static byte[] English { get { return File.ReadAllBytes("004_RenraTro/resources/English.gab"); } }
+        public static byte[] agx { get { return File.ReadAllBytes("004_RenraTro/resources/agx.agx"); } }
+    }
+}
+
+static class MakeTemplates
+{
+    static readonly string[][] Prompts =
+    {
+        new[] { "1.Collect Data", "2.Upload Data", "3.Utilities" },
+        new[] { "Yes", "No", "Please wait...", "Done", "Error", "Password:", "Wrong password", "Memory full", "Battery low", "Press any key", "Cancel", "OK" },
+        new[] { "Upload", "Connecting...", "Sending...", "Upload OK", "Upload failed" },
+        new[] { "1.Settings", "2.Delete Data", "3.Memory/Power", "4.Upload Port", "5.Download Port", "6.Baud Rate", "7.Set Password", "8.Load Lookup" },
+        new[] { "1.Data Deletion", "2.Entry Option", "3.Key Click", "4.Good Read", "5.Warning Beep", "6.Backlight", "7.LCD Stay", "8.Cursor Mode", "9.Date/Time" },
+        new[] { "Delete Data", "1.All Records", "2.Last Record", "3.Cancel" },
+        new[] { "Memory/Power", "Free memory:", "Used memory:", "Battery:" },
+        new[] { "Load Lookup", "1.Lookup 1", "2.Lookup 2", "3.Lookup 3", "Loading...", "Load OK", "Load failed" },
+        new[] { "Upload Port", "1.RS232", "2.USB VCOM", "3.Cradle", "4.Modem", "5.Bluetooth" },
+        new[] { "Download Port", "1.RS232", "2.USB VCOM", "3.Cradle", "4.Modem", "5.Bluetooth" },
+        new[] { "1.115200", "2.57600", "3.38400", "4.19200", "5.9600" },
+        new[] { "Backlight", "1.On", "2.Off", "3.Auto" },
+        new[] { "Data Deletion", "1.Allowed", "2.Not allowed", "3.Password", "4.Confirm" },
+        new[] { "Entry Option", "1.Barcode", "2.Keypad", "3.Both", "4.Auto Enter", "5.Manual Enter" },
+        new[] { "View Settings", "Version:", "Serial No:", "Memory:", "Records:", "Lookup 1:", "Lookup 2:", "Lookup 3:" },
+        new[] { "Mobile Settings", "Mobile Link", "1.Phone Number", "2.Dial Mode" },
+        new[] { "Modem", "1.Dial", "2.Hang up", "3.Speed" },
+        new[] { "Confirm", "Are you sure?", "1.Yes", "2.No" },
+        new[] { "System fault", "Restart", "Call service" },
+        new[] { "Save Record", "1.Save", "2.Discard", "Saved", "Not saved" },
+        new[] { "Delete Record", "1.Delete", "2.Keep", "Deleted", "Not deleted" },
+        new[] { "Auto Delete", "1.On", "2.Off" },
+        new[] { "Set Password", "New password:" },
+        new[] { "Connection", "Connecting...", "Connected", "Disconnected" },
+        new[] { "Modem", "Dialing...", "No carrier" },
+        new[] { "Phone number", "is not valid", "Check number", "Try again" },
+        new[] { "Invalid data", "Data too short", "Data too long", "Out of range", "Press any key", "Not allowed" },
+        new[] { "Data matched", "No match" },
+        new[] { "Lookup error", "File not found", "Bad record", "Too many fields", "Field too long", "Memory full", "Wrong format", "Checksum error", "Timeout", "Cancelled", "Try again" },
+        new[] { "Date:", "Time:", "Record:", "8.System Info", "Total:", "Free:", "Version", "Please wait" },
+        new[] { "Cursor Mode", "1.Block", "2.Underline" },
+    };
+
+    static void Main()
+    {
+        const string dir = "004_RenraTro/resources/";
+        Directory.CreateDirectory(dir);
+        File.WriteAllBytes(dir + "newSetting.bin", new byte[250]);
+        Database(dir + "source.gab", "CREATE TABLE ZAC (Name TEXT, Content BLOB)", "ZAC",
+            "StartUp", "Prompt", "Initial", "Function_Key", "Security", "DataFile", "Symbology", "CCD/Laser", "2D Engine",
+            "Menu01", "Menu02", "Menu03", "Menu04", "Menu05", "Menu06", "Menu07", "Menu08", "Menu09", "Menu10",
+            "LookUp01", "LookUp02", "LookUp03",
+            "Form01", "Form02", "Form03", "Form04", "Form05", "Form06", "Form07", "Form08", "Form09", "Form10");
+        Database("004_RenraTro/settings.dat", "CREATE TABLE SETTINGS (Name TEXT, Content BLOB)", "SETTINGS");
+
+        ZAC zac = new ZAC();
+        ZAC.ZACFile zacFile = new ZAC.ZACFile();
+        zacFile.Initialize("agx.agx");
+        zacFile.lang = "English";
+        for (int i = 0; i < Prompts.Length; i++)
+            foreach (string text in Prompts[i])
+            {
+                byte[] row = new byte[16];
+                Encoding.ASCII.GetBytes(text).CopyTo(row, 0);
+                zacFile.startup.prompt[i].data.Add(row);
+            }
+        File.WriteAllBytes(dir + "agx.agx", zac.SaveZACFile_ToCipher8000(zacFile));
+        if (File.Exists(dir + "English.gab")) File.Delete(dir + "English.gab");
+        zac.SaveUploadPackage_ToFile(dir + "English.gab", RenraTro.Properties.Resources.agx);
+    }
+
+    static void Database(string fn, string create, string table, params string[] rows)
+    {
+        if (File.Exists(fn)) File.Delete(fn);
+        using (SqliteConnection c = new SqliteConnection("Data Source=" + fn))
+        {
+            c.Open();
+            new SqliteCommand(create, c).ExecuteNonQuery();
+            foreach (string name in rows)
+            {
+                SqliteCommand insert = new SqliteCommand("INSERT INTO " + table + " (Name, Content) VALUES (@name, @content)", c);
+                insert.Parameters.AddWithValue("@name", name);
+                insert.Parameters.AddWithValue("@content", new byte[0]);
+                insert.ExecuteNonQuery();
+            }
+        }
+    }
+}
