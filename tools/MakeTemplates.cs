@@ -1,8 +1,8 @@
 // Makes the data files of the application-file class (004_RenraTro/resources) and settings.dat,
 // with the class itself. Build and run under Mono from the repository root:
-//   mcs tools/MakeTemplates.cs 004_RenraTro/src/ZAC*.cs 003_ReceiveApplication/src/*ZAC_Controller*.cs \
+//   mcs tools/MakeTemplates.cs 004_RenraTro/src/ZAC.cs 004_RenraTro/src/ZAC.Model.cs 004_RenraTro/src/ZAC.Image.cs 003_ReceiveApplication/src/*ZAC_Controller*.cs \
 //     003_ReceiveApplication/src/Zac_Controller.cs 005_SendApplication/src/ZAC_Controller*.cs \
-//     stubs/OleDb/OleDb.cs -r:Mono.Data.Sqlite -r:System.Data -r:System.Management -out:/tmp/MakeTemplates.exe
+//     stubs/OleDb/OleDb.cs -r:Mono.Data.Sqlite -r:System.Data -r:System.Management -r:System.Windows.Forms -out:/tmp/MakeTemplates.exe
 //   mono /tmp/MakeTemplates.exe
 // source.gab   an empty application file: table ZAC(Name, Content) with a row for each package
 // newSetting   the 250-byte CCD/Laser block that the saver starts from (no bit set)
@@ -14,6 +14,14 @@ using System.IO;
 using System.Text;
 using Mono.Data.Sqlite;
 using RenraTro;
+
+namespace RenraTro
+{
+    static class frmMain
+    {
+        public static string[] Message = new string[0];
+    }
+}
 
 namespace RenraTro.Properties
 {
@@ -79,6 +87,7 @@ static class MakeTemplates
         ZAC.ZACFile zacFile = new ZAC.ZACFile();
         zacFile.Initialize("agx.agx");
         zacFile.lang = "English";
+        Defaults(ref zacFile);
         for (int i = 0; i < Prompts.Length; i++)
             foreach (string text in Prompts[i])
             {
@@ -89,6 +98,86 @@ static class MakeTemplates
         File.WriteAllBytes(dir + "agx.agx", zac.SaveZACFile_ToCipher8000(zacFile));
         if (File.Exists(dir + "English.gab")) File.Delete(dir + "English.gab");
         zac.SaveUploadPackage_ToFile(dir + "English.gab", RenraTro.Properties.Resources.agx);
+    }
+
+    /// <summary>The settings a new application starts from: the values the editor's pages show
+    /// before anything is loaded (StartUp_Initialize, Initial_Initialize, CCD_Initialize,
+    /// Reader2D_Initialize, Lookup_Initialize, Form_Initialize).</summary>
+    static void Defaults(ref ZAC.ZACFile zacFile)
+    {
+        zacFile.startup.data_delimiter[0] = 44;
+        zacFile.initial.Entry_Options = 1;
+        zacFile.initial.Stay_LCD_ms = 6;
+        zacFile.initial.Key_Click = 2;
+        zacFile.initial.Backlight_Idle = 2;
+        zacFile.initial.Warning_Beep = 2;
+        zacFile.initial.Good_Read = 1;
+        zacFile.ccd.Scan_Mode = 4;
+        zacFile.ccd.TimeOut = 3;
+        zacFile.ccd.msi.MSI_Flag = 131;
+        zacFile.ccd.codabar.STSP = 6;
+        zacFile.ccd.telepen.Mode = true;
+        for (int i = 0; i < zacFile.lookup.Length; i++) zacFile.lookup[i].delimiter = 44;
+        for (int i = 0; i < zacFile.form.Length; i++) zacFile.form[i].next = 1;
+        zacFile._2d.UE.EAN8_Enable.value = 1;
+        zacFile._2d.UE.EAN13_Enable.value = 1;
+        zacFile._2d.UE.UPCA_Enable.value = 1;
+        zacFile._2d.UE.UPCE_Enable.value = 1;
+        zacFile._2d.UE.UPCE1_Enable.value = 1;
+        zacFile._2d.UE.UPCA_SendCheckDigit.value = 1;
+        zacFile._2d.UE.UPCE_SendCheckDigit.value = 1;
+        zacFile._2d.UE.UPCE1_SendCheckDigit.value = 1;
+        zacFile._2d.UE.UPCA_Preamble.value = 1;
+        zacFile._2d.UE.UPCE_Preamble.value = 1;
+        zacFile._2d.UE.UPCE1_Preamble.value = 1;
+        zacFile._2d.UE.Bookland_EAN.value = 1;
+        zacFile._2d.UE.UCC_Coupon_Extended.value = 1;
+        zacFile._2d.UE.Coupon_Report.value = 1;
+        zacFile._2d.Code128.Enable.value = 1;
+        zacFile._2d.Code128.GS1_128.value = 1;
+        zacFile._2d.Code128.ISBT.value = 1;
+        zacFile._2d.Code128.ISBT_Concatenation.value = 1;
+        zacFile._2d.Code128.Check_ISBT_Table.value = 1;
+        zacFile._2d.Code39.Enable.value = 1;
+        zacFile._2d.Code39.Trioptic.value = 1;
+        zacFile._2d.Code39.Full_ASCII.value = 1;
+        zacFile._2d.Code39.Min.value = 2;
+        zacFile._2d.Code39.Max.value = 55;
+        zacFile._2d.Code93.Enable.value = 1;
+        zacFile._2d.Code93.Min.value = 4;
+        zacFile._2d.Code93.Max.value = 55;
+        zacFile._2d.Code11.Enable.value = 1;
+        zacFile._2d.Code11.Min.value = 4;
+        zacFile._2d.Code11.Max.value = 55;
+        zacFile._2d.Interleaved25.Enable.value = 1;
+        zacFile._2d.Interleaved25.Min.value = 14;
+        zacFile._2d.Discrete25.Enable.value = 1;
+        zacFile._2d.Discrete25.Min.value = 12;
+        zacFile._2d.Codabar.Enable.value = 1;
+        zacFile._2d.Codabar.Min.value = 5;
+        zacFile._2d.Codabar.Max.value = 55;
+        zacFile._2d.MSI.Enable.value = 1;
+        zacFile._2d.MSI.CheckDigitAlgorithm.value = 1;
+        zacFile._2d.MSI.Min.value = 4;
+        zacFile._2d.MSI.Max.value = 55;
+        zacFile._2d.Matrix25.Min.value = 14;
+        zacFile._2d.Postal.US_Postnet.value = 1;
+        zacFile._2d.Postal.US_Planet.value = 1;
+        zacFile._2d.Postal.US_SendCheckDigit.value = 1;
+        zacFile._2d.Postal.UK_Postal.value = 1;
+        zacFile._2d.Postal.UK_SendCheckDigit.value = 1;
+        zacFile._2d.Postal.Japan_Postal.value = 1;
+        zacFile._2d.Postal.Australia_Post.value = 1;
+        zacFile._2d.Postal.Netherlands_KIX_Code.value = 1;
+        zacFile._2d.GS1.Enable.value = 1;
+        zacFile._2d.GS1.Limited.value = 1;
+        zacFile._2d.PDF417.Enable.value = 1;
+        zacFile._2d.PDF417.MicroPDF417.value = 1;
+        zacFile._2d.DataMatrix.Enable.value = 1;
+        zacFile._2d.QR.Enable.value = 1;
+        zacFile._2d.QR.MicroQR.value = 1;
+        zacFile._2d.Aztec.Enable.value = 1;
+        zacFile._2d.Maxicode.Enable.value = 1;
     }
 
     static void Database(string fn, string create, string table, params string[] rows)

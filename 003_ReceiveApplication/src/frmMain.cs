@@ -25,7 +25,7 @@ namespace Receive_Application
         /// </summary>
         public static List<Language._LangInfo> lang = new List<Language._LangInfo>();    //語言檔用的List
         public static List<string> langArray = new List<string>();    //語言檔用的List
-        private ZAC_Controller zac = new ZAC_Controller();
+        private RenraTro.ZAC zac = new RenraTro.ZAC();
 
 
         private enum PROJ_NAME

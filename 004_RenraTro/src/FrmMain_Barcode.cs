@@ -1,4 +1,3 @@
-using ElviNor.CalverioVHMApp;
 using System;
 using System.Windows.Forms;
 
@@ -41,23 +40,23 @@ namespace RenraTro
             switch (checkBox.Name)
             {
                 case "chkLEAN8_Enable":
-                    this.zacFile.ccd.ean.EAN8_Enable = checkBox.Checked;
-                    this.zacFile.symbology.Ean8.Enable = ((byte)(checkBox.Checked ? 1 : 0));
+                    zacFile.ccd.ean.EAN8_Enable = checkBox.Checked;
+                    zacFile.symbology.Ean8.Enable = ((byte)(checkBox.Checked ? 1 : 0));
                     break;
                 case "chkLEAN8_SendCheckDigit":
-                    this.zacFile.ccd.ean.EAN8_SendCheckDigit = checkBox.Checked;
-                    this.zacFile.symbology.Ean8.TCD = ((byte)(checkBox.Checked ? 1 : 0));
+                    zacFile.ccd.ean.EAN8_SendCheckDigit = checkBox.Checked;
+                    zacFile.symbology.Ean8.TCD = ((byte)(checkBox.Checked ? 1 : 0));
                     break;
                 case "chkLEAN13_Enable":
-                    this.zacFile.ccd.ean.EAN13_Enable = checkBox.Checked;
+                    zacFile.ccd.ean.EAN13_Enable = checkBox.Checked;
                     // EAN-13 and UPC-A share the single Ean13a.Enable byte, so it is 1 while
                     // either flag is on. The ccd flag must be stored first because this expression
                     // reads it back. For example, EAN-13 off with UPC-A on still gives 1.
-                    this.zacFile.symbology.Ean13a.Enable = ((byte)((!this.zacFile.ccd.ean.EAN13_Enable && !this.zacFile.ccd.upc.UPCA_Enable) ? 0 : 1));
+                    zacFile.symbology.Ean13a.Enable = ((byte)((!zacFile.ccd.ean.EAN13_Enable && !zacFile.ccd.upc.UPCA_Enable) ? 0 : 1));
                     break;
                 case "chkLEAN13_SendCheckDigit":
-                    this.zacFile.ccd.ean.EAN13_SendCheckDigit = checkBox.Checked;
-                    this.zacFile.symbology.Ean13a.TCD = ((byte)(checkBox.Checked ? 1 : 0));
+                    zacFile.ccd.ean.EAN13_SendCheckDigit = checkBox.Checked;
+                    zacFile.symbology.Ean13a.TCD = ((byte)(checkBox.Checked ? 1 : 0));
                     break;
             }
             // Reached for every listed checkbox once Setting is false, including options that
@@ -98,29 +97,29 @@ namespace RenraTro
             switch (checkBox.Name)
             {
                 case "chkLUPCA_Enable":
-                    this.zacFile.ccd.upc.UPCA_Enable = checkBox.Checked;
+                    zacFile.ccd.upc.UPCA_Enable = checkBox.Checked;
                     // This is the same shared rule as in the EAN handler. Ean13a.Enable drops to 0
                     // only when both EAN-13 and UPC-A are off.
-                    this.zacFile.symbology.Ean13a.Enable = ((byte)((!this.zacFile.ccd.ean.EAN13_Enable && !this.zacFile.ccd.upc.UPCA_Enable) ? 0 : 1));
+                    zacFile.symbology.Ean13a.Enable = ((byte)((!zacFile.ccd.ean.EAN13_Enable && !zacFile.ccd.upc.UPCA_Enable) ? 0 : 1));
                     break;
                 case "chkLUPCA_LeadingZero":
                     // Leading zero has no symbology field here, so only the ccd copy changes.
-                    this.zacFile.ccd.upc.UPCA_LeadingZero = checkBox.Checked;
+                    zacFile.ccd.upc.UPCA_LeadingZero = checkBox.Checked;
                     break;
                 case "chkLUPCA_SendCheckDigit":
-                    this.zacFile.ccd.upc.UPCA_SendCheckDigit = checkBox.Checked;
-                    this.zacFile.symbology.Ean13a.UPCA_TCD = ((byte)(checkBox.Checked ? 1 : 0));
+                    zacFile.ccd.upc.UPCA_SendCheckDigit = checkBox.Checked;
+                    zacFile.symbology.Ean13a.UPCA_TCD = ((byte)(checkBox.Checked ? 1 : 0));
                     break;
                 case "chkLUPCE_Enable":
-                    this.zacFile.ccd.upc.UPCE_Enable = checkBox.Checked;
-                    this.zacFile.symbology.Upce.Enable = ((byte)(checkBox.Checked ? 1 : 0));
+                    zacFile.ccd.upc.UPCE_Enable = checkBox.Checked;
+                    zacFile.symbology.Upce.Enable = ((byte)(checkBox.Checked ? 1 : 0));
                     break;
                 case "chkLUPCE_LeadingZero":
-                    this.zacFile.ccd.upc.UPCE_LeadingZero = checkBox.Checked;
+                    zacFile.ccd.upc.UPCE_LeadingZero = checkBox.Checked;
                     break;
                 case "chkLUPCE_SendCheckDigit":
-                    this.zacFile.ccd.upc.UPCE_SendCheckDigit = checkBox.Checked;
-                    this.zacFile.symbology.Upce.TCD = ((byte)(checkBox.Checked ? 1 : 0));
+                    zacFile.ccd.upc.UPCE_SendCheckDigit = checkBox.Checked;
+                    zacFile.symbology.Upce.TCD = ((byte)(checkBox.Checked ? 1 : 0));
                     break;
             }
             this.ZAC_Chenged(false);
@@ -144,26 +143,26 @@ namespace RenraTro
             switch (checkBox.Name)
             {
                 case "chkUE_1":
-                    this.zacFile.ccd.ue.UPCE2A_Enable = checkBox.Checked;
-                    this.zacFile.symbology.Upce.Convert_UPCA = ((byte)(checkBox.Checked ? 1 : 0));
+                    zacFile.ccd.ue.UPCE2A_Enable = checkBox.Checked;
+                    zacFile.symbology.Upce.Convert_UPCA = ((byte)(checkBox.Checked ? 1 : 0));
                     break;
                 case "chkUE_2":
                     // Only the ccd copy holds this conversion, and symbology is left unchanged.
-                    this.zacFile.ccd.ue.UPCA2E13_Enable = checkBox.Checked;
+                    zacFile.ccd.ue.UPCA2E13_Enable = checkBox.Checked;
                     break;
                 case "chkUE_3":
-                    this.zacFile.ccd.ue.ISBN_ISSNConversion = checkBox.Checked;
+                    zacFile.ccd.ue.ISBN_ISSNConversion = checkBox.Checked;
                     // ISBN and ISSN conversion are driven by one checkbox, so both bytes always
                     // move together.
-                    this.zacFile.symbology.Ean13a.ISBN = ((byte)(checkBox.Checked ? 1 : 0));
-                    this.zacFile.symbology.Ean13a.ISSN = ((byte)(checkBox.Checked ? 1 : 0));
+                    zacFile.symbology.Ean13a.ISBN = ((byte)(checkBox.Checked ? 1 : 0));
+                    zacFile.symbology.Ean13a.ISSN = ((byte)(checkBox.Checked ? 1 : 0));
                     break;
                 case "chkUE_4":
-                    this.zacFile.ccd.ue.EAN8_To_EAN13 = checkBox.Checked;
-                    this.zacFile.symbology.Ean8.ConvertEAN13 = ((byte)(checkBox.Checked ? 1 : 0));
+                    zacFile.ccd.ue.EAN8_To_EAN13 = checkBox.Checked;
+                    zacFile.symbology.Ean8.ConvertEAN13 = ((byte)(checkBox.Checked ? 1 : 0));
                     break;
                 case "chkUE_5":
-                    this.zacFile.ccd.ue.EAN13First0CantTransmitted = checkBox.Checked;
+                    zacFile.ccd.ue.EAN13First0CantTransmitted = checkBox.Checked;
                     break;
             }
             this.ZAC_Chenged(false);
@@ -200,27 +199,27 @@ namespace RenraTro
             switch (checkBox.Name)
             {
                 case "chkLC39_Enable":
-                    this.zacFile.ccd.code39.Enable = checkBox.Checked;
-                    this.zacFile.symbology.Code39.Enable = ((byte)(checkBox.Checked ? 1 : 0));
+                    zacFile.ccd.code39.Enable = checkBox.Checked;
+                    zacFile.symbology.Code39.Enable = ((byte)(checkBox.Checked ? 1 : 0));
                     break;
                 case "chkC39_1":
-                    this.zacFile.ccd.code39.SendStartStopChar = checkBox.Checked;
-                    this.zacFile.symbology.Code39.STSP = ((byte)(checkBox.Checked ? 1 : 0));
+                    zacFile.ccd.code39.SendStartStopChar = checkBox.Checked;
+                    zacFile.symbology.Code39.STSP = ((byte)(checkBox.Checked ? 1 : 0));
                     break;
                 case "chkC39_2":
-                    this.zacFile.ccd.code39.CheckDigitVerification = checkBox.Checked;
-                    this.zacFile.symbology.Code39.VCD = ((byte)(checkBox.Checked ? 1 : 0));
+                    zacFile.ccd.code39.CheckDigitVerification = checkBox.Checked;
+                    zacFile.symbology.Code39.VCD = ((byte)(checkBox.Checked ? 1 : 0));
                     // Setting is raised because unchecking chkC39_3 below fires CheckedChanged
                     // again. In that nested call only the label is updated and it returns early.
                     // That is why SendCheckDigit is cleared here directly rather than through the
                     // nested handler.
                     this.Setting = true;
-                    this.chkC39_3.Enabled = this.zacFile.ccd.code39.CheckDigitVerification;
+                    this.chkC39_3.Enabled = zacFile.ccd.code39.CheckDigitVerification;
                     // Send-check-digit cannot stay on without verification. Turning verification
                     // off forces it off in both the model and the checkbox.
-                    if (!this.zacFile.ccd.code39.CheckDigitVerification)
+                    if (!zacFile.ccd.code39.CheckDigitVerification)
                     {
-                        this.zacFile.ccd.code39.SendCheckDigit = false;
+                        zacFile.ccd.code39.SendCheckDigit = false;
                         this.chkC39_3.Checked = false;
                     }
                     // Setting is always false on entry to this branch, because of the early return
@@ -228,21 +227,21 @@ namespace RenraTro
                     this.Setting = false;
                     break;
                 case "chkC39_3":
-                    this.zacFile.ccd.code39.SendCheckDigit = checkBox.Checked;
-                    this.zacFile.symbology.Code39.TCD = ((byte)(checkBox.Checked ? 1 : 0));
+                    zacFile.ccd.code39.SendCheckDigit = checkBox.Checked;
+                    zacFile.symbology.Code39.TCD = ((byte)(checkBox.Checked ? 1 : 0));
                     break;
                 case "chkC39_4":
-                    this.zacFile.ccd.code39.FullCode39_Enable = checkBox.Checked;
-                    this.zacFile.symbology.Code39.FullASCII = ((byte)(checkBox.Checked ? 1 : 0));
+                    zacFile.ccd.code39.FullCode39_Enable = checkBox.Checked;
+                    zacFile.symbology.Code39.FullASCII = ((byte)(checkBox.Checked ? 1 : 0));
                     break;
                 case "chkC39_5":
-                    this.zacFile.ccd.code39.ITPRConversion = checkBox.Checked;
+                    zacFile.ccd.code39.ITPRConversion = checkBox.Checked;
                     break;
                 case "chkC39_6":
-                    this.zacFile.ccd.code39.ITPR_TransmitAChar = checkBox.Checked;
+                    zacFile.ccd.code39.ITPR_TransmitAChar = checkBox.Checked;
                     break;
                 case "chkC39_7":
-                    this.zacFile.ccd.code39.ConcatenationEnable = checkBox.Checked;
+                    zacFile.ccd.code39.ConcatenationEnable = checkBox.Checked;
                     break;
             }
             this.ZAC_Chenged(false);
@@ -265,13 +264,13 @@ namespace RenraTro
             {
                 // Only the ccd limits are written for Code 39, with no symbology counterpart in
                 // this handler.
-                this.zacFile.ccd.code39.Min = byte.Parse(comboBox.Text);
+                zacFile.ccd.code39.Min = byte.Parse(comboBox.Text);
             }
             else
             {
                 if (name == "cbxC39_Max")
                 {
-                    this.zacFile.ccd.code39.Max = byte.Parse(comboBox.Text);
+                    zacFile.ccd.code39.Max = byte.Parse(comboBox.Text);
                 }
             }
             this.ZAC_Chenged(false);
@@ -306,26 +305,26 @@ namespace RenraTro
             switch (checkBox.Name)
             {
                 case "chkLCodabar_Enable":
-                    this.zacFile.ccd.codabar.Enable = checkBox.Checked;
-                    this.zacFile.symbology.Codabar.Enable = ((byte)(checkBox.Checked ? 1 : 0));
+                    zacFile.ccd.codabar.Enable = checkBox.Checked;
+                    zacFile.symbology.Codabar.Enable = ((byte)(checkBox.Checked ? 1 : 0));
                     break;
                 case "chkLCodabar_1":
-                    this.zacFile.ccd.codabar.SendStartStopChar = checkBox.Checked;
+                    zacFile.ccd.codabar.SendStartStopChar = checkBox.Checked;
                     break;
                 case "chkLCodabar_2":
-                    this.zacFile.ccd.codabar.SendCheckDigit = checkBox.Checked;
+                    zacFile.ccd.codabar.SendCheckDigit = checkBox.Checked;
                     break;
                 case "chkLCodabar_3":
-                    this.zacFile.ccd.codabar.CheckDigitVerification = checkBox.Checked;
+                    zacFile.ccd.codabar.CheckDigitVerification = checkBox.Checked;
                     // This uses the same re-entry guard as Code 39. Clearing chkLCodabar_2 below
                     // re-enters the checkbox handler, which returns after updating the UI.
                     this.Setting = true;
-                    this.chkLCodabar_2.Enabled = this.zacFile.ccd.codabar.CheckDigitVerification;
+                    this.chkLCodabar_2.Enabled = zacFile.ccd.codabar.CheckDigitVerification;
                     // Without verification, sending the check digit is forced off in the model and
                     // the checkbox.
-                    if (!this.zacFile.ccd.codabar.CheckDigitVerification)
+                    if (!zacFile.ccd.codabar.CheckDigitVerification)
                     {
-                        this.zacFile.ccd.codabar.SendCheckDigit = false;
+                        zacFile.ccd.codabar.SendCheckDigit = false;
                         this.chkLCodabar_2.Checked = false;
                     }
                     this.Setting = false;
@@ -347,7 +346,7 @@ namespace RenraTro
             {
                 // ccd stores the selection offset by 6, so indexes 0 to 3 become 6 to 9. Only
                 // those four indexes land inside the table below.
-                this.zacFile.ccd.codabar.STSP = ((byte)(comboBox.SelectedIndex + 6));
+                zacFile.ccd.codabar.STSP = ((byte)(comboBox.SelectedIndex + 6));
                 byte[] array = new byte[]
                 {
                     3,
@@ -357,7 +356,7 @@ namespace RenraTro
                 };
                 // The ccd value minus 6 picks the symbology byte. For example, index 2 gives ccd
                 // 8, then table slot 2, then symbology 2. Index 0 gives ccd 6 and symbology 3.
-                this.zacFile.symbology.Codabar.STSP = array[this.zacFile.ccd.codabar.STSP - 6];
+                zacFile.symbology.Codabar.STSP = array[zacFile.ccd.codabar.STSP - 6];
             }
             else
             {
@@ -365,13 +364,13 @@ namespace RenraTro
                 {
                     // Text must parse as a byte from 0 to 255. Only the ccd copy of the Codabar
                     // limits is written.
-                    this.zacFile.ccd.codabar.Min = byte.Parse(comboBox.Text);
+                    zacFile.ccd.codabar.Min = byte.Parse(comboBox.Text);
                 }
                 else
                 {
                     if (name == "cbxLCodabar_Max")
                     {
-                        this.zacFile.ccd.codabar.Max = byte.Parse(comboBox.Text);
+                        zacFile.ccd.codabar.Max = byte.Parse(comboBox.Text);
                     }
                 }
             }
@@ -402,25 +401,25 @@ namespace RenraTro
             switch (checkBox.Name)
             {
                 case "chkLITF25_Enable":
-                    this.zacFile.ccd.interleave25.Enable = checkBox.Checked;
-                    this.zacFile.symbology.Inter25.Enable = ((byte)(checkBox.Checked ? 1 : 0));
+                    zacFile.ccd.interleave25.Enable = checkBox.Checked;
+                    zacFile.symbology.Inter25.Enable = ((byte)(checkBox.Checked ? 1 : 0));
                     break;
                 case "chkLITF25_1":
-                    this.zacFile.ccd.interleave25.SendCheckDigit = checkBox.Checked;
-                    this.zacFile.symbology.Inter25.TCD = ((byte)(checkBox.Checked ? 1 : 0));
+                    zacFile.ccd.interleave25.SendCheckDigit = checkBox.Checked;
+                    zacFile.symbology.Inter25.TCD = ((byte)(checkBox.Checked ? 1 : 0));
                     break;
                 case "chkLITF25_2":
-                    this.zacFile.ccd.interleave25.CheckDigitVerification = checkBox.Checked;
-                    this.zacFile.symbology.Inter25.VCD = ((byte)(checkBox.Checked ? 1 : 0));
+                    zacFile.ccd.interleave25.CheckDigitVerification = checkBox.Checked;
+                    zacFile.symbology.Inter25.VCD = ((byte)(checkBox.Checked ? 1 : 0));
                     // This is the same guard as the other verification boxes. The nested
                     // CheckedChanged from unchecking chkLITF25_1 does no model work.
                     this.Setting = true;
-                    this.chkLITF25_1.Enabled = this.zacFile.ccd.interleave25.CheckDigitVerification;
+                    this.chkLITF25_1.Enabled = zacFile.ccd.interleave25.CheckDigitVerification;
                     // Turning verification off also forces send-check-digit off, keeping the two
                     // options consistent.
-                    if (!this.zacFile.ccd.interleave25.CheckDigitVerification)
+                    if (!zacFile.ccd.interleave25.CheckDigitVerification)
                     {
-                        this.zacFile.ccd.interleave25.SendCheckDigit = false;
+                        zacFile.ccd.interleave25.SendCheckDigit = false;
                         this.chkLITF25_1.Checked = false;
                     }
                     this.Setting = false;
@@ -449,27 +448,27 @@ namespace RenraTro
             switch (comboBox.Name)
             {
                 case "cbxLITF25_Fix1":
-                    this.zacFile.ccd.interleave25.Fix1 = byte.Parse(comboBox.Text);
+                    zacFile.ccd.interleave25.Fix1 = byte.Parse(comboBox.Text);
                     // Qualification is 1 only when neither fixed length is set. For example, Fix1
                     // 0 and Fix2 0 give 1, while Fix1 10 and Fix2 0 give 0. Fix2 is read from the
                     // model, so it must already hold the current value.
-                    this.zacFile.symbology.Inter25.Qualification = ((byte)((this.zacFile.ccd.interleave25.Fix1 <= 0 && this.zacFile.ccd.interleave25.Fix2 <= 0) ? 1 : 0));
+                    zacFile.symbology.Inter25.Qualification = ((byte)((zacFile.ccd.interleave25.Fix1 <= 0 && zacFile.ccd.interleave25.Fix2 <= 0) ? 1 : 0));
                     break;
                 case "cbxLITF25_Fix2":
-                    this.zacFile.ccd.interleave25.Fix2 = byte.Parse(comboBox.Text);
+                    zacFile.ccd.interleave25.Fix2 = byte.Parse(comboBox.Text);
                     // This mirrors the Fix1 case. Both fixed lengths are re-read so that either
                     // drop-down can flip the result.
-                    this.zacFile.symbology.Inter25.Qualification = ((byte)((this.zacFile.ccd.interleave25.Fix1 <= 0 && this.zacFile.ccd.interleave25.Fix2 <= 0) ? 1 : 0));
+                    zacFile.symbology.Inter25.Qualification = ((byte)((zacFile.ccd.interleave25.Fix1 <= 0 && zacFile.ccd.interleave25.Fix2 <= 0) ? 1 : 0));
                     break;
                 case "cbxLITF25_Min":
-                    this.zacFile.ccd.interleave25.Min = byte.Parse(comboBox.Text);
+                    zacFile.ccd.interleave25.Min = byte.Parse(comboBox.Text);
                     // For ITF the length limits go to both ccd and symbology, and each copy parses
                     // the same Text.
-                    this.zacFile.symbology.Inter25.Min = byte.Parse(comboBox.Text);
+                    zacFile.symbology.Inter25.Min = byte.Parse(comboBox.Text);
                     break;
                 case "cbxLITF25_Max":
-                    this.zacFile.ccd.interleave25.Max = byte.Parse(comboBox.Text);
-                    this.zacFile.symbology.Inter25.Max = byte.Parse(comboBox.Text);
+                    zacFile.ccd.interleave25.Max = byte.Parse(comboBox.Text);
+                    zacFile.symbology.Inter25.Max = byte.Parse(comboBox.Text);
                     break;
             }
             this.ZAC_Chenged(false);
@@ -501,26 +500,26 @@ namespace RenraTro
             switch (checkBox.Name)
             {
                 case "chkLC128_Enable":
-                    this.zacFile.ccd.code128.Enable = checkBox.Checked;
-                    this.zacFile.symbology.Code128.Enable = ((byte)(checkBox.Checked ? 1 : 0));
+                    zacFile.ccd.code128.Enable = checkBox.Checked;
+                    zacFile.symbology.Code128.Enable = ((byte)(checkBox.Checked ? 1 : 0));
                     break;
                 case "chkLC128_1":
                     // FNC2 exists only in ccd, and symbology is left unchanged.
-                    this.zacFile.ccd.code128.FNC2_Enable = checkBox.Checked;
+                    zacFile.ccd.code128.FNC2_Enable = checkBox.Checked;
                     break;
                 case "chkLC128_2":
-                    this.zacFile.ccd.code128.SendCheckDigit = checkBox.Checked;
+                    zacFile.ccd.code128.SendCheckDigit = checkBox.Checked;
                     break;
                 case "chkLC128_3":
-                    this.zacFile.ccd.code128.CheckDigitEnable = checkBox.Checked;
+                    zacFile.ccd.code128.CheckDigitEnable = checkBox.Checked;
                     // Clearing chkLC128_2 below re-enters this handler. Setting makes that call
                     // update the label and return.
                     this.Setting = true;
-                    this.chkLC128_2.Enabled = this.zacFile.ccd.code128.CheckDigitEnable;
+                    this.chkLC128_2.Enabled = zacFile.ccd.code128.CheckDigitEnable;
                     // With the check digit off, sending it is forced off as well.
-                    if (!this.zacFile.ccd.code128.CheckDigitEnable)
+                    if (!zacFile.ccd.code128.CheckDigitEnable)
                     {
-                        this.zacFile.ccd.code128.SendCheckDigit = false;
+                        zacFile.ccd.code128.SendCheckDigit = false;
                         this.chkLC128_2.Checked = false;
                     }
                     this.Setting = false;
@@ -541,13 +540,13 @@ namespace RenraTro
             if (name == "cbxLC128_Min")
             {
                 // Text must parse as a byte from 0 to 255, or byte.Parse throws.
-                this.zacFile.ccd.code128.Min = byte.Parse(comboBox.Text);
+                zacFile.ccd.code128.Min = byte.Parse(comboBox.Text);
             }
             else
             {
                 if (name == "cbxLC128_Max")
                 {
-                    this.zacFile.ccd.code128.Max = byte.Parse(comboBox.Text);
+                    zacFile.ccd.code128.Max = byte.Parse(comboBox.Text);
                 }
             }
             this.ZAC_Chenged(false);
@@ -579,26 +578,26 @@ namespace RenraTro
             switch (checkBox.Name)
             {
                 case "chkLC93_Enable":
-                    this.zacFile.ccd.code93.Enable = checkBox.Checked;
-                    this.zacFile.symbology.Code93.Enable = ((byte)(checkBox.Checked ? 1 : 0));
+                    zacFile.ccd.code93.Enable = checkBox.Checked;
+                    zacFile.symbology.Code93.Enable = ((byte)(checkBox.Checked ? 1 : 0));
                     break;
                 case "chkLC93_1":
-                    this.zacFile.ccd.code93.CheckDigitEnable = checkBox.Checked;
+                    zacFile.ccd.code93.CheckDigitEnable = checkBox.Checked;
                     // This guards the nested CheckedChanged raised when chkLC93_2 is cleared
                     // below.
                     this.Setting = true;
-                    this.chkLC93_2.Enabled = this.zacFile.ccd.code93.CheckDigitEnable;
+                    this.chkLC93_2.Enabled = zacFile.ccd.code93.CheckDigitEnable;
                     // A disabled check digit cannot be sent, so that flag is cleared in both the
                     // model and the UI.
-                    if (!this.zacFile.ccd.code93.CheckDigitEnable)
+                    if (!zacFile.ccd.code93.CheckDigitEnable)
                     {
-                        this.zacFile.ccd.code93.SendCheckDigit = false;
+                        zacFile.ccd.code93.SendCheckDigit = false;
                         this.chkLC93_2.Checked = false;
                     }
                     this.Setting = false;
                     break;
                 case "chkLC93_2":
-                    this.zacFile.ccd.code93.SendCheckDigit = checkBox.Checked;
+                    zacFile.ccd.code93.SendCheckDigit = checkBox.Checked;
                     break;
             }
             this.ZAC_Chenged(false);
@@ -615,13 +614,13 @@ namespace RenraTro
             string name = comboBox.Name;
             if (name == "cbxLC93_Min")
             {
-                this.zacFile.ccd.code93.Min = byte.Parse(comboBox.Text);
+                zacFile.ccd.code93.Min = byte.Parse(comboBox.Text);
             }
             else
             {
                 if (name == "cbxLC93_Max")
                 {
-                    this.zacFile.ccd.code93.Max = byte.Parse(comboBox.Text);
+                    zacFile.ccd.code93.Max = byte.Parse(comboBox.Text);
                 }
             }
             this.ZAC_Chenged(false);
@@ -643,7 +642,7 @@ namespace RenraTro
             }
             if (checkBox.Name == "chkLCP_Enable")
             {
-                this.zacFile.ccd.chinapost.Enable = checkBox.Checked;
+                zacFile.ccd.chinapost.Enable = checkBox.Checked;
             }
             this.ZAC_Chenged(false);
         }
@@ -660,13 +659,13 @@ namespace RenraTro
             if (name == "cbxLCP_Min")
             {
                 // Text must parse as a byte from 0 to 255. Only the ccd limits are stored.
-                this.zacFile.ccd.chinapost.Min = byte.Parse(comboBox.Text);
+                zacFile.ccd.chinapost.Min = byte.Parse(comboBox.Text);
             }
             else
             {
                 if (name == "cbxLCP_Max")
                 {
-                    this.zacFile.ccd.chinapost.Max = byte.Parse(comboBox.Text);
+                    zacFile.ccd.chinapost.Max = byte.Parse(comboBox.Text);
                 }
             }
             this.ZAC_Chenged(false);
@@ -687,14 +686,14 @@ namespace RenraTro
             }
             if (checkBox.Name == "chkLMSI_Enable")
             {
-                this.zacFile.ccd.msi.Enable = checkBox.Checked;
-                this.zacFile.symbology.Msi.Enable = ((byte)(checkBox.Checked ? 1 : 0));
+                zacFile.ccd.msi.Enable = checkBox.Checked;
+                zacFile.symbology.Msi.Enable = ((byte)(checkBox.Checked ? 1 : 0));
                 // The drop-down is reset to index 3 whenever MSI is toggled in either direction.
                 // Setting is false here, so any handler on that drop-down runs normally.
                 this.cbxLMSI_1.SelectedIndex = 3;
                 // MSI_Flag is chosen by the checkbox state alone and is overwritten on every
                 // toggle.
-                this.zacFile.ccd.msi.MSI_Flag = (byte)(checkBox.Checked ? 131 : 130);
+                zacFile.ccd.msi.MSI_Flag = (byte)(checkBox.Checked ? 131 : 130);
             }
             this.ZAC_Chenged(false);
         }

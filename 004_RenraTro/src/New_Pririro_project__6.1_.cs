@@ -2,7 +2,6 @@
 
 using System;
 using System.Windows.Forms;
-using ZAC;
 using Microsoft.VisualBasic;
 
 #endregion
@@ -207,10 +206,6 @@ namespace RenraTro
 		private CheckBox[] chkFn;
 
 		private TextBox[] txtFn;
-
-		public static ZACFile zacFile;
-
-		public static string[] Message;
 
 
 		private void cbxInit_Backlight_ms_SelectedIndexChanged(object sender, EventArgs e)

@@ -21,6 +21,9 @@ namespace RenraTro
         public const int ImageSize = 30400;
         private const int ImageCodingOffset = 30322;
 
+        /// <summary>The message texts, in the order of frmMain.Message.</summary>
+        public string[] msg1 = (string[])frmMain.Message.Clone();
+
         private OleDbConnection cnn;
         private OleDbDataReader dbReader;
 

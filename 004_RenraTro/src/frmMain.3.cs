@@ -743,9 +743,9 @@ namespace RenraTro
 
 		private void cbxLanguage_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (System.IO.File.Exists(m_lang + "\\" + cbxLanguage.Text + ".lng"))
+			if (System.IO.File.Exists(m_lang + "\\" + cbxLanguage.Text + ".LNG"))
 			{
-				System.IO.StreamReader sr = new System.IO.StreamReader(m_lang + "\\" + cbxLanguage.Text + ".lng", System.Text.Encoding.UTF8);
+				System.IO.StreamReader sr = new System.IO.StreamReader(m_lang + "\\" + cbxLanguage.Text + ".LNG", System.Text.Encoding.UTF8);
 				string str = "";
 				int index = 0;
 				str = sr.ReadLine();

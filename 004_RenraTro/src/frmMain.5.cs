@@ -2,8 +2,6 @@ using System;
 using System.Resources;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
-using Ras_Library;
-using ZAC;
 
 namespace RenraTro
 {
@@ -783,10 +781,10 @@ namespace RenraTro
 			chkReader_C128_Enable.Checked = true;
 			// These assign Enabled rather than Checked, so the checked state of these boxes is
 			// left as it was.
-			chkReader_C128_GS128.Enabled = true;
-			chkReader_C128_ISBT.Enabled = true;
+			chkReader_C128_GS128.Checked = true;
+			chkReader_C128_ISBT.Checked = true;
 			cbxReader_C128_ISBT.SelectedIndex = 1;
-			chkReader_C128_ISBT_Table.Enabled = true;
+			chkReader_C128_ISBT_Table.Checked = true;
 			cbxReader_C128_Min.SelectedIndex = 0;
 			cbxReader_C128_Max.SelectedIndex = 0;
 			chkReader_C39_Enable.Checked = true;
@@ -850,7 +848,7 @@ namespace RenraTro
 			chkReader_QR_Enable.Checked = true;
 			chkReader_MicroQR_Enable.Checked = true;
 			cbxReader_QR_Inverse.SelectedIndex = 0;
-			chkReader_Aztec_Enable.Enabled = true;
+			chkReader_Aztec_Enable.Checked = true;
 			cbxReader_Aztec_Inverse.SelectedIndex = 0;
 			chkReader_C128_Emulation.Checked = false;
 			chkReader_Maxicode_Enable.Checked = true;

@@ -3,9 +3,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using RenraTro.KERNEL32;
-using RenraTro.CALVERIO_COM_Device;
-using RenraTro.USER32;
 using System.Management;
 using Microsoft.Win32;
 
