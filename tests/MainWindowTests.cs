@@ -157,5 +157,140 @@ namespace Tests
                 Close(form);
             });
         }
+    
+
+        static string Text(byte[] row) { return Encoding.ASCII.GetString(row).TrimEnd('\0'); }
+
+        /// <summary>Edits row of the selected prompt group in place, as a click on its User
+        /// Defines cell and Enter do.</summary>
+        static void EditPrompt(frmMain form, int row, string text)
+        {
+            ListView list = Get<ListView>(form, "lvwPrompt");
+            list.Items[row].Selected = true;
+            System.Drawing.Rectangle cell = list.Items[row].Bounds;
+            int x = list.Columns[0].Width + list.Columns[1].Width + 5;
+            Ui.Call(form, "lvwPrompt_MouseDown", list, new MouseEventArgs(MouseButtons.Left, 1, x, cell.Y + 2, 0));
+            Ui.Call(form, "lvwPrompt_Click", list, EventArgs.Empty);
+            TextBox editor = Get<TextBox>(form, "txtStartup_UserPrompt");
+            editor.Text = text;
+            Ui.Call(form, "txtStartup_UserPrompt_KeyDown", editor, new KeyEventArgs(Keys.Return));
+        }
+
+        static void SelectPrompt(frmMain form, int tag)
+        {
+            TreeView tree = Get<TreeView>(form, "tvwPrompt");
+            tree.SelectedNode = tree.Nodes.Find(tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(g => g.Nodes.Cast<TreeNode>()).First(n => (string)n.Tag == tag.ToString()).Name, true)[0];
+        }
+
+        [Fact]
+        public void PromptsAreEditedImportedAndReset()
+        {
+            string other = Path.Combine(Repo.TempFolder(), "Other.GAB");
+            Ui.Run(() =>
+            {
+                frmMain form = NewApplication();
+                Select(form, 0, 0);
+                SelectPrompt(form, 3);
+                Assert.Equal("3.Memory/Power", Get<ListView>(form, "lvwPrompt").Items[2].SubItems[1].Text);
+                EditPrompt(form, 2, "3.Power Off");
+                Assert.Equal("3.Power Off", Text(frmMain.zacFile.startup.prompt[3].data[2]));
+                SelectPrompt(form, 15);
+                Assert.Equal(4, Get<ListView>(form, "lvwPrompt").Items.Count);
+
+                // Another application with its own prompt, then import it back.
+                frmMain.zacFile.fullname = other;
+                Ui.Modal(() => Ui.Call(form, "tsmFile_SaveAs_Click", form, EventArgs.Empty), d => Ui.ChooseFile(d, other));
+                Assert.True(File.Exists(other));
+                Ui.Modal(() => Ui.Call(form, "btnStartUp_ResetPrompts_Click", form, EventArgs.Empty), m => Ui.Press(m, "Yes"));
+                Assert.Equal("3.Memory/Power", Text(frmMain.zacFile.startup.prompt[3].data[2]));
+                Ui.Modal(() => Ui.Call(form, "btnStartUp_ImportPrompts_Click", form, EventArgs.Empty), d => Ui.ChooseFile(d, other));
+                Assert.Equal("3.Power Off", Text(frmMain.zacFile.startup.prompt[3].data[2]));
+                Close(form);
+            });
+        }
+
+        [Fact]
+        public void SavedApplicationOpensWithItsEdits()
+        {
+            string file = Path.Combine(Repo.TempFolder(), "Shop.GAB");
+            Ui.Run(() =>
+            {
+                frmMain form = NewApplication();
+                Select(form, 0, 1);
+                Get<ComboBox>(form, "cbxInit_GoodRead").SelectedIndex = 3;
+                Select(form, 0, 4, 2);
+                Get<ComboBox>(form, "cbxForm_Record").SelectedIndex = 2;
+                Ui.Modal(() => Ui.Call(form, "tsmFile_Save_Click", form, EventArgs.Empty), d => Ui.ChooseFile(d, file));
+                Assert.True(frmMain.ZAC_SaveFile);
+                Close(form);
+
+                form = NewApplication();
+                Ui.Modal(() => Ui.Call(form, "tsmFile_Open_Click", form, EventArgs.Empty), d => Ui.ChooseFile(d, file));
+                Assert.Equal("Shop", frmMain.zacFile.filename);
+                Assert.Equal(3, frmMain.zacFile.initial.Good_Read);
+                Select(form, 0, 4, 2);
+                Assert.Equal(2, Get<ComboBox>(form, "cbxForm_Record").SelectedIndex);
+                Close(form);
+            });
+        }
+
+        [Fact]
+        public void UnknownFileTypeIsRefused()
+        {
+            string file = Path.Combine(Repo.TempFolder(), "notes.txt");
+            File.WriteAllText(file, "not an application");
+            Ui.Run(() =>
+            {
+                frmMain form = NewApplication();
+                string message = null;
+                Ui.Modal(() => Ui.Call(form, "tsmFile_Open_Click", form, EventArgs.Empty),
+                    d => Ui.ChooseFile(d, file), m => { message = Ui.Message(m); Ui.Press(m, "OK"); });
+                Assert.Equal(frmMain.Message[28], message);
+                Assert.Equal("New File", frmMain.zacFile.filename);
+                Close(form);
+            });
+        }
+    
+
+        [Fact]
+        public void FormItemDialogsEditTheApplication()
+        {
+            Ui.Run(() =>
+            {
+                frmMain form = NewApplication();
+                frmMain.zacFile.form[0].item[0].data_type = ZAC.Data_Type_Lookup;
+                frmMain.zacFile.form[0].item[1].data_type = ZAC.Data_Type_Time;
+                frmMain.zacFile.form[0].item[2].data_type = ZAC.Data_Type_Text;
+                Select(form, 0, 4, 0);
+                Button[] more = Ui.Get<Button[]>(form, "btnMore");
+
+                Ui.Modal(() => more[0].PerformClick(), d => { Assert.IsType<frmLookup>(d); Ui.Get<CheckBox>(d, "chkLookup_Partial").Checked = true; d.Close(); });
+                Assert.Equal(1, frmMain.zacFile.form[0].item[0].read_partial_barcode);
+                Ui.Modal(() => more[1].PerformClick(), d => { Assert.IsType<frmShowTime>(d); Ui.Get<CheckBox>(d, "chkShowTime_Display").Checked = true; d.Close(); });
+                Assert.Equal(1, frmMain.zacFile.form[0].item[1].show_time_on_display);
+                Ui.Modal(() => more[2].PerformClick(), d => { Assert.IsType<frmMore>(d); Ui.Get<CheckBox>(d, "chkForm_CDV").Checked = true; d.Close(); });
+                Assert.NotEqual(0, frmMain.zacFile.form[0].item[2].cdv);
+                // A form with a Date or Time item has no stamp; the second form has none.
+                Select(form, 0, 4, 1);
+                Get<RadioButton>(form, "rdoForm_Stamp_1").Checked = true;
+                Ui.Modal(() => Get<Button>(form, "btnForm_Stamp").PerformClick(), d => { Assert.IsType<frmStamp>(d); Ui.Get<CheckBox>(d, "chkStamp_Second").Checked = false; d.Close(); });
+                Assert.Equal(0, frmMain.zacFile.form[1].stamp.second_enable);
+                Assert.False(frmMain.ZAC_SaveFile);
+                Close(form);
+            });
+        }
+
+        [Fact]
+        public void CodeIdEditorAndAboutOpen()
+        {
+            Ui.Run(() =>
+            {
+                frmMain form = NewApplication();
+                Select(form, 0, 1, 0);
+                Ui.Modal(() => Get<Button>(form, "btnLaser_CodeID").PerformClick(), d => { Assert.IsType<frmCodeID>(d); d.Close(); });
+                Ui.Modal(() => Ui.Call(form, "tsmHelp_About_Click", form, EventArgs.Empty), d => { Assert.IsType<frmAbout>(d); Ui.Press(d, "OK"); });
+                Close(form);
+            });
+        }
     }
 }

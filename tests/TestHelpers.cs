@@ -99,6 +99,80 @@ namespace Tests
             return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(owner, args);
         }
 
+        /// <summary>
+        /// Runs trigger, which opens modal windows (a message box, a file dialog, a dialog of the
+        /// program) one after the other, and hands each to the next responder once it shows.
+        /// </summary>
+        public static void Modal(Action trigger, params Action<Form>[] responders)
+        {
+            System.Collections.Generic.List<Form> known = new System.Collections.Generic.List<Form>();
+            foreach (Form f in Application.OpenForms) known.Add(f);
+            int next = 0;
+            Exception error = null;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 100;
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (!known.Contains(f) && f.Visible && next < responders.Length)
+                    {
+                        known.Add(f);
+                        try { responders[next++](f); }
+                        catch (Exception x) { error = error ?? x; f.Close(); }
+                        return;
+                    }
+            };
+            timer.Start();
+            trigger();
+            timer.Stop();
+            if (error != null) throw new Exception("A window's responder failed", error);
+            Assert.True(responders.Length == next, "windows answered: " + next + " of " + responders.Length);
+        }
+
+        /// <summary>The text a message box shows (Mono's message box draws it itself).</summary>
+        public static string Message(Form box)
+        {
+            return (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+        }
+
+        /// <summary>Presses the button with this text in a window (a message box's "Yes").</summary>
+        public static void Press(Form form, string text)
+        {
+            foreach (Control c in All(form))
+                if (c is Button && c.Text == text)
+                {
+                    ((Button)c).PerformClick();
+                    return;
+                }
+            throw new Exception("no button " + text + " in " + form.Text);
+        }
+
+        /// <summary>Types a path into an open or save file dialog and accepts it.</summary>
+        public static void ChooseFile(Form dialog, string path)
+        {
+            foreach (Control c in All(dialog))
+                if (c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown)
+                {
+                    c.Text = path;
+                    break;
+                }
+            foreach (Control c in All(dialog))
+                if (c is Button && (c.Text == "Open" || c.Text == "Save"))
+                {
+                    ((Button)c).PerformClick();
+                    return;
+                }
+        }
+
+        public static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control k in All(c)) yield return k;
+            }
+        }
+
         /// <summary>Processes window messages until the condition holds.</summary>
         public static void WaitFor(Func<bool> condition, int timeoutMs = 30000, Func<string> state = null)
         {

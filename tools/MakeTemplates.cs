@@ -102,7 +102,7 @@ static class MakeTemplates
 
     /// <summary>The settings a new application starts from: the values the editor's pages show
     /// before anything is loaded (StartUp_Initialize, Initial_Initialize, CCD_Initialize,
-    /// Reader2D_Initialize, Lookup_Initialize, Form_Initialize).</summary>
+    /// Reader2D_Initialize) and the resets of the Lookup and Form pages.</summary>
     static void Defaults(ref ZAC.ZACFile zacFile)
     {
         zacFile.startup.data_delimiter[0] = 44;
@@ -117,8 +117,23 @@ static class MakeTemplates
         zacFile.ccd.msi.MSI_Flag = 131;
         zacFile.ccd.codabar.STSP = 6;
         zacFile.ccd.telepen.Mode = true;
-        for (int i = 0; i < zacFile.lookup.Length; i++) zacFile.lookup[i].delimiter = 44;
-        for (int i = 0; i < zacFile.form.Length; i++) zacFile.form[i].next = 1;
+        for (int i = 0; i < zacFile.lookup.Length; i++) zacFile.lookup[i].can_be_uploaded = 1;
+        // As "Reset form" leaves a form (btnForm_Reset_Click).
+        for (int i = 0; i < zacFile.form.Length; i++)
+        {
+            zacFile.form[i].next = (byte)(i + 1);
+            zacFile.form[i].stamp = new ZAC.STAMP { dt_separate_enable = 1, dt_separate = 0x2C, year_enable = 1, month_enable = 1, day_enable = 1,
+                date_separator_enable = 1, date_separator = 0x2F, hour_enable = 1, minute_enable = 1, second_enable = 1,
+                time_separator_enable = 1, time_separator = 0x3A };
+            for (int j = 0; j < zacFile.form[i].item.Length; j++)
+            {
+                zacFile.form[i].item[j].input_type = 2;
+                zacFile.form[i].item[j].max = 80;
+                zacFile.form[i].item[j].start_position = 1;
+                zacFile.form[i].item[j].max_length = 20;
+                zacFile.form[i].item[j].auto_enter = 1;
+            }
+        }
         zacFile._2d.UE.EAN8_Enable.value = 1;
         zacFile._2d.UE.EAN13_Enable.value = 1;
         zacFile._2d.UE.UPCA_Enable.value = 1;

@@ -440,7 +440,7 @@ namespace RenraTro
         {
             if (selectedItem != null)
             {
-                if (txtForm_Prompt.Text != lvwForm.Items[idxFormItem].SubItems[6].Text)
+                if (txtForm_Prompt.Text != lvwForm.Items[idxFormItem].SubItems[2].Text)
                 {
                     Encoder(txtForm_Prompt.Text, ref zacFile.form[idxForm].item[idxFormItem].prompt, true);
                     LvwForm_Celltings(true, false);

@@ -1049,7 +1049,7 @@ namespace RenraTro
 
 			if (ZAC_SaveFile == false)
 			{
-				result = MessageBox.Show(Message[25], Message[0], MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+				result = MessageBox.Show(Message[25], Message[0], MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 				if (result == DialogResult.Yes)
 				{
 					// A file with no name yet goes through Save As.

@@ -669,6 +669,9 @@ namespace RenraTro
                     // edit it. With three stored entries, they land in rows 0, 2 and 3 of the four
                     // rows.
                     if (tag == 15 && i != 0) idx++;
+                    // The list has one row more than prompt 15 has texts to show there; a stored row
+                    // past its end is kept but not shown.
+                    if (idx >= lvwPrompt.Items.Count) break;
 
                     lvwPrompt.Items[idx].SubItems[2].Text = Decoder(zacFile.startup.prompt[tag].data[i], 0, zacFile.startup.prompt[tag].data[i].Length, false);
                 }
@@ -862,7 +865,7 @@ namespace RenraTro
 
             ReleaseFocus();
 
-            fd.Filter = "CALVERIO Application File(*.ZAC)|*.ZAC";
+            fd.Filter = proj_alias == ZAC.PROJ_NAME.PRIRIRO ? "Generator Application Pririro File(*.GAB)|*.GAB" : "CALVERIO Application File(*.ZAC)|*.ZAC";
             fd.Multiselect = false;
 
             if (fd.ShowDialog() != DialogResult.Cancel)

@@ -82,9 +82,8 @@ namespace RenraTro
 				{
 					for (int j = 0; j < zacFile.form[i].item.Length; j++)
 					{
-						// Only variable % 8 is compared with the field count, while the stored
-						// variable index runs 0..24 as set in WriteFormItem.
-						field = zacFile.form[i].item[j].variable % 8;
+						// Variables 1..8, 9..16 and 17..24 name Field1..Field8 of the lookup file.
+						field = (zacFile.form[i].item[j].variable - 1) % 8 + 1;
 						if (field > zacFile.lookup[zacFile.form[i].lookup - 1].number_of_field)
 						{
 							zacFile.form[i].item[j].variable = 0;

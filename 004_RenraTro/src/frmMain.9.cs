@@ -634,8 +634,7 @@ namespace RenraTro
 			zacFile.form[idxForm].stamp.date_style			= 0x00;
 			zacFile.form[idxForm].stamp.hour_enable			= 0x01;
 			zacFile.form[idxForm].stamp.minute_enable		= 0x01;
-			// day_enable is set a second time here, not a time-field flag.
-			zacFile.form[idxForm].stamp.day_enable			= 0x01;
+			zacFile.form[idxForm].stamp.second_enable		= 0x01;
 			zacFile.form[idxForm].stamp.time_separator_enable = 0x01;
 			zacFile.form[idxForm].stamp.time_separator		= 0x3A;
 			

@@ -83,6 +83,7 @@ namespace RenraTro
 			chkReader_Australia_Enable.Checked = zacFile._2d.Postal.Australia_Post.value == 1;
 			chkReader_Netherlands_Enable.Checked = zacFile._2d.Postal.Netherlands_KIX_Code.value == 1;
 			chkReader_UPU_Enable.Checked = zacFile._2d.Postal.UPU_FICS_Postal.value == 1;
+			chkReader_USPS_4CD_Enable.Checked = zacFile._2d.Postal.USPS_4CB.value == 1;
 			chkReader_GS1_Enable.Checked = zacFile._2d.GS1.Enable.value == 1;
 			chkReader_GS1_Limited.Checked = zacFile._2d.GS1.Limited.value == 1;
 			chkReader_GS1_Expanded.Checked = zacFile._2d.GS1.Expanded.value == 1;

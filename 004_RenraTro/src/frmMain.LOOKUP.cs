@@ -220,7 +220,7 @@ namespace RenraTro
             cbxLookUp_Number.SelectedIndex = 0;
             rdoLookUp_Fix.Checked       = true;
             rdoLookUp_Delimiter.Checked = false;
-            cbxLookUp_Delimiter.Text    = "44";
+            cbxLookUp_Delimiter.SelectedIndex = 44;
 
             chkLookUp_OnlyRead.Checked    = false;
             chkLookUp_ShowMessage.Checked = false;

@@ -356,7 +356,7 @@ namespace RenraTro
                         };
 
                         // Record
-                        str_e = new string[] { "Salvar", "Atualiz. Arq Tab", "Salvar & Atualiz", "Passar adiante", "Saida Registro", "Saida Tela", "Salvar&SaidaReg.", "Salvar&SaidaTela", "Remover ArqTab", "Salvar e Remover”" };
+                        str_e = new string[] { "Salvar", "Atualiz. Arq Tab", "Salvar & Atualiz", "Passar adiante", "Saida Registro", "Saida Tela", "Salvar&SaidaReg.", "Salvar&SaidaTela", "Remover ArqTab", "Salvar e Remover" };
 
                         // NEXT
                         str_c = new string[] { "Desabil.",
