@@ -123,7 +123,7 @@ namespace Tests
                 Send_Lookup.frmMain form = new Send_Lookup.frmMain();
                 form.Show();
                 ComboBox language = Ui.Get<ComboBox>(form, "cbxLanguage");
-                language.Text = "português";
+                language.Text = "Português";
                 Assert.Equal("Iniciar envio", Ui.Get<Button>(form, "btnSend").Text);
                 Assert.Equal("Nome do arquivo :", Ui.Get<Label>(form, "lblFile_Directory").Text);
                 Assert.Equal("Memória cheia !!", form.msg[48]);

@@ -66,6 +66,9 @@ namespace Tests
 
         static Ui()
         {
+            // The programs keep settings.dat beside themselves; here that is the test host's folder.
+            string settings = Path.Combine(Application.StartupPath, "settings.dat");
+            if (!File.Exists(settings)) File.Copy(Path.Combine(Repo.Root, "004_RenraTro", "settings.dat"), settings);
             // Mono's Windows Forms keeps to the thread that first used it, so every window of the
             // test run lives on this one thread, as in a Windows Forms program.
             Thread thread = new Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) a(); });
@@ -89,14 +92,19 @@ namespace Tests
             if (error != null) throw new Exception("Test failed on the UI thread", error);
         }
 
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+
+        /// <summary>A field of the window or of the window it derives from.</summary>
         public static T Get<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
+            for (Type t = owner.GetType(); ; t = t.BaseType)
+                if (t.GetField(name, Any) != null) return (T)t.GetField(name, Any).GetValue(owner);
         }
 
         public static object Call(object owner, string name, params object[] args)
         {
-            return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(owner, args);
+            for (Type t = owner.GetType(); ; t = t.BaseType)
+                if (t.GetMethod(name, Any) != null) return t.GetMethod(name, Any).Invoke(owner, args);
         }
 
         /// <summary>

@@ -168,7 +168,7 @@ namespace Send_Lookup
             // Set by CreateMessageFile only when it has just written the Portuguese message file.
             if (first_run_pelrizo == true)
             {
-                cbxLanguage.Text = "português";
+                cbxLanguage.Text = "Português";
                 SetLangIndex(cbxLanguage.SelectedIndex);
             }
             else
@@ -717,7 +717,7 @@ namespace Send_Lookup
                     break;
                 case PROJ_NAME.PRIRIRO:    //PRIRIRO
                     CreateFileFromResource(m_lang + "English.LNG", Resources.Pririro_English_LNG);
-                    CreateFileFromResource(m_lang + "portugu\u00EAs.LNG", Resources.Pririro_português_LNG);
+                    CreateFileFromResource(m_lang + "Portugu\u00EAs.LNG", Resources.Pririro_português_LNG);
                     break;
             }
         }
@@ -886,7 +886,7 @@ namespace Send_Lookup
                 // english.message.
                 switch (cbxLanguage.Text)
                 {
-                    case "português":
+                    case "Português":
                         MessageText(Application.StartupPath + "\\message\\" + "português.message");
                         break;
                     default:

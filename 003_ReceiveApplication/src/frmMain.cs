@@ -193,8 +193,8 @@ namespace Receive_Application
             // português and stores index 1.
             if (first_run_pelrizo)
             {
-                cbxLanguage.Text = "português";
-                SetLangIndex(1);
+                cbxLanguage.Text = "Português";
+                SetLangIndex(cbxLanguage.SelectedIndex);
             }
             else
             {
@@ -799,8 +799,8 @@ namespace Receive_Application
         }
         /// <summary>
         /// Each line looks like "[00012] text". The bracket must hold exactly five numeric
-        /// characters, and the number n replaces zac.msg1[n - 1], so "[00012] Device not ready"
-        /// sets msg1[11]. Other lines are skipped.
+        /// characters, and the number n replaces msg[n - 1], the texts this window shows, so
+        /// "[00012] Device not ready" sets msg[11]. Other lines are skipped.
         /// </summary>
         private void MessageText(string fn)
         {
@@ -828,9 +828,9 @@ namespace Receive_Application
                         // separating space.
                         temp = temp.Substring(sub[1] + 2, temp.Length - (sub[1] + 2));
                         index1 = int.Parse(str1);
-                        if (index1 <= zac.msg1.Length)
+                        if (index1 <= msg.Length)
                         {
-                            zac.msg1[index1 - 1] = temp.Trim();
+                            msg[index1 - 1] = temp.Trim();
                         }
                     }
                 }
@@ -866,7 +866,7 @@ namespace Receive_Application
                     break;
                 case PROJ_NAME.PRIRIRO:
                     CreateFileFromResource(m_lang + "English.LNG", Receive_Application.Properties.Resources.Pririro_English_LNG);
-                    CreateFileFromResource(m_lang + "português.LNG", Receive_Application.Properties.Resources.Pririro_português_LNG);
+                    CreateFileFromResource(m_lang + "Português.LNG", Receive_Application.Properties.Resources.Pririro_português_LNG);
                     break;
                 default:
                     CreateFileFromResource(m_lang + "English.LNG", Receive_Application.Properties.Resources.None_English);
@@ -1013,9 +1013,9 @@ namespace Receive_Application
         /// </summary>
         private void cbxLanguage_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (File.Exists(m_lang + "\\" + cbxLanguage.Text + ".lng"))
+            if (File.Exists(m_lang + "\\" + cbxLanguage.Text + ".LNG"))
             {
-                StreamReader sr_lang = new StreamReader(m_lang + "\\" + cbxLanguage.Text + ".lng", Encoding.UTF8);
+                StreamReader sr_lang = new StreamReader(m_lang + "\\" + cbxLanguage.Text + ".LNG", Encoding.UTF8);
 
                 string recvStr = "";
 
@@ -1065,7 +1065,7 @@ namespace Receive_Application
                 // english.message.
                 switch (cbxLanguage.Text)
                 {
-                    case "português":
+                    case "Português":
                         MessageText(System.Windows.Forms.Application.StartupPath + "\\message\\português.message");
                         break;
                     default:

@@ -771,7 +771,7 @@ namespace RenraTro
                 if (COM.Trim().ToUpper() == "AUTO")
                 {
                     _HIDD[] ID = new _HIDD[1];
-                    ID[0].VID = 0x24F0;
+                    ID[0].VID = 0x24EA;
                     ID[0].PID = 0x300;
 
                     // The percent argument only carries a number. ProgressChanged shows the text
@@ -892,12 +892,11 @@ namespace RenraTro
                                     // of silence, and 30 of them end the handshake with -2.
                                     nCount++;
                                 }
-                                if (result < 0) break;
-
                                 if (nCount >= 30)
                                 {
                                     bgwRemote.ReportProgress(result = -2, frmMain.Message[13]);
                                 }
+                                if (result < 0) break;
                             }
                         }
 

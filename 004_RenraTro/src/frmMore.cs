@@ -102,8 +102,9 @@ namespace RenraTro
 			chkForm_Leading.Checked = zacFile.form[idxForm].item[idxFormItem].check_leading_enable == 1;
 			txtForm_Leading.Text = ArrayToPrompting(zacFile.form[idxForm].item[idxFormItem].check_leading_code, 0, 6);
 			
-			chkForm_CDV.Checked = (zacFile.form[idxForm].item[idxFormItem].cdv == 1);
-			cbxForm_CDV.SelectedIndex = zacFile.form[idxForm].item[idxFormItem].cdv;
+			// cdv is 0 when off, else the method's list index plus one, as WriteFormItem stores it.
+			chkForm_CDV.Checked = (zacFile.form[idxForm].item[idxFormItem].cdv != 0);
+			cbxForm_CDV.SelectedIndex = Math.Max(zacFile.form[idxForm].item[idxFormItem].cdv - 1, 0);
 			cbxForm_Enter.SelectedIndex = zacFile.form[idxForm].item[idxFormItem].auto_enter;
 			
 			// Accumulator items (data_type 32) show the accumulator group instead of the barcode
