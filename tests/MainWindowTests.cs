@@ -292,5 +292,22 @@ namespace Tests
                 Close(form);
             });
         }
+    
+
+        [Fact]
+        public void TransferAndToolsMenusOpenTheirWindows()
+        {
+            using (Terminal terminal = new Terminal())
+                Ui.Run(() =>
+                {
+                    frmMain form = NewApplication();
+                    Ui.Modal(() => Ui.Call(form, "tsmTransfer_SendApplication_Click", form, EventArgs.Empty), d => { Assert.IsType<frmSendApplication>(d); d.Close(); });
+                    Ui.Modal(() => Ui.Call(form, "tsmTransfer_RecvApplication_Click", form, EventArgs.Empty), d => { Assert.IsType<frmUploadZAC>(d); d.Close(); });
+                    Ui.Modal(() => Ui.Call(form, "tsmTransfer_SendLookup_Click", form, EventArgs.Empty), d => { Assert.IsType<frmSendLookup>(d); d.Close(); });
+                    Ui.Modal(() => Ui.Call(form, "tsmTransfer_DirectlLinkData_Click", form, EventArgs.Empty), d => { Assert.IsType<frmDataTransfer>(d); d.Close(); });
+                    Ui.Modal(() => Ui.Call(form, "tsmTools_Simulator_Click", form, EventArgs.Empty), d => { Assert.IsType<frmSimulator>(d); d.BeginInvoke(new Action(d.Close)); }, m => Ui.Press(m, "Yes"));
+                    Close(form);
+                });
+        }
     }
 }

@@ -177,6 +177,7 @@ namespace Data_Transfer
             this.cbxComport.Size = new System.Drawing.Size(111, 24);
             this.cbxComport.TabIndex = 61;
             this.cbxComport.SelectedIndexChanged += new System.EventHandler(this.cbxComport_SelectedIndexChanged);
+            this.cbxComport.MouseDown += new System.Windows.Forms.MouseEventHandler(this.cbxComport_MouseDown);
             // 
             // cbxBaudrate
             // 
@@ -453,6 +454,7 @@ namespace Data_Transfer
             this.Tag = "Data Reader";
             this.Text = "Data Reader";
             this.Load += new System.EventHandler(this.frmMain_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMain_FormClosing);
             this.sspMain.ResumeLayout(false);
             this.sspMain.PerformLayout();
             this.gbxCommunication.ResumeLayout(false);

@@ -966,7 +966,8 @@ namespace RenraTro
                         }
                         else if (result == 0)
                         {
-                            bgwRemote.ReportProgress(nCount, frmMain.Message[14] + " " + nCount.ToString( ) + " " + frmMain.Message[15]);
+                            // nCount is the number the next record would have had.
+                            bgwRemote.ReportProgress(nCount - 1, frmMain.Message[14] + " " + (nCount - 1).ToString( ) + " " + frmMain.Message[15]);
                             bgwRemote.ReportProgress(0, frmMain.Message[17]);
                         }
                     }

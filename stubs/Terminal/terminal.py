@@ -33,9 +33,9 @@ The port is published as a /dev/ttyUSB* link (Mono lists those names) and, for t
 (default <temp>/terminal-usb-devices). Programs that open the port need stubs/ptyshim preloaded.
 
   python3 stubs/Terminal/terminal.py [--dir FOLDER] [--port /dev/ttyUSB7] [--memory BYTES]
-                                     [--noise N] [--mute]
---memory limits the lookup memory; --noise N corrupts the N-th record or packet received (line
-noise);
+                                     [--noise N] [--mute] [--mute-after N]
+--memory limits the lookup memory; --noise N corrupts the N-th record or packet received, or cuts
+the N-th record sent (line noise); --mute-after N stops answering after N replies (unplugged);
 --mute makes the terminal answer nothing (switched off).
 The port name is printed on the first line of output once the terminal is ready.
 """
@@ -137,13 +137,18 @@ class Terminal:
                 f.seek(0)
                 self.sending = [r for r in f.read().splitlines()]
             self.mode = "data"
-            return b"ACK\r" + (framed(b"\x02", self.sending[0]) if self.sending else b"")
+            return b"ACK\r" + (self.record_frame() if self.sending else b"")
         if frame == b"VERSION\r":
             return b"V106\r"
         if frame in (b"AGXUP#\r", b"AGXDN#\r"):
             self.mode = "password-up" if frame == b"AGXUP#\r" else "password-down"
             return b"ASKPASSWORD\r"
         return b""
+
+    def record_frame(self):
+        self.records_seen += 1
+        frame = framed(b"\x02", self.sending[0])
+        return frame[:2] if self.records_seen == self.noise else frame
 
     def data_reply(self, frame):
         if frame.startswith(b"Time"):
@@ -155,7 +160,7 @@ class Terminal:
             self.sending.pop(0)
         if not self.sending:
             return b"OVER\r"
-        return framed(b"\x02", self.sending[0])
+        return self.record_frame()
 
     def download_packet(self, packet):
         self.records_seen += 1
@@ -203,6 +208,7 @@ def main():
     parser.add_argument("--memory", type=int, default=1 << 20)
     parser.add_argument("--noise", type=int, default=0)
     parser.add_argument("--mute", action="store_true")
+    parser.add_argument("--mute-after", type=int, default=-1)
     args = parser.parse_args()
     os.makedirs(args.dir, exist_ok=True)
 
@@ -226,8 +232,9 @@ def main():
                 if n == 0:
                     break
                 buffer = buffer[n:]
-                if answer and not args.mute:
+                if answer and not args.mute and args.mute_after != 0:
                     os.write(master, answer)
+                    args.mute_after -= 1
     except KeyboardInterrupt:
         pass
     finally:
