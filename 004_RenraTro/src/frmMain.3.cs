@@ -787,7 +787,7 @@ namespace RenraTro
 				cLanguage.SetControlString(this, ref lang);
 				cLanguage = null;
 				this.Enabled = true;
-				if (this.Text.Length > 5 && this.Text.Substring(0, 5) == "CALVERIO")
+				if (this.Text.Length > 8 && this.Text.Substring(0, 8) == "CALVERIO")
 				{
 					frmMain.title = "CALVERIO";
 				}

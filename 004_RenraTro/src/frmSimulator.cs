@@ -1016,13 +1016,17 @@ namespace RenraTro
         }
 
         #region Draw
+        /// <summary>A key pressed during a multi-tap letter, for the next WaitKey.</summary>
+        private char next_key = ' ';
+
         /// <summary>
         /// Blocks the simulator thread until a key handler sets key or closing starts. ' ' means no
-        /// key, so it is cleared first to drop any press made before the call.
+        /// key; any other press made before the call is dropped, except a key kept in next_key.
         /// </summary>
         private char WaitKey()
         {
-            key = ' ';
+            key = next_key;
+            next_key = ' ';
             while (key == ' ' && !exitThread)
             {
                 Application.DoEvents();
@@ -1379,7 +1383,7 @@ namespace RenraTro
                                           "JUN", 
                                           "JUL", 
                                           "AUG", 
-                                          " SEP", 
+                                          "SEP", 
                                           "OCT", 
                                           "NOV", 
                                           "DEC" };
@@ -1397,7 +1401,7 @@ namespace RenraTro
                                           "JUN", 
                                           "JUL", 
                                           "AGO", 
-                                          " SET", 
+                                          "SET", 
                                           "OUT", 
                                           "NOV", 
                                           "DEZ" };
@@ -2064,7 +2068,7 @@ namespace RenraTro
         /// when the value is shorter than min. Both errors show a message on rows 4–7 and wait for
         /// a key before redrawing the form.
         /// </summary>
-        private int CheckInput(string text, byte type, int index, int charmode)
+        private int CheckInput(string text, byte type, int index, int charmode, bool enter = false)
         {
             char key = ' ';
             string s = "";
@@ -2120,8 +2124,9 @@ namespace RenraTro
                 }
             }
 
-            // An empty value skips the type check and still fails here when min is above 0.
-            if (error == 0 && dataInfo[index].text.Length < dataInfo[index].min)
+            // The minimum length is checked when the value is entered; an empty value then fails
+            // when min is above 0.
+            if (error == 0 && enter && dataInfo[index].text.Length < dataInfo[index].min)
             {
                 error = -1;
             }
@@ -2380,7 +2385,13 @@ namespace RenraTro
                                                 DateTime now = DateTime.Now;
                                                 lastLongtick = now.Ticks;
                                             }
-                                            else if (this.key != ' ') { break; }
+                                            else if (this.key != ' ')
+                                            {
+                                                // The other key commits this character and is
+                                                // handled next.
+                                                next_key = this.key;
+                                                break;
+                                            }
 
                                             long currLongTick = DateTime.Now.Ticks;
                                             // Ticks are 100 ns, so 10,000,000 ticks is one second.
@@ -2461,9 +2472,8 @@ namespace RenraTro
                         return key_E;
 
                     case 'F':   
-                        // 100 marks Enter. The check below leaves the loop before CheckInput runs,
-                        // and 100 is turned back into 0 on return so RunForm moves to the next
-                        // item.
+                        // 100 marks Enter. CheckInput below then checks the minimum length, and
+                        // 100 is turned back into 0 on return so RunForm moves to the next item.
                         key_E = 100;
                         break;
 
@@ -2496,10 +2506,10 @@ namespace RenraTro
                         DrawStrip(Alpha);
                         continue;
                 }
-                if (exitThread || key_E != 0) break;
-                // Runs after every key that neither left the loop nor used continue, so type and
-                // length rules are checked per keystroke.
-                int error = CheckInput(dataInfo[index].text, type, index, Alpha);
+                if (exitThread || (key_E != 0 && key_E != 100)) break;
+                // Runs after every key that neither left the loop nor used continue, so the type
+                // and maximum are checked per keystroke and the minimum on Enter.
+                int error = CheckInput(dataInfo[index].text, type, index, Alpha, key_E == 100);
                 if (error != 0)
                 {
                     key_E = 0;
