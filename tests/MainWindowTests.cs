@@ -151,9 +151,12 @@ namespace Tests
                 Assert.Equal("Modelo de Aplicação", Get<TreeView>(form, "tvwMain").Nodes[0].Text);
                 Assert.Equal("Arquivo", Get<ToolStripMenuItem>(form, "tsmFile").Text);
                 Assert.Equal("Restaurar configurações de fábrica", Get<Button>(form, "btnInit_Reset").Text);
+                Assert.Equal("Importar Avisos", Get<Button>(form, "btnStartUp_ImportPrompts").Text);
+                Assert.Equal(frmMain.Message[25], "O arquivo não foi salvo. Deseja salvar o arquivo ?");
                 language.Text = "English";
                 Assert.Equal("Application Template", Get<TreeView>(form, "tvwMain").Nodes[0].Text);
                 Assert.Equal("Restore factory settings", Get<Button>(form, "btnInit_Reset").Text);
+                Assert.Equal("The file has not been saved, and whether to save the file ?", frmMain.Message[25]);
                 Close(form);
             });
         }

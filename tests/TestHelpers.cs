@@ -66,8 +66,13 @@ namespace Tests
 
         static Ui()
         {
-            // The programs keep settings.dat beside themselves; here that is the test host's folder.
+            // The programs keep their files beside themselves; here that is the test host's folder,
+            // which starts each run as a new installation does.
+            foreach (string folder in new[] { "language", "message" })
+                if (Directory.Exists(Path.Combine(Application.StartupPath, folder))) Directory.Delete(Path.Combine(Application.StartupPath, folder), true);
+            foreach (string ini in Directory.GetFiles(Application.StartupPath, "*.ini")) File.Delete(ini);
             string settings = Path.Combine(Application.StartupPath, "settings.dat");
+            if (File.Exists(settings)) File.Delete(settings);
             if (!File.Exists(settings)) File.Copy(Path.Combine(Repo.Root, "004_RenraTro", "settings.dat"), settings);
             // Mono's Windows Forms keeps to the thread that first used it, so every window of the
             // test run lives on this one thread, as in a Windows Forms program.
