@@ -91,6 +91,8 @@ namespace Tests
                     frmUploadZAC receive = Receive(terminal, folder, "00000");
                     Assert.False(File.Exists(Path.Combine(folder, "Received.GAB")));
                     Assert.Equal(Ui.Get<string[]>(receive, "msg")[37], Status(receive));
+                    Ui.Get<TextBox>(receive, "txtFile_FileName").Text = "";
+                    Assert.Equal(Ui.Get<string[]>(receive, "msg")[7], Ui.Call(receive, "CheckOutputFile"));
                     receive.Close();
                 });
         }
@@ -159,6 +161,7 @@ namespace Tests
 
                     form = new frmDataTransfer("English");
                     form.Show();
+                    Assert.Equal(frmMain.Message[7], Ui.Call(form, "CheckOutputFile", ""));
                     Assert.Equal(file, Ui.Get<TextBox>(form, "txtFile_Directory").Text);
                     Assert.Equal("57600", Ui.Get<ComboBox>(form, "cbxBaudrate").Text);
                     form.Close();
