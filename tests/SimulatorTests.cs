@@ -97,5 +97,34 @@ namespace Tests
                 Stop(sim);
             });
         }
+    
+
+        [Fact]
+        public void DigitOnTheSecondMenuPageChoosesItsItem()
+        {
+            Ui.Run(() =>
+            {
+                ZAC.ZACFile f = Application();
+                for (int i = 0; i < 9; i++)
+                {
+                    Encoding.ASCII.GetBytes("Item " + (i + 1)).CopyTo(f.menu[0].item[i].prompt, 0);
+                    f.menu[0].item[i].next = 1;
+                }
+                f.menu[0].item[8].next = 2;            // the first item of page 2 leads to Form 2
+                Encoding.ASCII.GetBytes("Two:").CopyTo(f.form[1].item[0].prompt, 0);
+                f.form[1].item[0].data_type = ZAC.Data_Type_Text;
+                f.form[1].item[0].max = 10;
+                frmSimulator sim = new frmSimulator(f, ZAC.ENCODE_TYPE.DEFAULT);
+                sim.Show();
+                Pause(1000);
+                Press(sim, '1');
+                for (int i = 0; i < 8; i++) Press(sim, 'R');
+                Press(sim, '1');
+                Array info = Ui.Get<Array>(sim, "dataInfo");
+                object entry = info.GetValue(0);
+                Assert.Equal("Two:", ((string)entry.GetType().GetField("line").GetValue(entry)).Trim());
+                Stop(sim);
+            });
+        }
     }
 }

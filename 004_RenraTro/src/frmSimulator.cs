@@ -2657,9 +2657,10 @@ namespace RenraTro
                     case '2':   
                     case '3':   
                         start = end;
-                        // On page 1 the key counts from item 7, so '2' gives 8. A number past the
-                        // last item restores the old highlight kept in start.
-                        end = menu == 0 ? key - '1' : key - '1' + 7;
+                        // On page 1 the key counts from the page's first item, 7 with the caption
+                        // and 8 without. A number past the last item restores the old highlight
+                        // kept in start.
+                        end = menu == 0 ? key - '1' : key - '1' + 7 + (mn.caption_enable == 1 ? 0 : 1);
                         if (end >= line)
                         {
                             end = start;
