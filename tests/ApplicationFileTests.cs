@@ -13,7 +13,7 @@ namespace Tests
         static string Text(byte[] row) { return Encoding.ASCII.GetString(row).TrimEnd('\0'); }
 
         /// <summary>A new application, as File > New makes it.</summary>
-        static ZAC.ZACFile NewApplication(ZAC zac, string fn, string coding = null)
+        internal static ZAC.ZACFile NewApplication(ZAC zac, string fn, string coding = null)
         {
             ZAC.ZACFile f = new ZAC.ZACFile();
             f.lang = coding;

@@ -16,9 +16,7 @@ namespace Tests
         /// Integer item of 2 to 4 digits and a Text item.</summary>
         static ZAC.ZACFile Application()
         {
-            ZAC.ZACFile f = new ZAC.ZACFile();
-            f.Initialize(Path.Combine(Repo.TempFolder(), "New File.GAB"));
-            new ZAC().LoadZAC_FromResource(ref f, ZAC.ENCODE_TYPE.DEFAULT, Path.GetDirectoryName(f.fullname), ZAC.PROJ_NAME.PRIRIRO);
+            ZAC.ZACFile f = ApplicationFileTests.NewApplication(new ZAC(), Path.Combine(Repo.TempFolder(), "New File.GAB"));
             f.startup.start_form = 1;
             Encoding.ASCII.GetBytes("1.Count").CopyTo(f.menu[0].item[0].prompt, 0);
             f.menu[0].item[0].next = 1;

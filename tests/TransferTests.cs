@@ -13,10 +13,7 @@ namespace Tests
         /// <summary>A new application from the template, edited in a few packages.</summary>
         static ZAC.ZACFile Application(string password = "")
         {
-            ZAC zac = new ZAC();
-            ZAC.ZACFile f = new ZAC.ZACFile();
-            f.Initialize(Path.Combine(Repo.TempFolder(), "New File.GAB"));
-            zac.LoadZAC_FromResource(ref f, ZAC.ENCODE_TYPE.DEFAULT, Path.GetDirectoryName(f.fullname), ZAC.PROJ_NAME.PRIRIRO);
+            ZAC.ZACFile f = ApplicationFileTests.NewApplication(new ZAC(), Path.Combine(Repo.TempFolder(), "New File.GAB"));
             f.startup.prompt[0].data[0] = Encoding.ASCII.GetBytes("1.Inventory\0\0\0\0\0");
             f.menu[0].caption[0] = (byte)'S';
             f.form[3].item[2].max = 12;
@@ -24,10 +21,10 @@ namespace Tests
             return f;
         }
 
-        static void Run(Form form, string worker = "bgwRemote")
+        static void Run(Form form)
         {
             Ui.Call(form, "btnSend_Click", null, EventArgs.Empty);
-            Ui.WaitFor(() => !Ui.Get<BackgroundWorker>(form, worker).IsBusy, 60000, () => Ui.Get<Label>(form, "lblMsg").Text);
+            Ui.WaitFor(() => !Ui.Get<BackgroundWorker>(form, "bgwRemote").IsBusy, 60000, () => Status(form));
             System.Windows.Forms.Application.DoEvents();
         }
 
