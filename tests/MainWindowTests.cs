@@ -43,6 +43,7 @@ namespace Tests
             {
                 frmMain form = NewApplication();
                 Assert.True(Get<Panel>(form, "panMain").Enabled);
+                Assert.True(Get<TreeView>(form, "tvwMain").Enabled);
                 Assert.True(Get<ToolStripMenuItem>(form, "tsmFile_Save").Enabled);
                 Assert.Equal("New File", frmMain.zacFile.filename);
                 Assert.Equal(3, frmMain.zacFile.startup.prompt[0].data.Count);
@@ -128,8 +129,12 @@ namespace Tests
                 Assert.Equal(1, frmMain.zacFile.menu[1].esc);
 
                 Select(form, 0, 3, 0);
+                // A lookup file without fields can be given some.
+                Assert.True(Get<ComboBox>(form, "cbxLookUp_Number").Enabled);
                 Get<ComboBox>(form, "cbxLookUp_Number").SelectedIndex = 3;
                 Assert.Equal(3, frmMain.zacFile.lookup[0].number_of_field);
+                Ui.Click(Ui.Get<RadioButton[]>(form, "rdoKeyField")[2]);
+                Assert.Equal(2, frmMain.zacFile.lookup[0].key_field);
 
                 Select(form, 0, 4, 0);
                 Get<ComboBox>(form, "cbxForm_ESC").SelectedIndex = 11;
@@ -227,9 +232,13 @@ namespace Tests
                 Assert.True(frmMain.ZAC_SaveFile);
                 Close(form);
 
-                form = NewApplication();
+                // Open is the first action of a fresh start, and Save works on the opened file.
+                frmMain.zacFile = new ZAC.ZACFile();
+                form = new frmMain();
+                form.Show();
                 Ui.Modal(() => Ui.Call(form, "tsmFile_Open_Click", form, EventArgs.Empty), d => Ui.ChooseFile(d, file));
                 Assert.Equal("Shop", frmMain.zacFile.filename);
+                Assert.True(Get<ToolStripMenuItem>(form, "tsmFile_Save").Enabled);
                 Assert.Equal(3, frmMain.zacFile.initial.Good_Read);
                 Select(form, 0, 4, 2);
                 Assert.Equal(2, Get<ComboBox>(form, "cbxForm_Record").SelectedIndex);
@@ -242,6 +251,8 @@ namespace Tests
         {
             string file = Path.Combine(Repo.TempFolder(), "notes.txt");
             File.WriteAllText(file, "not an application");
+            string renamed = Path.ChangeExtension(file, ".GAB");
+            File.Copy(file, renamed);
             Ui.Run(() =>
             {
                 frmMain form = NewApplication();
@@ -249,6 +260,11 @@ namespace Tests
                 Ui.Modal(() => Ui.Call(form, "tsmFile_Open_Click", form, EventArgs.Empty),
                     d => Ui.ChooseFile(d, file), m => { message = Ui.Message(m); Ui.Press(m, "OK"); });
                 Assert.Equal(frmMain.Message[28], message);
+                Assert.Equal("New File", frmMain.zacFile.filename);
+                // A .GAB that is no application database is refused and the open application stays.
+                Ui.Modal(() => Ui.Call(form, "tsmFile_Open_Click", form, EventArgs.Empty),
+                    d => Ui.ChooseFile(d, renamed), m => { message = Ui.Message(m); Ui.Press(m, "OK"); });
+                Assert.Equal(frmMain.Message[26], message);
                 Assert.Equal("New File", frmMain.zacFile.filename);
                 Close(form);
             });
@@ -291,7 +307,7 @@ namespace Tests
                 frmMain form = NewApplication();
                 Select(form, 0, 1, 0);
                 Ui.Modal(() => Get<Button>(form, "btnLaser_CodeID").PerformClick(), d => { Assert.IsType<frmCodeID>(d); d.Close(); });
-                Ui.Modal(() => Ui.Call(form, "tsmHelp_About_Click", form, EventArgs.Empty), d => { Assert.IsType<frmAbout>(d); Ui.Press(d, "OK"); });
+                Ui.Modal(() => Ui.Call(form, "tsmHelp_About_Click", form, EventArgs.Empty), d => { Assert.Equal("v1.0", Ui.Get<Label>(d, "lblVersion").Text); Ui.Press(d, "OK"); });
                 Close(form);
             });
         }

@@ -186,6 +186,28 @@ namespace Tests
             }
         }
 
+        [System.Runtime.InteropServices.DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(string name);
+        [System.Runtime.InteropServices.DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr display);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] static extern int XTestFakeMotionEvent(IntPtr display, int screen, int x, int y, UIntPtr delay);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] static extern int XTestFakeButtonEvent(IntPtr display, uint button, bool press, UIntPtr delay);
+
+        /// <summary>
+        /// Clicks the screen where the middle of c is, through the X server as a mouse does, so
+        /// the click goes to whatever window is drawn on top there; then processes the messages.
+        /// </summary>
+        public static void Click(Control c)
+        {
+            Application.DoEvents();
+            System.Drawing.Point p = c.PointToScreen(new System.Drawing.Point(c.Width / 2, c.Height / 2));
+            IntPtr display = XOpenDisplay(null);
+            XTestFakeMotionEvent(display, -1, p.X, p.Y, UIntPtr.Zero);
+            XTestFakeButtonEvent(display, 1, true, UIntPtr.Zero);
+            XTestFakeButtonEvent(display, 1, false, UIntPtr.Zero);
+            XCloseDisplay(display);
+            Stopwatch watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < 500) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+
         /// <summary>Processes window messages until the condition holds.</summary>
         public static void WaitFor(Func<bool> condition, int timeoutMs = 30000, Func<string> state = null)
         {

@@ -1,5 +1,8 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
+
+[assembly: AssemblyInformationalVersion("1.0")]
 
 namespace RenraTro
 {

@@ -8,8 +8,8 @@ namespace RenraTro
     {
         /// <summary>
         /// Fills zacFile from the packages read out of file fn. Each package is dispatched on its
-        /// name, and names that match no case are skipped. It always returns true; a short package,
-        /// or a malformed numbered name, throws instead of returning false.
+        /// name, and names that match no case are skipped. It returns false, leaving zacFile as it
+        /// was, when fn is not a database; a short package, or a malformed numbered name, throws.
         /// </summary>
         public bool LoadZAC_ToZAC(string fn, ref ZACFile zacFile)
         {
@@ -34,9 +34,9 @@ namespace RenraTro
                 sp_count[i] = zacFile.startup.prompt[i].data.Count;
                 sp_len[i] = zacFile.startup.prompt[i].data[0].Length;
             }
+            if (!QueryData_ToZAC(fn, ref zp)) return false;
             // Get Default File Header data
             zacFile.Initialize(fn);
-            QueryData_ToZAC(fn, ref zp);
 
             // English is the default language. It is replaced only if a "Lang" package is present.
             zacFile.lang = "English";

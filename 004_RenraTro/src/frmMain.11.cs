@@ -96,6 +96,10 @@ namespace RenraTro
             Menu_Initialize();
             Lookup_Initialize();
             Form_Initialize();
+            // Open reads a file into the prompt rows of the template, so the window holds one
+            // from the start, as Import Prompts does for its file.
+            zacFile.Initialize("");
+            zac.LoadZAC_FromResource(ref zacFile, encode_type, Application.StartupPath, proj_alias);
 
             dirLangFile();
             int langSet = GetLangIndex();

@@ -985,6 +985,7 @@ namespace RenraTro
 			}
 
 			zac.LoadZAC_FromResource(ref zacFile, encode_type, System.Windows.Forms.Application.StartupPath, proj_alias);
+			tvwMain.Enabled = true;
 			panMain.Enabled = true;
 			tspMain_Save.Enabled = true;
 			tsmFile_Save.Enabled = true;
@@ -1028,6 +1029,7 @@ namespace RenraTro
 			}
 
 			zac.LoadZAC_FromResource(ref zacFile, encode_type, Application.StartupPath, proj_alias);
+			tvwMain.Enabled = true;
 			panMain.Enabled = true;
 			tspMain_Save.Enabled = true;
 			tsmFile_Save.Enabled = true;
@@ -1127,6 +1129,8 @@ namespace RenraTro
 				tvwMain.Nodes[0].Expand();
 				tvwMain.SelectedNode = tvwMain.Nodes[0];
 				panMain.Enabled = true;
+				tspMain_Save.Enabled = true;
+				tsmFile_Save.Enabled = true;
 				tsmFile_SaveAs.Enabled = true;
 				tspMain_Application.Enabled = true;
 				tspMain_SendLookup.Enabled = true;

@@ -294,6 +294,7 @@ namespace RenraTro
 			{
 				rdoKeyField[i].Visible = i < lvwLookup.Items.Count;
 			}
+			KeyFieldsOnTop();
 			if (!hasKeyField && lvwLookup.Items.Count > 0)
 			{
 				for (int i = 0; i < 8; i++)

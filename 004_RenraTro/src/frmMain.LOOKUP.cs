@@ -156,9 +156,23 @@ namespace RenraTro
                     }
                 }
             }
+            KeyFieldsOnTop();
             if(lvwLookup.Items.Count > 0) lvwLookup.Items[0].Selected = true;
 
             lvwLookup.Enabled = (zacFile.lookup[index].number_of_field > 0);
+        }
+
+        /// <summary>
+        /// Mono stacks a button that gets its window when it is first shown under the list's rows,
+        /// where it is neither drawn nor clicked; adding it to the list again puts it on top.
+        /// </summary>
+        private void KeyFieldsOnTop()
+        {
+            foreach (RadioButton rdo in rdoKeyField)
+            {
+                lvwLookup.Controls.Remove(rdo);
+                lvwLookup.Controls.Add(rdo);
+            }
         }
  
         /// <summary>

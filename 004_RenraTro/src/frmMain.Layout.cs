@@ -6219,6 +6219,8 @@ namespace RenraTro
             // 
             // tabLookup
             // 
+            this.tabLookup.Controls.Add(this.lblLookUp_Number);
+            this.tabLookup.Controls.Add(this.cbxLookUp_Number);
             this.tabLookup.Controls.Add(this.gbxLookUp_Properties);
             this.tabLookup.Controls.Add(this.gbxLookUp_Data);
             this.tabLookup.Controls.Add(this.gbxLookUp_Match);
@@ -6233,8 +6235,6 @@ namespace RenraTro
             // 
             // gbxLookUp_Properties
             // 
-            this.gbxLookUp_Properties.Controls.Add(this.lblLookUp_Number);
-            this.gbxLookUp_Properties.Controls.Add(this.cbxLookUp_Number);
             this.gbxLookUp_Properties.Controls.Add(this.rdoLookUp_Fix);
             this.gbxLookUp_Properties.Controls.Add(this.rdoLookUp_Delimiter);
             this.gbxLookUp_Properties.Controls.Add(this.cbxLookUp_Delimiter);
@@ -6249,7 +6249,7 @@ namespace RenraTro
             // lblLookUp_Number
             // 
             this.lblLookUp_Number.AutoSize = true;
-            this.lblLookUp_Number.Location = new System.Drawing.Point(10, 20);
+            this.lblLookUp_Number.Location = new System.Drawing.Point(22, 32);
             this.lblLookUp_Number.Name = "lblLookUp_Number";
             this.lblLookUp_Number.Size = new System.Drawing.Size(130, 20);
             this.lblLookUp_Number.Tag = "Number of fields :";
@@ -6261,7 +6261,7 @@ namespace RenraTro
             this.cbxLookUp_Number.FormattingEnabled = true;
             this.cbxLookUp_Number.Items.AddRange(new object[] {
             "0", "1", "2", "3", "4", "5", "6", "7", "8"});
-            this.cbxLookUp_Number.Location = new System.Drawing.Point(146, 20);
+            this.cbxLookUp_Number.Location = new System.Drawing.Point(158, 32);
             this.cbxLookUp_Number.Name = "cbxLookUp_Number";
             this.cbxLookUp_Number.Size = new System.Drawing.Size(60, 21);
             this.cbxLookUp_Number.SelectedIndexChanged += new System.EventHandler(this.cbxLookUp_Number_SelectedIndexChanged);

@@ -64,7 +64,8 @@ namespace RenraTro
         }
 
         /// <summary>
-        /// rawdata is cleared first, so it holds only this table's rows; the result is always true.
+        /// rawdata is cleared first, so it holds only this table's rows; the result is false when fn
+        /// does not open as a database.
         /// </summary>
         bool QueryData_ToZAC(string fn, ref List<ZAC_PACKAGE> rawdata)
         {
@@ -72,6 +73,7 @@ namespace RenraTro
             rawdata.Clear();
 
             dbinit(fn);
+            if (cnn.State != ConnectionState.Open) return false;
 
             //SQL-Command
             OleDbCommand cmd = new OleDbCommand();
