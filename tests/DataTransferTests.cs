@@ -14,6 +14,7 @@ namespace Tests
         {
             Data_Transfer.frmMain form = new Data_Transfer.frmMain();
             form.Show();
+            counts = Ui.Counts(form, Ui.Get<string[]>(form, "msg")[14]);
             Ui.Get<ComboBox>(form, "cbxComport").Text = terminal.Port;
             if (Ui.Get<TextBox>(form, "txtFile_Directory").Text != file)
                 Ui.Modal(() => Ui.Call(form, "btnFile_Directory_Click", null, EventArgs.Empty), d => Ui.ChooseFile(d, file));
@@ -30,6 +31,9 @@ namespace Tests
 
         static string Status(Data_Transfer.frmMain form) { return Ui.Get<Label>(form, "lblMsg").Text; }
 
+        /// <summary>The record counts the last Receive's window reported.</summary>
+        static System.Collections.Generic.List<string> counts;
+
         [Fact]
         public void RecordsArriveInTheChosenFileAndTheSettingsAreKept()
         {
@@ -40,6 +44,8 @@ namespace Tests
                     File.WriteAllText(Path.Combine(terminal.Folder, "records.txt"), "A001,2\nA002,5\nA003,9\n");
                     Data_Transfer.frmMain form = Receive(terminal, file);
                     Assert.Equal("A001,2\r\nA002,5\r\nA003,9\r\n", File.ReadAllText(file));
+                    // The records so far as each arrives after the first, then the total.
+                    Assert.Equal(new[] { "2", "3", "3" }, counts);
                     Assert.Equal(14, File.ReadAllText(Path.Combine(terminal.Folder, "time.txt")).Length);
                     Assert.Equal(Ui.Get<string[]>(form, "msg")[17], Status(form));
                     form.Close();

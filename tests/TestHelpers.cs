@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
@@ -206,6 +207,18 @@ namespace Tests
             XCloseDisplay(display);
             Stopwatch watch = Stopwatch.StartNew();
             while (watch.ElapsedMilliseconds < 500) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+
+        /// <summary>The record counts a transfer window reports from now on.</summary>
+        public static System.Collections.Generic.List<string> Counts(Form form, string receive)
+        {
+            System.Collections.Generic.List<string> counts = new System.Collections.Generic.List<string>();
+            Get<BackgroundWorker>(form, "bgwRemote").ProgressChanged += (s, e) =>
+            {
+                var count = System.Text.RegularExpressions.Regex.Match(e.UserState.ToString(), "^" + receive + " ([0-9]+) ");
+                if (count.Success) counts.Add(count.Groups[1].Value);
+            };
+            return counts;
         }
 
         /// <summary>Processes window messages until the condition holds.</summary>

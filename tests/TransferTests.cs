@@ -150,9 +150,12 @@ namespace Tests
                     Ui.Get<CheckBox>(form, "chkFile_LineFeed").Checked = true;
                     Ui.Get<CheckBox>(form, "chkFile_ViewData").Checked = true;
                     string question = null;
+                    var counts = Ui.Counts(form, frmMain.Message[14]);
                     Ui.Modal(() => Run(form), m => { question = Ui.Message(m); Ui.Press(m, "No"); });
                     Assert.Equal(frmMain.Message[19], question);
                     Assert.Equal("4710001,3\r\n4710002,12\r\n4710003,1\r\n", File.ReadAllText(file));
+                    // The records so far as each arrives after the first, then the total.
+                    Assert.Equal(new[] { "2", "3", "3" }, counts);
                     Assert.Equal(14, File.ReadAllText(Path.Combine(terminal.Folder, "time.txt")).Length);
                     form.Close();
 

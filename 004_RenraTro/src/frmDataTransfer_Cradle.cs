@@ -904,8 +904,9 @@ namespace RenraTro
 
                         if (result == 0)
                         {
-                            // nCount numbers records from 1 for the progress text.
-                            nCount = 1;
+                            // nCount is the number of the record being received, for the
+                            // progress text; a record in the first reply was record 1.
+                            nCount = recvData[0].Length > 2 ? 2 : 1;
                             do
                             {
                                 if (this.exitDownload == true)
@@ -966,7 +967,8 @@ namespace RenraTro
                         }
                         else if (result == 0)
                         {
-                            // nCount is the number the next record would have had.
+                            // nCount is the number the next record would have had, so
+                            // nCount - 1 records were received.
                             bgwRemote.ReportProgress(nCount - 1, frmMain.Message[14] + " " + (nCount - 1).ToString( ) + " " + frmMain.Message[15]);
                             bgwRemote.ReportProgress(0, frmMain.Message[17]);
                         }
