@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using RenraTro;
@@ -135,6 +136,13 @@ namespace Tests
                 Assert.Equal(3, frmMain.zacFile.lookup[0].number_of_field);
                 Ui.Click(Ui.Get<RadioButton[]>(form, "rdoKeyField")[2]);
                 Assert.Equal(2, frmMain.zacFile.lookup[0].key_field);
+                // A click on the first field's Length cell shows its editor, whose up arrow takes a click.
+                ListView fields = Get<ListView>(form, "lvwLookup");
+                Rectangle row = fields.Items[0].Bounds;
+                Ui.Click(fields, new Point(fields.Columns[0].Width + fields.Columns[1].Width + 10, row.Y + row.Height / 2));
+                NumericUpDown length = Get<NumericUpDown>(form, "nudLookUp_Length");
+                Ui.Click(length, new Point(length.Width - 6, 4));
+                Assert.Equal(2, frmMain.zacFile.lookup[0].item[0].length);
 
                 Select(form, 0, 4, 0);
                 Get<ComboBox>(form, "cbxForm_ESC").SelectedIndex = 11;

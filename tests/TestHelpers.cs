@@ -193,13 +193,14 @@ namespace Tests
         [System.Runtime.InteropServices.DllImport("libXtst.so.6")] static extern int XTestFakeButtonEvent(IntPtr display, uint button, bool press, UIntPtr delay);
 
         /// <summary>
-        /// Clicks the screen where the middle of c is, through the X server as a mouse does, so
-        /// the click goes to whatever window is drawn on top there; then processes the messages.
+        /// Clicks the screen where the middle of c (or the point at in c) is, through the X server
+        /// as a mouse does, so the click goes to whatever window is drawn on top there; then
+        /// processes the messages.
         /// </summary>
-        public static void Click(Control c)
+        public static void Click(Control c, System.Drawing.Point? at = null)
         {
             Application.DoEvents();
-            System.Drawing.Point p = c.PointToScreen(new System.Drawing.Point(c.Width / 2, c.Height / 2));
+            System.Drawing.Point p = c.PointToScreen(at ?? new System.Drawing.Point(c.Width / 2, c.Height / 2));
             IntPtr display = XOpenDisplay(null);
             XTestFakeMotionEvent(display, -1, p.X, p.Y, UIntPtr.Zero);
             XTestFakeButtonEvent(display, 1, true, UIntPtr.Zero);

@@ -819,6 +819,7 @@ namespace RenraTro
                                 txtStartup_UserPrompt.Text = selectedItem.SubItems[i].Text;
 
                                 txtStartup_UserPrompt.Show();
+                                OnTop(txtStartup_UserPrompt);
                                 txtStartup_UserPrompt.Focus();
                             }
                         }

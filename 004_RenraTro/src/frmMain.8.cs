@@ -49,6 +49,7 @@ namespace RenraTro
 						nudLookUp_Offset.Location = new Point(columnLeft + selectedItem.Bounds.X, selectedItem.Bounds.Y);
 						nudLookUp_Offset.Value = decimal.Parse(selectedItem.SubItems[column].Text);
 						nudLookUp_Offset.Show();
+						OnTop(nudLookUp_Offset);
 						nudLookUp_Offset.Focus();
 					}
 					break;
@@ -59,6 +60,7 @@ namespace RenraTro
 						nudLookUp_Length.Location = new Point(columnLeft + selectedItem.Bounds.X, selectedItem.Bounds.Y);
 						nudLookUp_Length.Value = decimal.Parse(selectedItem.SubItems[column].Text);
 						nudLookUp_Length.Show();
+						OnTop(nudLookUp_Length);
 						nudLookUp_Length.Focus();
 					}
 					break;
@@ -294,7 +296,7 @@ namespace RenraTro
 			{
 				rdoKeyField[i].Visible = i < lvwLookup.Items.Count;
 			}
-			KeyFieldsOnTop();
+			OnTop(rdoKeyField);
 			if (!hasKeyField && lvwLookup.Items.Count > 0)
 			{
 				for (int i = 0; i < 8; i++)

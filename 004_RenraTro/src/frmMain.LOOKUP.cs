@@ -156,22 +156,24 @@ namespace RenraTro
                     }
                 }
             }
-            KeyFieldsOnTop();
+            OnTop(rdoKeyField);
             if(lvwLookup.Items.Count > 0) lvwLookup.Items[0].Selected = true;
 
             lvwLookup.Enabled = (zacFile.lookup[index].number_of_field > 0);
         }
 
         /// <summary>
-        /// Mono stacks a button that gets its window when it is first shown under the list's rows,
-        /// where it is neither drawn nor clicked; adding it to the list again puts it on top.
+        /// Mono stacks a control of a list that gets its window when it is first shown under the
+        /// list's rows, where it is neither drawn nor clicked; adding it to the list again puts it
+        /// on top.
         /// </summary>
-        private void KeyFieldsOnTop()
+        private static void OnTop(params Control[] controls)
         {
-            foreach (RadioButton rdo in rdoKeyField)
+            foreach (Control ctl in controls)
             {
-                lvwLookup.Controls.Remove(rdo);
-                lvwLookup.Controls.Add(rdo);
+                Control list = ctl.Parent;
+                list.Controls.Remove(ctl);
+                list.Controls.Add(ctl);
             }
         }
  

@@ -482,6 +482,7 @@ namespace RenraTro
                     txtMenu_ItemName.Size        = new Size(left - left_old, selectedItem.Bounds.Bottom - selectedItem.Bounds.Top);
                     txtMenu_ItemName.Location    = new Point(left_old + selectedItem.Bounds.X, selectedItem.Bounds.Y);
                     txtMenu_ItemName.Show();
+                    OnTop(txtMenu_ItemName);
                     txtMenu_ItemName.MaxLength   = zacFile.menu[idxMenu].font_size == 0 ? 16 : 12;
                     txtMenu_ItemName.Text        = selectedItem.SubItems[n].Text;
                     txtMenu_ItemName.SelectAll();
@@ -497,6 +498,7 @@ namespace RenraTro
                         cbxMenu_NextItem.Location = new Point(left_old + selectedItem.Bounds.X, selectedItem.Bounds.Y);
                         cbxMenu_NextItem.Text     = selectedItem.SubItems[n].Text;
                         cbxMenu_NextItem.Show();
+                        OnTop(cbxMenu_NextItem);
                         cbxMenu_NextItem.Focus();
                     }
                 break;
