@@ -55,10 +55,13 @@ namespace Tests
             return (string)entry.GetType().GetField("text").GetValue(entry);
         }
 
+        /// <summary>Ends the simulator thread, processing the drawings it may still wait for, so
+        /// none of them reaches the window after it is disposed.</summary>
         static void Stop(frmSimulator sim)
         {
             typeof(frmSimulator).GetField("exitThread", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(sim, true);
-            Thread.Sleep(300);
+            Thread thread = Ui.Get<Thread>(sim, "m_thread");
+            Ui.WaitFor(() => !thread.IsAlive, 10000);
             sim.Dispose();
         }
 

@@ -1029,7 +1029,7 @@ namespace RenraTro
             next_key = ' ';
             while (key == ' ' && !exitThread)
             {
-                Application.DoEvents();
+                Thread.Sleep(1);
             }
             // In Fn mode (Alpha 0) digits are shifted by 64: '0' (48) becomes 'p' (112) and '9'
             // becomes 'y'. No caller's digit case matches these.
@@ -2398,7 +2398,7 @@ namespace RenraTro
                                             // The shown character is committed when its key is not
                                             // pressed again within 1 s of the last tap.
                                             if (currLongTick - lastLongtick >10000000) { break; }                                           
-                                            Application.DoEvents();
+                                            Thread.Sleep(1);
                                         }
 
                                         if (pos == 1)
