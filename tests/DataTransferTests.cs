@@ -79,6 +79,32 @@ namespace Tests
         }
 
         [Fact]
+        public void OutputThatCannotBeWrittenIsReported()
+        {
+            string folder = Repo.TempFolder();
+            using (Terminal terminal = new Terminal())
+                Ui.Run(() =>
+                {
+                    File.WriteAllText(Path.Combine(terminal.Folder, "records.txt"), "D001\n");
+                    Data_Transfer.frmMain form = new Data_Transfer.frmMain();
+                    form.Show();
+                    Ui.Get<ComboBox>(form, "cbxComport").Text = terminal.Port;
+                    // A folder stands where the file is to be written.
+                    Ui.Get<TextBox>(form, "txtFile_Directory").Text = folder;
+                    string message = null;
+                    Ui.Modal(() =>
+                    {
+                        Ui.Call(form, "btnSend_Click", null, EventArgs.Empty);
+                        Ui.WaitFor(() => !Ui.Get<BackgroundWorker>(form, "bgwRemote").IsBusy, 60000);
+                        Application.DoEvents();
+                    }, m => { message = Ui.Message(m); Ui.Press(m, "OK"); });
+                    Assert.Equal(Ui.Get<string[]>(form, "msg")[4], message);
+                    Assert.True(Ui.Get<GroupBox>(form, "gbxFile").Enabled);
+                    form.Close();
+                });
+        }
+
+        [Fact]
         public void TerminalThatFallsSilentAbortsTheTransfer()
         {
             string file = Path.Combine(Repo.TempFolder(), "collected.txt");

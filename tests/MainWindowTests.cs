@@ -111,6 +111,15 @@ namespace Tests
                 Assert.True(frmMain.zacFile.ccd.code39.ConcatenationEnable);
                 Assert.Equal(2, frmMain.zacFile.ccd.Scan_Mode);
                 Assert.Equal(0, frmMain.zacFile._2d.QR.Enable.value);
+                // Verification off takes sending the check digit off, in the terminal's bytes too.
+                foreach (string[] boxes in new[] { new[] { "chkC39_2", "chkC39_3" }, new[] { "chkLITF25_2", "chkLITF25_1" } })
+                {
+                    Get<CheckBox>(form, boxes[0]).Checked = true;
+                    Get<CheckBox>(form, boxes[1]).Checked = true;
+                    Get<CheckBox>(form, boxes[0]).Checked = false;
+                }
+                Assert.Equal(0, frmMain.zacFile.symbology.Code39.TCD);
+                Assert.Equal(0, frmMain.zacFile.symbology.Inter25.TCD);
                 Close(form);
             });
         }
@@ -129,11 +138,16 @@ namespace Tests
                 Assert.Equal("STOCK", Encoding.ASCII.GetString(frmMain.zacFile.menu[1].caption).TrimEnd('\0'));
                 Assert.Equal(1, frmMain.zacFile.menu[1].esc);
 
+                // Form 2 reads the eighth field of the first lookup file.
+                frmMain.zacFile.form[1].lookup = 1;
+                frmMain.zacFile.form[1].item[0].variable = 8;
                 Select(form, 0, 3, 0);
                 // A lookup file without fields can be given some.
                 Assert.True(Get<ComboBox>(form, "cbxLookUp_Number").Enabled);
                 Get<ComboBox>(form, "cbxLookUp_Number").SelectedIndex = 3;
                 Assert.Equal(3, frmMain.zacFile.lookup[0].number_of_field);
+                // With three fields there is no eighth to read.
+                Assert.Equal(0, frmMain.zacFile.form[1].item[0].variable);
                 Ui.Click(Ui.Get<RadioButton[]>(form, "rdoKeyField")[2]);
                 Assert.Equal(2, frmMain.zacFile.lookup[0].key_field);
                 // A click on the first field's Length cell shows its editor, whose up arrow takes a click.
@@ -156,11 +170,19 @@ namespace Tests
         [Fact]
         public void LanguageSwitchRelabelsTheWindowAndBack()
         {
+            string file = Path.Combine(Repo.TempFolder(), "Loja.GAB");
             Ui.Run(() =>
             {
                 frmMain form = NewApplication();
+                Encoding.ASCII.GetBytes("1.Count").CopyTo(frmMain.zacFile.menu[0].item[0].prompt, 0);
+                frmMain.zacFile.menu[0].item[0].next = 2;
+                Select(form, 0, 2, 0);
                 ComboBox language = Get<ComboBox>(form, "cbxLanguage");
                 language.Text = "Português";
+                Assert.Equal("Formulário 2", Get<ListView>(form, "lvwMenu").Items[0].SubItems[2].Text);
+                // Saving retitles the window, and the menu's targets stay as they are.
+                Ui.Modal(() => Ui.Call(form, "tsmFile_Save_Click", form, EventArgs.Empty), d => Ui.ChooseFile(d, file));
+                Assert.Equal("Formulário 2", Get<ListView>(form, "lvwMenu").Items[0].SubItems[2].Text);
                 Assert.Equal("Modelo de Aplicação", Get<TreeView>(form, "tvwMain").Nodes[0].Text);
                 Assert.Equal("Arquivo", Get<ToolStripMenuItem>(form, "tsmFile").Text);
                 Assert.Equal("Restaurar configurações de fábrica", Get<Button>(form, "btnInit_Reset").Text);
@@ -303,6 +325,51 @@ namespace Tests
                 Ui.Modal(() => Get<Button>(form, "btnForm_Stamp").PerformClick(), d => { Assert.IsType<frmStamp>(d); Ui.Get<CheckBox>(d, "chkStamp_Second").Checked = false; d.Close(); });
                 Assert.Equal(0, frmMain.zacFile.form[1].stamp.second_enable);
                 Assert.False(frmMain.ZAC_SaveFile);
+                Close(form);
+            });
+        }
+
+        /// <summary>Types text into the Name cell of a form item, as a click on it and Enter (or,
+        /// with leave, a click elsewhere) do.</summary>
+        static void EditFormPrompt(frmMain form, int row, string text, bool leave = false)
+        {
+            ListView list = Get<ListView>(form, "lvwForm");
+            list.Items[row].Selected = true;
+            Rectangle cell = list.Items[row].Bounds;
+            Ui.Call(form, "lvwForm_MouseDown", list, new MouseEventArgs(MouseButtons.Left, 1, list.Columns[0].Width + list.Columns[1].Width + 5, cell.Y + 2, 0));
+            Ui.Call(form, "lvwForm_Click", list, EventArgs.Empty);
+            TextBox editor = Get<TextBox>(form, "txtForm_Prompt");
+            editor.Text = text;
+            if (leave) Ui.Call(form, "txtForm_Prompt_Leave", editor, EventArgs.Empty);
+            else Ui.Call(form, "txtForm_Prompt_KeyDown", editor, new KeyEventArgs(Keys.Return));
+        }
+
+        [Fact]
+        public void FormItemsKeepTheirPromptsAndTypes()
+        {
+            Ui.Run(() =>
+            {
+                frmMain form = NewApplication();
+                frmMain.zacFile.form[0].item[0].data_type = ZAC.Data_Type_Text;
+                Select(form, 0, 4, 0);
+                ListView items = Get<ListView>(form, "lvwForm");
+                // A prompt the same as the item's Variables cell is still taken when the editor is left.
+                EditFormPrompt(form, 0, items.Items[0].SubItems[6].Text, true);
+                Assert.Equal(items.Items[0].SubItems[6].Text, Text(frmMain.zacFile.form[0].item[0].prompt));
+                // MSQI makes the second item an MSQI item.
+                Get<CheckBox>(form, "chkForm_MSQI").Checked = true;
+                Assert.Equal(15, frmMain.zacFile.form[0].item[1].data_type);
+                Assert.Equal("MSQI", items.Items[1].SubItems[1].Text);
+                Close(form);
+
+                // In the Hebrew coding a Latin prompt keeps its brackets where they were typed.
+                form = new frmMain();
+                form.Show();
+                Ui.Call(form, "tsmLng_New_Click", Ui.Get<ToolStripMenuItem>(form, "tsmLng_Hebrew"), EventArgs.Empty);
+                frmMain.zacFile.form[0].item[0].data_type = ZAC.Data_Type_Text;
+                Select(form, 0, 4, 0);
+                EditFormPrompt(form, 0, "Qty(kg)");
+                Assert.Equal("Qty(kg)", Get<ListView>(form, "lvwForm").Items[0].SubItems[2].Text);
                 Close(form);
             });
         }

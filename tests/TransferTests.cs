@@ -164,6 +164,11 @@ namespace Tests
                     Assert.Equal(frmMain.Message[7], Ui.Call(form, "CheckOutputFile", ""));
                     Assert.Equal(file, Ui.Get<TextBox>(form, "txtFile_Directory").Text);
                     Assert.Equal("57600", Ui.Get<ComboBox>(form, "cbxBaudrate").Text);
+                    // A folder where the file should be written is reported, and the window is usable again.
+                    Ui.Get<TextBox>(form, "txtFile_Directory").Text = Path.GetDirectoryName(file);
+                    Ui.Modal(() => Run(form), m => { question = Ui.Message(m); Ui.Press(m, "OK"); });
+                    Assert.Equal(frmMain.Message[4], question);
+                    Assert.True(Ui.Get<GroupBox>(form, "gbxFile").Enabled);
                     form.Close();
                 });
         }

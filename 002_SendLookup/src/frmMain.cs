@@ -604,6 +604,7 @@ namespace Send_Lookup
                         }
                     }
                 }
+                usbSearch.Dispose();
 
                 if (found)
                 {

@@ -745,6 +745,7 @@ namespace Receive_Application
                         }
                     }
                 }
+                query2.Dispose();
                 if (result)
                 {
                     break;

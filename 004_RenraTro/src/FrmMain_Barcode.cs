@@ -220,6 +220,7 @@ namespace RenraTro
                     if (!zacFile.ccd.code39.CheckDigitVerification)
                     {
                         zacFile.ccd.code39.SendCheckDigit = false;
+                        zacFile.symbology.Code39.TCD = 0;
                         this.chkC39_3.Checked = false;
                     }
                     // Setting is always false on entry to this branch, because of the early return
@@ -420,6 +421,7 @@ namespace RenraTro
                     if (!zacFile.ccd.interleave25.CheckDigitVerification)
                     {
                         zacFile.ccd.interleave25.SendCheckDigit = false;
+                        zacFile.symbology.Inter25.TCD = 0;
                         this.chkLITF25_1.Checked = false;
                     }
                     this.Setting = false;

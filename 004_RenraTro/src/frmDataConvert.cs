@@ -447,6 +447,7 @@ namespace RenraTro
             }
 
             command = null;
+            dbReader.Close();
             dbRelease();
         }
 
@@ -496,6 +497,7 @@ namespace RenraTro
             // row.
             dbReader = command.ExecuteReader();
             flag = dbReader.Read();
+            dbReader.Close();
 
             command = null;
 
@@ -603,10 +605,10 @@ namespace RenraTro
 
         private void SaveFile_Delimiter()
         {
-            // The combo index doubles as the character code: the designer lists 0x00 to 0x7E at
+            // The combo index doubles as the byte code: the designer lists 0x00 to 0x7E at
             // indices 0 to 126 and AddFullASCII appends 0x7F to 0xFF, so index 44 (item "2C ,")
-            // splits on ','.
-            string ch = ((char)cbxDelimiter.SelectedIndex).ToString();
+            // splits on ','. The byte is decoded as the file is read, with the ANSI code page.
+            string ch = Encoding.Default.GetString(new byte[] { (byte)cbxDelimiter.SelectedIndex });
             string[] strs = new string[0];
             bool firstLine = chkFirst.Checked;
 

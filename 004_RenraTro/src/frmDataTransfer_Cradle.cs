@@ -331,6 +331,7 @@ namespace RenraTro
             }
 
             cmd = null;
+            dbReader.Close();
 
             dbRelease();
         }
@@ -372,6 +373,7 @@ namespace RenraTro
             // Whether a row exists decides between INSERT and UPDATE, which keeps one row for this
             // name.
             br = dbReader.Read();
+            dbReader.Close();
             cmd = null;
 
             cmd = new OleDbCommand();
@@ -688,6 +690,7 @@ namespace RenraTro
                         }
                     }
                 }
+                searcher1.Dispose( );
                 if (br == true) break;
             }
             searcher.Dispose( );
@@ -815,7 +818,7 @@ namespace RenraTro
                             /*Try most possible connect speed.*/
                             for (int i = 0; i < BaudItems.Length; i++)
                             {
-                                BaudRate = BaudItems[i];
+                                hComm.BaudRate = BaudItems[i];
 
                                 WritePort(PACKET_ENTERQUERY, 0, 1);
                                 ReadPort( ref g_cReceBuf, 300, 1, false );
@@ -845,7 +848,8 @@ namespace RenraTro
                         if (result == 0)
                         {
                             // Changing the rate and control lines on an open SerialPort applies at
-                            // once, so the port opened at 9600 is switched here.
+                            // once, so the port opened at 9600 (or at the rate the IR cradle
+                            // answered) is switched here to the chosen rate.
                             hComm.BaudRate = BaudRate;
                             hComm.RtsEnable = true;
                             hComm.DtrEnable = true;
@@ -1029,7 +1033,19 @@ namespace RenraTro
             {
                 // Save mode index 0 overwrites and any other index appends. This also runs after a
                 // cancel or an error, so the records received so far are still saved.
-                StreamWriter sw = new StreamWriter(txtFile_Directory.Text, (cbxFile_SaveMode.SelectedIndex == 0) ? false : true, encoding);
+                StreamWriter sw;
+                try
+                {
+                    sw = new StreamWriter(txtFile_Directory.Text, (cbxFile_SaveMode.SelectedIndex == 0) ? false : true, encoding);
+                }
+                catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+                {
+                    // The output file is locked or cannot be written: say so and give the window back.
+                    MessageBox.Show(frmMain.Message[4], frmMain.Message[0], MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    ControlStatus(true);
+                    ReleaseFocus();
+                    return;
+                }
 
                 // With both boxes cleared, records are written back to back with no separator.
                 if (chkFile_Return.Checked == true) strRecvEnter += "\r";

@@ -31,6 +31,7 @@ namespace RenraTro
 			oCmd.CommandText = "SELECT * FROM SETTINGS WHERE Name = 'Driver Installed';";
 			dbReader = oCmd.ExecuteReader();
 			found = dbReader.Read();
+			dbReader.Close();
 			oCmd = null;
 			oCmd = new OleDbCommand();
 			oCmd.Connection = cnn;
@@ -400,35 +401,37 @@ namespace RenraTro
 				count++;
 			}
 			isoData = new byte[count];
-			// Reads buffer from the back, so isoData is in logical order. As in the encoder,
-			// brackets are mirrored only until the first Hebrew letter is met.
+			// Reads Hebrew text from the back, so isoData is in logical order; other text was
+			// not reversed and is read from the front. As in the encoder, brackets are mirrored
+			// only until the first Hebrew letter is met.
 			for(int i = 0; i < count; i++)
 			{
+				int at = hebrewFound ? count - i - 1 : i;
 				if (!num_only)
 				{
-					num_only = ISO_8859_8(buffer[count - i - 1], 0);
+					num_only = ISO_8859_8(buffer[at], 0);
 				}
-				if (buffer[count - i - 1] == 0x5B && !num_only)  // '['
+				if (buffer[at] == 0x5B && !num_only)  // '['
 				{
 					isoData[i] = 0x5D;        // ']'
 				}
-				else if (buffer[count - i - 1] == 0x5D && !num_only) // ']'
+				else if (buffer[at] == 0x5D && !num_only) // ']'
 				{
 					isoData[i] = 0x5B;        // '['
 				}
-				else if (buffer[count - i - 1] == 0x7B && !num_only) // '{'
+				else if (buffer[at] == 0x7B && !num_only) // '{'
 				{
 					isoData[i] = 0x7D;        // '}'
 				}
-				else if (buffer[count - i - 1] == 0x7D && !num_only) // '}'
+				else if (buffer[at] == 0x7D && !num_only) // '}'
 				{
 					isoData[i] = 0x7B;        // '{'
 				}
-				else if (buffer[count - i - 1] == 0x28 && !num_only) // '('
+				else if (buffer[at] == 0x28 && !num_only) // '('
 				{
 					isoData[i] = 0x29;        // ')'
 				}
-				else if (buffer[count - i - 1] == 0x29 && !num_only) // ')'
+				else if (buffer[at] == 0x29 && !num_only) // ')'
 				{
 					isoData[i] = 0x28;        // '('
 				}

@@ -325,9 +325,9 @@ namespace RenraTro
 			{
 				ListViewItem item = lvwForm.Items[i];
 				
-				// Codes within the item_type table show the localized name; codes 0x10, 0x11 and
-				// 0x20 are named here, and any other code past the table is rewritten to Text (1),
-				// so the model itself is corrected, not just the display.
+				// Codes within the item_type table show the localized name; codes 0x0F, 0x10, 0x11
+				// and 0x20 are named here, and any other code past the table is rewritten to Text
+				// (1), so the model itself is corrected, not just the display.
 				if(zacFile.form[idxForm].item[i].data_type < item_type.Length)
 				{
 					item.SubItems[1].Text = item_type[zacFile.form[idxForm].item[i].data_type];
@@ -336,6 +336,9 @@ namespace RenraTro
 				{
 					switch(zacFile.form[idxForm].item[i].data_type)
 					{
+						case 0x0F:
+							item.SubItems[1].Text = "MSQI";
+							break;
 						case 0x10:
 							item.SubItems[1].Text = "Date";
 							

@@ -243,15 +243,9 @@ namespace RenraTro
 
                 item.SubItems[1].Text = "";
                 item.SubItems[2].Text = "Main";
-                // The highlighted row gets white text so it stays readable on the blue background.
-                if(i != idxMenuItem)
-                {
-                    item.SubItems[2].ForeColor = Color.Gray;
-                }
-                else
-                {
-                    item.SubItems[2].ForeColor = Color.White;
-                }
+                // Every prompt is now empty, so every target is gray, the highlighted row's too,
+                // and cannot be edited.
+                item.SubItems[2].ForeColor = Color.Gray;
 
                 Array.Copy(data, 0, zacFile.menu[idxMenu].item[i].prompt, 0, data.Length);
                 // 0 is Main in the target list.

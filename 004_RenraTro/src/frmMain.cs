@@ -297,8 +297,8 @@ namespace RenraTro
                                         case "Form":
                                             // Replace acts on the whole caption, so the form
                                             // number stays, for example "Form 3" becomes
-                                            // "Formulário 3".
-                                            lvwMenu.Items[n].SubItems[2].Text = lvwMenu.Items[n].SubItems[2].Text.Replace("Form", "Formulário");
+                                            // "Formulário 3", which has no "Form " and stays.
+                                            lvwMenu.Items[n].SubItems[2].Text = lvwMenu.Items[n].SubItems[2].Text.Replace("Form ", "Formulário ");
                                             break;
                                     }
                                 }

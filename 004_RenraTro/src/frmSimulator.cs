@@ -1097,19 +1097,17 @@ namespace RenraTro
             {
                 if (GetByteCount(text.Substring(i, 1)) == 2)
                 {
-                    g.DrawString(text.Substring(i, 1),
-                                new Font("PMingLiU", 11),
-                                new SolidBrush(!reverse ? Color.Black : Color.White),
-                                new PointF(scr_x, y * 17 + 6));
+                    using (Font font = new Font("PMingLiU", 11))
+                    using (SolidBrush brush = new SolidBrush(!reverse ? Color.Black : Color.White))
+                        g.DrawString(text.Substring(i, 1), font, brush, new PointF(scr_x, y * 17 + 6));
                     col_x += 2;
                     scr_x += 16;
                 }
                 else
                 {
-                    g.DrawString(text.Substring(i, 1),
-                            new Font("Courier New", 10, FontStyle.Bold), 
-                            new SolidBrush(!reverse ? Color.Black : Color.White),
-                            new PointF(scr_x, y * 17 + 6));
+                    using (Font font = new Font("Courier New", 10, FontStyle.Bold))
+                    using (SolidBrush brush = new SolidBrush(!reverse ? Color.Black : Color.White))
+                        g.DrawString(text.Substring(i, 1), font, brush, new PointF(scr_x, y * 17 + 6));
                     col_x += 1;
                     scr_x += 8;
                 }
@@ -1288,19 +1286,17 @@ namespace RenraTro
             {
                 if (System.Text.Encoding.Default.GetByteCount(text.Substring(i, 1)) == 2)
                 {
-                    g.DrawString(text.Substring(i, 1),
-                                new Font("PMingLiU", 11),
-                                new SolidBrush(Color.Black),
-                                new PointF(scr_x, 0));
+                    using (Font font = new Font("PMingLiU", 11))
+                    using (SolidBrush brush = new SolidBrush(Color.Black))
+                        g.DrawString(text.Substring(i, 1), font, brush, new PointF(scr_x, 0));
                     col_x += 2;
                     scr_x += 16;
                 }
                 else
                 {
-                    g.DrawString(text.Substring(i, 1),
-                            new Font("Courier New", 10, FontStyle.Bold),
-                            new SolidBrush(Color.Black),
-                            new PointF(scr_x, 0));
+                    using (Font font = new Font("Courier New", 10, FontStyle.Bold))
+                    using (SolidBrush brush = new SolidBrush(Color.Black))
+                        g.DrawString(text.Substring(i, 1), font, brush, new PointF(scr_x, 0));
                     col_x += 1;
                     scr_x += 8;
                 }

@@ -83,19 +83,25 @@ namespace RenraTro
             cmd.CommandText = "SELECT * FROM ZAC;";
 
             dbReader = cmd.ExecuteReader();
-            while (dbReader.Read())
+            try
             {
-                ZAC_PACKAGE _z = new ZAC_PACKAGE();
+                while (dbReader.Read())
+                {
+                    ZAC_PACKAGE _z = new ZAC_PACKAGE();
 
-                string _name = dbReader["Name"].ToString();
-                // Content is cast directly to byte[], so a NULL Content cell throws.
-                byte[] _cont = (byte[])dbReader["Content"];
-                _z.Initialize(_name, _cont);
-                rawdata.Add(_z);
+                    string _name = dbReader["Name"].ToString();
+                    // Content is cast directly to byte[], so a NULL Content cell throws, and the
+                    // file is still released below.
+                    byte[] _cont = (byte[])dbReader["Content"];
+                    _z.Initialize(_name, _cont);
+                    rawdata.Add(_z);
+                }
             }
-
-            cmd = null;
-            dbRelease();
+            finally
+            {
+                cmd = null;
+                dbRelease();
+            }
             return ret;
         }
     }

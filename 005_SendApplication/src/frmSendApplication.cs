@@ -286,12 +286,12 @@ namespace RenraTro
         /// sibling windows find it.</summary>
         private bool SearchDevice_VCOM(_HIDD[] ID, ref string COM)
         {
-            ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * FROM Win32_USBControllerDevice");
+            using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * FROM Win32_USBControllerDevice"))
             foreach (ManagementObject usbObject in searcher.Get())
             {
                 string deviceID = usbObject["Dependent"].ToString().Split('=')[1].Replace('"', '\'');
                 if (deviceID.IndexOf("PID") <= 0 || deviceID.IndexOf("VID") <= 0) continue;
-                ManagementObjectSearcher usbSearch = new ManagementObjectSearcher("SELECT * FROM Win32_PnPEntity Where DeviceID = " + deviceID);
+                using (ManagementObjectSearcher usbSearch = new ManagementObjectSearcher("SELECT * FROM Win32_PnPEntity Where DeviceID = " + deviceID))
                 foreach (ManagementObject usbPnP in usbSearch.Get())
                 {
                     string[] str = usbPnP["DeviceID"].ToString().Split('\\');
