@@ -20,13 +20,16 @@ namespace Tests
                 Ui.Modal(() => Ui.Call(form, "btnFile_Directory_Click", null, EventArgs.Empty), d => Ui.ChooseFile(d, file));
             Ui.Get<ComboBox>(form, "cbxFile_SaveMode").SelectedIndex = saveMode;
             Ui.Get<CheckBox>(form, "chkFile_ViewData").Checked = true;
-            Ui.Modal(() =>
-            {
-                Ui.Call(form, "btnSend_Click", null, EventArgs.Empty);
-                Ui.WaitFor(() => !Ui.Get<BackgroundWorker>(form, "bgwRemote").IsBusy, 60000);
-                Application.DoEvents();
-            }, m => Ui.Press(m, "No"));
+            Ui.Modal(() => Start(form), m => Ui.Press(m, "No"));
             return form;
+        }
+
+        /// <summary>Presses Start Upload and waits until the transfer has ended.</summary>
+        static void Start(Data_Transfer.frmMain form)
+        {
+            Ui.Call(form, "btnSend_Click", null, EventArgs.Empty);
+            Ui.WaitFor(() => !Ui.Get<BackgroundWorker>(form, "bgwRemote").IsBusy, 60000);
+            Application.DoEvents();
         }
 
         static string Status(Data_Transfer.frmMain form) { return Ui.Get<Label>(form, "lblMsg").Text; }
@@ -92,12 +95,7 @@ namespace Tests
                     // A folder stands where the file is to be written.
                     Ui.Get<TextBox>(form, "txtFile_Directory").Text = folder;
                     string message = null;
-                    Ui.Modal(() =>
-                    {
-                        Ui.Call(form, "btnSend_Click", null, EventArgs.Empty);
-                        Ui.WaitFor(() => !Ui.Get<BackgroundWorker>(form, "bgwRemote").IsBusy, 60000);
-                        Application.DoEvents();
-                    }, m => { message = Ui.Message(m); Ui.Press(m, "OK"); });
+                    Ui.Modal(() => Start(form), m => { message = Ui.Message(m); Ui.Press(m, "OK"); });
                     Assert.Equal(Ui.Get<string[]>(form, "msg")[4], message);
                     Assert.True(Ui.Get<GroupBox>(form, "gbxFile").Enabled);
                     form.Close();
