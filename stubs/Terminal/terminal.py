@@ -218,10 +218,10 @@ def main():
         os.remove(args.port)
     os.symlink(os.ttyname(slave), args.port)
     listing = publish(args.port)
+    terminal = Terminal(args.dir, args.memory, args.noise)
     print(args.port, flush=True)
 
     signal.signal(signal.SIGTERM, lambda *_: sys.exit(0))
-    terminal = Terminal(args.dir, args.memory, args.noise)
     buffer = b""
     try:
         while True:
