@@ -779,8 +779,6 @@ namespace RenraTro
 			cbxReader_UE_Coupon.SelectedIndex = 1;
 			chkReader_UE_ISSN.Checked = false;
 			chkReader_C128_Enable.Checked = true;
-			// These assign Enabled rather than Checked, so the checked state of these boxes is
-			// left as it was.
 			chkReader_C128_GS128.Checked = true;
 			chkReader_C128_ISBT.Checked = true;
 			cbxReader_C128_ISBT.SelectedIndex = 1;
