@@ -40,9 +40,9 @@ namespace RenraTro
         /// <summary>The 31 prompt groups, numbered as the prompt tree's tags.</summary>
         public enum ENUM_PROMPT
         {
-            Main_Menu, Miscellaneous, Upload, Utilities, Program_CELLtings, Delete_Data, Memory_Power,
+            Main_Menu, Miscellaneous, Upload, Utilities, Program_Settings, Delete_Data, Memory_Power,
             Load_Lookup_File, Upload_Port, Download_Port, Baud_Rate, Backlight, Data_Deletion,
-            Entry_Option, View_CELLtings, Mobile_CELLtings, Modem, Confirm, System_Fault, Save_Record,
+            Entry_Option, View_Settings, Mobile_Settings, Modem, Confirm, System_Fault, Save_Record,
             Delete_Record, Auto_Delete_Data, Set_Password, Connection, Modem_Connection,
             Phone_Number_Error_Message, Data_Error_Message, Data_Matched_Message,
             Download_Lookup_Error_Message, Others, Cursor_Mode

@@ -126,13 +126,13 @@ namespace RenraTro
             this.lblSecurity_Password = new System.Windows.Forms.Label();
             this.txtSecurity_Password = new System.Windows.Forms.TextBox();
             this.panSecurity_Check = new System.Windows.Forms.Panel();
-            this.chkSecurity_CELLtings = new System.Windows.Forms.CheckBox();
+            this.chkSecurity_Settings = new System.Windows.Forms.CheckBox();
             this.chkSecurity_EditData = new System.Windows.Forms.CheckBox();
             this.chkSecurity_DeleteData = new System.Windows.Forms.CheckBox();
-            this.chkSecurity_CELLDateTime = new System.Windows.Forms.CheckBox();
+            this.chkSecurity_SetDateTime = new System.Windows.Forms.CheckBox();
             this.chkSecurity_LoadApplication = new System.Windows.Forms.CheckBox();
             this.chkSecurity_LoadLookup = new System.Windows.Forms.CheckBox();
-            this.panSecurity_CELLting = new System.Windows.Forms.Panel();
+            this.panSecurity_Setting = new System.Windows.Forms.Panel();
             this.chkSecurity_KeyClick = new System.Windows.Forms.CheckBox();
             this.chkSecurity_BarcodeGoodRead = new System.Windows.Forms.CheckBox();
             this.chkSecurity_MobileLink = new System.Windows.Forms.CheckBox();
@@ -143,7 +143,7 @@ namespace RenraTro
             this.chkSecurity_DataDeletion = new System.Windows.Forms.CheckBox();
             this.chkSecurity_EntryOption = new System.Windows.Forms.CheckBox();
             this.chkSecurity_WarningBeep = new System.Windows.Forms.CheckBox();
-            this.chkSecurity_Wlan_CELLting = new System.Windows.Forms.CheckBox();
+            this.chkSecurity_Wlan_Setting = new System.Windows.Forms.CheckBox();
             this.chkSecurity_Security = new System.Windows.Forms.CheckBox();
             this.chkSecurity_AllowUpload = new System.Windows.Forms.CheckBox();
             this.txtSecurity_Password5 = new System.Windows.Forms.TextBox();
@@ -1722,27 +1722,27 @@ namespace RenraTro
             // 
             // panSecurity_Check
             // 
-            this.panSecurity_Check.Controls.Add(this.chkSecurity_CELLtings);
+            this.panSecurity_Check.Controls.Add(this.chkSecurity_Settings);
             this.panSecurity_Check.Controls.Add(this.chkSecurity_EditData);
             this.panSecurity_Check.Controls.Add(this.chkSecurity_DeleteData);
-            this.panSecurity_Check.Controls.Add(this.chkSecurity_CELLDateTime);
+            this.panSecurity_Check.Controls.Add(this.chkSecurity_SetDateTime);
             this.panSecurity_Check.Controls.Add(this.chkSecurity_LoadApplication);
             this.panSecurity_Check.Controls.Add(this.chkSecurity_LoadLookup);
-            this.panSecurity_Check.Controls.Add(this.panSecurity_CELLting);
+            this.panSecurity_Check.Controls.Add(this.panSecurity_Setting);
             this.panSecurity_Check.Location = new System.Drawing.Point(12, 40);
             this.panSecurity_Check.Name = "panSecurity_Check";
             this.panSecurity_Check.Size = new System.Drawing.Size(720, 300);
             // 
-            // chkSecurity_CELLtings
+            // chkSecurity_Settings
             // 
-            this.chkSecurity_CELLtings.AutoSize = true;
-            this.chkSecurity_CELLtings.Location = new System.Drawing.Point(0, 4);
-            this.chkSecurity_CELLtings.Name = "chkSecurity_CELLtings";
-            this.chkSecurity_CELLtings.Size = new System.Drawing.Size(160, 20);
-            this.chkSecurity_CELLtings.Tag = "Settings";
-            this.chkSecurity_CELLtings.Text = "Settings";
-            this.chkSecurity_CELLtings.UseVisualStyleBackColor = true;
-            this.chkSecurity_CELLtings.CheckedChanged += new System.EventHandler(this.chkSecurity_CELLtings_CheckedChanged);
+            this.chkSecurity_Settings.AutoSize = true;
+            this.chkSecurity_Settings.Location = new System.Drawing.Point(0, 4);
+            this.chkSecurity_Settings.Name = "chkSecurity_Settings";
+            this.chkSecurity_Settings.Size = new System.Drawing.Size(160, 20);
+            this.chkSecurity_Settings.Tag = "Settings";
+            this.chkSecurity_Settings.Text = "Settings";
+            this.chkSecurity_Settings.UseVisualStyleBackColor = true;
+            this.chkSecurity_Settings.CheckedChanged += new System.EventHandler(this.chkSecurity_Settings_CheckedChanged);
             // 
             // chkSecurity_EditData
             // 
@@ -1766,16 +1766,16 @@ namespace RenraTro
             this.chkSecurity_DeleteData.UseVisualStyleBackColor = true;
             this.chkSecurity_DeleteData.CheckedChanged += new System.EventHandler(this.chkSecurity_DeleteData_CheckedChanged);
             // 
-            // chkSecurity_CELLDateTime
+            // chkSecurity_SetDateTime
             // 
-            this.chkSecurity_CELLDateTime.AutoSize = true;
-            this.chkSecurity_CELLDateTime.Location = new System.Drawing.Point(498, 4);
-            this.chkSecurity_CELLDateTime.Name = "chkSecurity_CELLDateTime";
-            this.chkSecurity_CELLDateTime.Size = new System.Drawing.Size(160, 20);
-            this.chkSecurity_CELLDateTime.Tag = "Set date/time";
-            this.chkSecurity_CELLDateTime.Text = "Set date/time";
-            this.chkSecurity_CELLDateTime.UseVisualStyleBackColor = true;
-            this.chkSecurity_CELLDateTime.CheckedChanged += new System.EventHandler(this.chkSecurity_CELLDateTime_CheckedChanged);
+            this.chkSecurity_SetDateTime.AutoSize = true;
+            this.chkSecurity_SetDateTime.Location = new System.Drawing.Point(498, 4);
+            this.chkSecurity_SetDateTime.Name = "chkSecurity_SetDateTime";
+            this.chkSecurity_SetDateTime.Size = new System.Drawing.Size(160, 20);
+            this.chkSecurity_SetDateTime.Tag = "Set date/time";
+            this.chkSecurity_SetDateTime.Text = "Set date/time";
+            this.chkSecurity_SetDateTime.UseVisualStyleBackColor = true;
+            this.chkSecurity_SetDateTime.CheckedChanged += new System.EventHandler(this.chkSecurity_SetDateTime_CheckedChanged);
             // 
             // chkSecurity_LoadApplication
             // 
@@ -1799,23 +1799,23 @@ namespace RenraTro
             this.chkSecurity_LoadLookup.UseVisualStyleBackColor = true;
             this.chkSecurity_LoadLookup.CheckedChanged += new System.EventHandler(this.chkSecurity_LoadLookup_CheckedChanged);
             // 
-            // panSecurity_CELLting
+            // panSecurity_Setting
             // 
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_KeyClick);
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_BarcodeGoodRead);
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_MobileLink);
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_UploadPort);
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_DownloadPort);
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_Baudrate);
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_Backlight);
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_DataDeletion);
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_EntryOption);
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_WarningBeep);
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_Wlan_CELLting);
-            this.panSecurity_CELLting.Controls.Add(this.chkSecurity_Security);
-            this.panSecurity_CELLting.Location = new System.Drawing.Point(0, 56);
-            this.panSecurity_CELLting.Name = "panSecurity_CELLting";
-            this.panSecurity_CELLting.Size = new System.Drawing.Size(700, 200);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_KeyClick);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_BarcodeGoodRead);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_MobileLink);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_UploadPort);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_DownloadPort);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_Baudrate);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_Backlight);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_DataDeletion);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_EntryOption);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_WarningBeep);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_Wlan_Setting);
+            this.panSecurity_Setting.Controls.Add(this.chkSecurity_Security);
+            this.panSecurity_Setting.Location = new System.Drawing.Point(0, 56);
+            this.panSecurity_Setting.Name = "panSecurity_Setting";
+            this.panSecurity_Setting.Size = new System.Drawing.Size(700, 200);
             // 
             // chkSecurity_KeyClick
             // 
@@ -1927,15 +1927,15 @@ namespace RenraTro
             this.chkSecurity_WarningBeep.UseVisualStyleBackColor = true;
             this.chkSecurity_WarningBeep.CheckedChanged += new System.EventHandler(this.chkSecurity_WarningBeep_CheckedChanged);
             // 
-            // chkSecurity_Wlan_CELLting
+            // chkSecurity_Wlan_Setting
             // 
-            this.chkSecurity_Wlan_CELLting.AutoSize = true;
-            this.chkSecurity_Wlan_CELLting.Location = new System.Drawing.Point(352, 56);
-            this.chkSecurity_Wlan_CELLting.Name = "chkSecurity_Wlan_CELLting";
-            this.chkSecurity_Wlan_CELLting.Size = new System.Drawing.Size(160, 20);
-            this.chkSecurity_Wlan_CELLting.Tag = "WLAN settings";
-            this.chkSecurity_Wlan_CELLting.Text = "WLAN settings";
-            this.chkSecurity_Wlan_CELLting.UseVisualStyleBackColor = true;
+            this.chkSecurity_Wlan_Setting.AutoSize = true;
+            this.chkSecurity_Wlan_Setting.Location = new System.Drawing.Point(352, 56);
+            this.chkSecurity_Wlan_Setting.Name = "chkSecurity_Wlan_Setting";
+            this.chkSecurity_Wlan_Setting.Size = new System.Drawing.Size(160, 20);
+            this.chkSecurity_Wlan_Setting.Tag = "WLAN settings";
+            this.chkSecurity_Wlan_Setting.Text = "WLAN settings";
+            this.chkSecurity_Wlan_Setting.UseVisualStyleBackColor = true;
             // 
             // chkSecurity_Security
             // 

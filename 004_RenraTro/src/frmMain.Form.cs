@@ -18,7 +18,7 @@ namespace RenraTro
 		/// true during the work so control events do not write half-built state, and it is only
 		/// cleared if this call set it.
 		/// </summary>
-		private void LvwForm_Celltings(bool Saved, bool Changed)
+		private void LvwForm_Settings(bool Saved, bool Changed)
 		{
 			int i;
 			
@@ -594,7 +594,7 @@ namespace RenraTro
 			rdoForm_Lookup1.Enabled = (zacFile.lookup[0].number_of_field > 0);
 			rdoForm_Lookup2.Enabled = (zacFile.lookup[1].number_of_field > 0);
 			rdoForm_Lookup3.Enabled = (zacFile.lookup[2].number_of_field > 0);
-			LvwForm_Celltings(false, false);
+			LvwForm_Settings(false, false);
 		}
 		
 		private void btnGoto_Form_Click(System.Object sender, System.EventArgs e)
@@ -699,7 +699,7 @@ namespace RenraTro
 			}
 			// Saved is true so the reset is written back; Changed stays false because the items
 			// are already cleared.
-			LvwForm_Celltings(true, false);
+			LvwForm_Settings(true, false);
 		}
 		
 		
@@ -765,7 +765,7 @@ namespace RenraTro
 			
 			// Switching the lookup in MSQI mode resets the items, since the column then holds
 			// something else.
-			LvwForm_Celltings(true, chkForm_MSQI.Checked);
+			LvwForm_Settings(true, chkForm_MSQI.Checked);
 		}
 		
 		private void btnForm_Stamp_Click(object sender, System.EventArgs e)

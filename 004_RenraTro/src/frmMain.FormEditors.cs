@@ -401,10 +401,10 @@ namespace RenraTro
 
             if (selectedItem != null)
             {
-                // Saving the new type and then calling LvwForm_Celltings redraws the row, which
+                // Saving the new type and then calling LvwForm_Settings redraws the row, which
                 // can change which cells are grayed out.
                 zacFile.form[idxForm].item[idxFormItem].data_type = IndexOfDataType(cbxForm_DataType.Text);
-                LvwForm_Celltings(true, false);
+                LvwForm_Settings(true, false);
             }
 
         }
@@ -432,7 +432,7 @@ namespace RenraTro
                 Encoder(txtForm_Prompt.Text, ref zacFile.form[idxForm].item[idxFormItem].prompt, true);
                 txtForm_Prompt.Hide();
                 ReleaseFocus();
-                LvwForm_Celltings(true, false);
+                LvwForm_Settings(true, false);
             }
         }
 
@@ -443,7 +443,7 @@ namespace RenraTro
                 if (txtForm_Prompt.Text != lvwForm.Items[idxFormItem].SubItems[2].Text)
                 {
                     Encoder(txtForm_Prompt.Text, ref zacFile.form[idxForm].item[idxFormItem].prompt, true);
-                    LvwForm_Celltings(true, false);
+                    LvwForm_Settings(true, false);
                 }
                 txtForm_Prompt.Hide();
                 ReleaseFocus();
@@ -490,7 +490,7 @@ namespace RenraTro
 
                 // The input type is stored as the combo position: 0 Reader, 1 Keypad, 2 Both.
                 zacFile.form[idxForm].item[idxFormItem].input_type = (byte)cbxForm_InputType.SelectedIndex;
-                LvwForm_Celltings(true, false);
+                LvwForm_Settings(true, false);
             }
 
         }
@@ -516,7 +516,7 @@ namespace RenraTro
 
                 // byte.Parse accepts only whole numbers from 0 to 255. Any other text throws here.
                 zacFile.form[idxForm].item[idxFormItem].min = byte.Parse(cbxForm_Min.Text);
-                LvwForm_Celltings(true, false);
+                LvwForm_Settings(true, false);
             }
         }
 
@@ -542,7 +542,7 @@ namespace RenraTro
             {
                 // The same 0 to 255 parse rule applies to the maximum.
                 zacFile.form[idxForm].item[idxFormItem].max = byte.Parse(cbxForm_Max.Text);
-                LvwForm_Celltings(true, false);
+                LvwForm_Settings(true, false);
             }
         }
 
@@ -589,7 +589,7 @@ namespace RenraTro
                 {
                     zacFile.form[idxForm].item[idxFormItem].variable = (byte)IndexOfArray(_varArray_2, cbxForm_Variables.Text);
                 }
-                LvwForm_Celltings(true, false);
+                LvwForm_Settings(true, false);
             }
         }
 

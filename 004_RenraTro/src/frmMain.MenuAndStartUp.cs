@@ -451,7 +451,7 @@ namespace RenraTro
                     select_prompt = 3; LoopCount = 8;
                     break;
 
-                case ZAC.ENUM_PROMPT.Program_CELLtings:
+                case ZAC.ENUM_PROMPT.Program_Settings:
                     select_prompt = 4; LoopCount = 9;
                     break;
 
@@ -491,11 +491,11 @@ namespace RenraTro
                     select_prompt = 13; LoopCount = 6;
                     break;
 
-                case ZAC.ENUM_PROMPT.View_CELLtings:
+                case ZAC.ENUM_PROMPT.View_Settings:
                     select_prompt = 14; LoopCount = 8;
                     break;
 
-                case ZAC.ENUM_PROMPT.Mobile_CELLtings:
+                case ZAC.ENUM_PROMPT.Mobile_Settings:
                     select_prompt = 15; LoopCount = 4;
                     break;
 
@@ -968,10 +968,10 @@ namespace RenraTro
             }
 
             txtSecurity_Password.Text = SiftArrayToString(zacFile.security.Password10, 0, zacFile.security.Password10.Length);
-            chkSecurity_CELLtings.Checked = (zacFile.security.Settings == 1);
+            chkSecurity_Settings.Checked = (zacFile.security.Settings == 1);
             chkSecurity_EditData.Checked = (zacFile.security.EditData == 1);
             chkSecurity_DeleteData.Checked = (zacFile.security.DeleteData == 1);
-            chkSecurity_CELLDateTime.Checked = (zacFile.security.SetDateTime == 1);
+            chkSecurity_SetDateTime.Checked = (zacFile.security.SetDateTime == 1);
             chkSecurity_LoadApplication.Checked = (zacFile.security.LoadApplication == 1);
             chkSecurity_LoadLookup.Checked = (zacFile.security.LoadLookupFile == 1);
             chkSecurity_KeyClick.Checked = (zacFile.security.KeyClick == 1);

@@ -58,19 +58,19 @@ namespace RenraTro
 
 		private CheckBox chkSecurity_LoadApplication;
 
-		private CheckBox chkSecurity_CELLDateTime;
+		private CheckBox chkSecurity_SetDateTime;
 
 		private CheckBox chkSecurity_DeleteData;
 
 		private CheckBox chkSecurity_EditData;
 
-		private CheckBox chkSecurity_CELLtings;
+		private CheckBox chkSecurity_Settings;
 
-		private Panel panSecurity_CELLting;
+		private Panel panSecurity_Setting;
 
 		private CheckBox chkSecurity_Security;
 
-		private CheckBox chkSecurity_Wlan_CELLting;
+		private CheckBox chkSecurity_Wlan_Setting;
 
 		private CheckBox chkSecurity_MobileLink;
 
@@ -297,10 +297,10 @@ namespace RenraTro
 			// no password, none of these locks stays set.
 			if (txtSecurity_Password.Text == "")
 			{
-				chkSecurity_CELLtings.Checked = false;
+				chkSecurity_Settings.Checked = false;
 				chkSecurity_EditData.Checked = false;
 				chkSecurity_DeleteData.Checked = false;
-				chkSecurity_CELLDateTime.Checked = false;
+				chkSecurity_SetDateTime.Checked = false;
 				chkSecurity_LoadApplication.Checked = false;
 				chkSecurity_LoadLookup.Checked = false;
 				chkSecurity_Backlight.Checked = false;
@@ -309,15 +309,15 @@ namespace RenraTro
 			ZAC_Chenged(false);
 		}
 
-		private void chkSecurity_CELLtings_CheckedChanged(object sender, EventArgs e)
+		private void chkSecurity_Settings_CheckedChanged(object sender, EventArgs e)
 		{
 			// Inverted on purpose: locking Settings disables the per-setting lock panel.
-			panSecurity_CELLting.Enabled = !chkSecurity_CELLtings.Checked;
+			panSecurity_Setting.Enabled = !chkSecurity_Settings.Checked;
             ReleaseFocus();
 
 			if (Setting) return;
 
-			zacFile.security.Settings = (byte)(chkSecurity_CELLtings.Checked ? 1 : 0);
+			zacFile.security.Settings = (byte)(chkSecurity_Settings.Checked ? 1 : 0);
 			ZAC_Chenged(false);
 		}
 
@@ -341,13 +341,13 @@ namespace RenraTro
 			ZAC_Chenged(false);
 		}
 
-		private void chkSecurity_CELLDateTime_CheckedChanged(object sender, EventArgs e)
+		private void chkSecurity_SetDateTime_CheckedChanged(object sender, EventArgs e)
 		{
             ReleaseFocus();
 
 			if (Setting) return;
 
-			zacFile.security.SetDateTime = (byte)(chkSecurity_CELLDateTime.Checked ? 1 : 0);
+			zacFile.security.SetDateTime = (byte)(chkSecurity_SetDateTime.Checked ? 1 : 0);
  			ZAC_Chenged(false);
 		}
 
@@ -531,10 +531,10 @@ namespace RenraTro
 			// Clearing the password also unchecks the lock boxes through its handler; the explicit
 			// unchecks below still set the rest.
 			txtSecurity_Password.Text = "";
-			chkSecurity_CELLtings.Checked = false;
+			chkSecurity_Settings.Checked = false;
 			chkSecurity_EditData.Checked = false;
 			chkSecurity_DeleteData.Checked = false;
-			chkSecurity_CELLDateTime.Checked = false;
+			chkSecurity_SetDateTime.Checked = false;
 			chkSecurity_LoadApplication.Checked = false;
 			chkSecurity_LoadLookup.Checked = false;
 
@@ -548,7 +548,7 @@ namespace RenraTro
 			chkSecurity_DataDeletion.Checked = false;
 			chkSecurity_EntryOption.Checked = false;
 			chkSecurity_WarningBeep.Checked = false;
-			chkSecurity_Wlan_CELLting.Checked = false;
+			chkSecurity_Wlan_Setting.Checked = false;
 			chkSecurity_Security.Checked = false;
 			chkSecurity_AllowUpload.Checked = false;
 			txtSecurity_Password5.Text = "";

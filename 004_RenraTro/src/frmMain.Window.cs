@@ -445,7 +445,7 @@ namespace RenraTro
             ReleaseFocus();
             if (Setting) return;
             // The items are reset, since their columns mean something else with MSQI.
-            LvwForm_Celltings(true, true);
+            LvwForm_Settings(true, true);
             ZAC_Chenged(false);
         }
     }
