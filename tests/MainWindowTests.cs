@@ -63,7 +63,7 @@ namespace Tests
                 Select(form, 0, 0);
                 Assert.True(Get<Panel>(form, "panPage_StartUp").Visible);
                 Get<RadioButton>(form, "rdoStartUp_Menu1").Checked = true;
-                Get<ComboBox>(form, "cbxStartup_Delimeter").SelectedIndex = 2;
+                Get<ComboBox>(form, "cbxStartup_Delimiter").SelectedIndex = 2;
                 Get<ComboBox>(form, "cbxField_Delimiter_2").SelectedIndex = 59;
                 Assert.Equal(1, frmMain.zacFile.startup.start_form);
                 Assert.Equal(new byte[] { 44, 59 }, frmMain.zacFile.startup.data_delimiter);
@@ -398,7 +398,7 @@ namespace Tests
                     Ui.Modal(() => Ui.Call(form, "tsmTransfer_SendApplication_Click", form, EventArgs.Empty), d => { Assert.IsType<frmSendApplication>(d); d.Close(); });
                     Ui.Modal(() => Ui.Call(form, "tsmTransfer_RecvApplication_Click", form, EventArgs.Empty), d => { Assert.IsType<frmUploadZAC>(d); d.Close(); });
                     Ui.Modal(() => Ui.Call(form, "tsmTransfer_SendLookup_Click", form, EventArgs.Empty), d => { Assert.IsType<frmSendLookup>(d); d.Close(); });
-                    Ui.Modal(() => Ui.Call(form, "tsmTransfer_DirectlLinkData_Click", form, EventArgs.Empty), d => { Assert.IsType<frmDataTransfer>(d); d.Close(); });
+                    Ui.Modal(() => Ui.Call(form, "tsmTransfer_DirectLinkData_Click", form, EventArgs.Empty), d => { Assert.IsType<frmDataTransfer>(d); d.Close(); });
                     Ui.Modal(() => Ui.Call(form, "tsmTools_Simulator_Click", form, EventArgs.Empty), d => { Assert.IsType<frmSimulator>(d); d.BeginInvoke(new Action(d.Close)); }, m => Ui.Press(m, "Yes"));
                     Close(form);
                 });

@@ -77,7 +77,7 @@ namespace RenraTro
             }
             list.Add(zacFile.initial.Baudrate);
             list.Add(zacFile.initial.Modem_Speed);
-            list.Add(zacFile.initial.Corsor_Mode);
+            list.Add(zacFile.initial.Cursor_Mode);
             zac_data.Initialize("Initial", list.ToArray());
             zac_package.Add(zac_data);
             list.Clear();
@@ -195,7 +195,7 @@ namespace RenraTro
             list.Add(zacFile.symbology.Ean13a.Convert_UPCA_E13);
             list.Add(zacFile.symbology.Ean13a.GTIN);
             list.Add(zacFile.symbology.Telepen.Enable);
-            list.Add(zacFile.symbology.Telepen.Orignal);
+            list.Add(zacFile.symbology.Telepen.Original);
             list.Add(zacFile.symbology.Gs1_Expand.Enable);
             list.Add(zacFile.symbology.Gs1_Expand.CID);
             list.Add(zacFile.symbology.Gs1_Expand.AID);

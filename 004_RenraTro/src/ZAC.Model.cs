@@ -95,7 +95,7 @@ namespace RenraTro
             public byte[] Upload_DialNumber;
             public byte Download_Interface;
             public byte[] Download_DialNumber;
-            public byte Baudrate, Modem_Speed, Corsor_Mode;
+            public byte Baudrate, Modem_Speed, Cursor_Mode;
         }
 
         public struct FUNCTION_KEY
@@ -130,7 +130,7 @@ namespace RenraTro
         public struct SYM_UPCE { public byte Enable, Addon2, Addon5, Convert_UPCA, System_Number, TCD, UPC_E1_Enable, UPC_E1_Triple_Check; }
         public struct SYM_EAN8 { public byte Enable, Addon2, Addon5, ConvertEAN13, TCD; }
         public struct SYM_EAN13 { public byte Enable, Addon2, Addon5, ISBN, ISSN, TCD, System_Number, UPCA_TCD, Convert_UPCA_E13, GTIN; }
-        public struct SYM_TELEPEN { public byte Enable, Orignal; }
+        public struct SYM_TELEPEN { public byte Enable, Original; }
         public struct SYM_GS1_EXPAND { public byte Enable, CID, AID, TCD, ECID; }
         public struct SYM_GS1_LIMIT { public byte Enable, CID, AID, TCD; }
         public struct SYM_EAN128 { public byte Enable, CID, Separate; }

@@ -98,7 +98,7 @@ namespace RenraTro
                         index += 20;
                         zacFile.initial.Baudrate = zp[i].data[index++];
                         zacFile.initial.Modem_Speed = zp[i].data[index++];
-                        zacFile.initial.Corsor_Mode = zp[i].data[index++];
+                        zacFile.initial.Cursor_Mode = zp[i].data[index++];
                         break;
                     case ("Function_Key"):
                         index = 0;
@@ -223,7 +223,7 @@ namespace RenraTro
                         zacFile.symbology.Ean13a.Convert_UPCA_E13 = zp[i].data[index++];
                         zacFile.symbology.Ean13a.GTIN = zp[i].data[index++];
                         zacFile.symbology.Telepen.Enable = zp[i].data[index++];
-                        zacFile.symbology.Telepen.Orignal = zp[i].data[index++];
+                        zacFile.symbology.Telepen.Original = zp[i].data[index++];
                         zacFile.symbology.Gs1_Expand.Enable = zp[i].data[index++];
                         zacFile.symbology.Gs1_Expand.CID = zp[i].data[index++];
                         zacFile.symbology.Gs1_Expand.AID = zp[i].data[index++];

@@ -16,7 +16,7 @@ public class frmCodeID : Form
 
 	private Panel panCode;
 
-	private Label lblID_Martix25;
+	private Label lblID_Matrix25;
 
 	private Button btnType_1;
 
@@ -233,7 +233,7 @@ public class frmCodeID : Form
 		this.lblID_CP25 = new System.Windows.Forms.Label();
 		this.lblID_I25 = new System.Windows.Forms.Label();
 		this.lblID_C39 = new System.Windows.Forms.Label();
-		this.lblID_Martix25 = new System.Windows.Forms.Label();
+		this.lblID_Matrix25 = new System.Windows.Forms.Label();
 		this.lblID_TELEPEN = new System.Windows.Forms.Label();
 		this.lblID_RSS14E = new System.Windows.Forms.Label();
 		this.lblID_RSS14L = new System.Windows.Forms.Label();
@@ -307,7 +307,7 @@ public class frmCodeID : Form
 		this.panCode.Controls.Add(lblID_CP25);
 		this.panCode.Controls.Add(lblID_I25);
 		this.panCode.Controls.Add(lblID_C39);
-		this.panCode.Controls.Add(lblID_Martix25);
+		this.panCode.Controls.Add(lblID_Matrix25);
 		this.panCode.Controls.Add(lblID_TELEPEN);
 		this.panCode.Controls.Add(lblID_RSS14E);
 		this.panCode.Controls.Add(lblID_RSS14L);
@@ -838,12 +838,12 @@ public class frmCodeID : Form
 		this.lblID_C39.TabIndex = 0;
 		this.lblID_C39.Text = "Code 39 :";
 		this.lblID_C39.Click += new System.EventHandler(lblOther_Click);
-		this.lblID_Martix25.Location = new System.Drawing.Point(383, 131);
-		this.lblID_Martix25.Name = "lblID_Martix25";
-		this.lblID_Martix25.Size = new System.Drawing.Size(135, 19);
-		this.lblID_Martix25.TabIndex = 231;
-		this.lblID_Martix25.Text = "Martix 25 :";
-		this.lblID_Martix25.Click += new System.EventHandler(lblOther_Click);
+		this.lblID_Matrix25.Location = new System.Drawing.Point(383, 131);
+		this.lblID_Matrix25.Name = "lblID_Matrix25";
+		this.lblID_Matrix25.Size = new System.Drawing.Size(135, 19);
+		this.lblID_Matrix25.TabIndex = 231;
+		this.lblID_Matrix25.Text = "Martix 25 :";
+		this.lblID_Matrix25.Click += new System.EventHandler(lblOther_Click);
 		this.lblID_TELEPEN.Location = new System.Drawing.Point(383, 246);
 		this.lblID_TELEPEN.Name = "lblID_TELEPEN";
 		this.lblID_TELEPEN.Size = new System.Drawing.Size(135, 19);

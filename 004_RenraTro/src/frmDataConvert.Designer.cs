@@ -37,7 +37,7 @@ namespace RenraTro
             this.cbxDelimiter = new System.Windows.Forms.ComboBox();
             this.rdoFixed = new System.Windows.Forms.RadioButton();
             this.rdoDelimiter = new System.Windows.Forms.RadioButton();
-            this.lblLimition = new System.Windows.Forms.Label();
+            this.lblLimitation = new System.Windows.Forms.Label();
             this.btnSource = new System.Windows.Forms.Button();
             this.txtSource = new System.Windows.Forms.TextBox();
             this.lblSource = new System.Windows.Forms.Label();
@@ -58,7 +58,7 @@ namespace RenraTro
             this.gbxSource.Controls.Add(this.cbxDelimiter);
             this.gbxSource.Controls.Add(this.rdoFixed);
             this.gbxSource.Controls.Add(this.rdoDelimiter);
-            this.gbxSource.Controls.Add(this.lblLimition);
+            this.gbxSource.Controls.Add(this.lblLimitation);
             this.gbxSource.Controls.Add(this.btnSource);
             this.gbxSource.Controls.Add(this.txtSource);
             this.gbxSource.Controls.Add(this.lblSource);
@@ -441,15 +441,15 @@ namespace RenraTro
             this.rdoDelimiter.UseVisualStyleBackColor = true;
             this.rdoDelimiter.CheckedChanged += new System.EventHandler(this.rdoDelimiter_CheckedChanged);
             // 
-            // lblLimition
+            // lblLimitation
             // 
-            this.lblLimition.AutoSize = true;
-            this.lblLimition.Location = new System.Drawing.Point(17, 118);
-            this.lblLimition.Name = "lblLimition";
-            this.lblLimition.Size = new System.Drawing.Size(118, 16);
-            this.lblLimition.TabIndex = 6;
-            this.lblLimition.Tag = "Field limitation : ";
-            this.lblLimition.Text = "Field limitation : ";
+            this.lblLimitation.AutoSize = true;
+            this.lblLimitation.Location = new System.Drawing.Point(17, 118);
+            this.lblLimitation.Name = "lblLimitation";
+            this.lblLimitation.Size = new System.Drawing.Size(118, 16);
+            this.lblLimitation.TabIndex = 6;
+            this.lblLimitation.Tag = "Field limitation : ";
+            this.lblLimitation.Text = "Field limitation : ";
             // 
             // btnSource
             // 
@@ -533,7 +533,7 @@ namespace RenraTro
         private System.Windows.Forms.Button btnSource;
         private System.Windows.Forms.TextBox txtSource;
         private System.Windows.Forms.Label lblSource;
-        private System.Windows.Forms.Label lblLimition;
+        private System.Windows.Forms.Label lblLimitation;
         private System.Windows.Forms.RadioButton rdoFixed;
         private System.Windows.Forms.RadioButton rdoDelimiter;
         private System.Windows.Forms.ComboBox cbxDelimiter;

@@ -140,7 +140,7 @@ namespace RenraTro
         private void cbxComport_MouseDown(object sender, MouseEventArgs e)
         {
             // The list is rebuilt on every click so that ports plugged in since loading appear.
-            ReflashCommInfo( );
+            RefreshCommInfo( );
         }
 
         private void btnConvert_Click(object sender, EventArgs e)
@@ -208,7 +208,7 @@ namespace RenraTro
             cbxBaudrate.SelectedIndex = 0;
             cbxDownload.SelectedIndex = 0;
 
-            ReflashCommInfo( );
+            RefreshCommInfo( );
 
             ReadComSetting( );
         }
@@ -237,7 +237,7 @@ namespace RenraTro
             lblFile_Directory.Focus();
         }
 
-        private void ReflashCommInfo()
+        private void RefreshCommInfo()
         {
             List<string> lstPortNames = new List<string>( );
             // The previous choice is restored by its text after the list is rebuilt.

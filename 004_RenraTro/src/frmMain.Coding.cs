@@ -999,7 +999,7 @@ namespace RenraTro
 			tsmTools_Simulator.Enabled = true;
 			Change_TitleString(zacFile.filename + "." + zacFile.subname);
 			tvwMain.SelectedNode = tvwMain.Nodes[0];
-			ZAC_Chenged(true);
+			ZAC_Changed(true);
 		}
 
 		/// <summary>
@@ -1043,7 +1043,7 @@ namespace RenraTro
 			tsmTools_Simulator.Enabled = true;
 			Change_TitleString(zacFile.filename + "." + zacFile.subname);
 			tvwMain.SelectedNode = tvwMain.Nodes[0];
-			ZAC_Chenged(true);
+			ZAC_Changed(true);
 		}
 
 		private void tsmFile_Open_Click(object sender, System.EventArgs e)
@@ -1106,7 +1106,7 @@ namespace RenraTro
 							MessageBox.Show(Message[26], Message[0], MessageBoxButtons.OK, MessageBoxIcon.Warning); 
 							return;
 						}
-						ZAC_Chenged(true);
+						ZAC_Changed(true);
 						break;
 					case "AGX":
 						if (!zac.LoadAGX_ToZAC(oOpen.FileName, ref zacFile))
@@ -1114,7 +1114,7 @@ namespace RenraTro
 							MessageBox.Show(Message[27], Message[0], MessageBoxButtons.OK, MessageBoxIcon.Warning); 
 							return;
 						}
-						ZAC_Chenged(false);
+						ZAC_Changed(false);
 						break;
 					default:
 						if (proj_alias==ZAC.PROJ_NAME.PRIRIRO)

@@ -40,7 +40,7 @@ namespace RenraTro
             this.tsmTransfer_SendApplication = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmTransfer_RecvApplication = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmTransfer_SendLookup = new System.Windows.Forms.ToolStripMenuItem();
-            this.tsmTransfer_DirectlLinkData = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmTransfer_DirectLinkData = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmTools = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmTools_Simulator = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmHelp = new System.Windows.Forms.ToolStripMenuItem();
@@ -73,8 +73,8 @@ namespace RenraTro
             this.lklWebSite = new System.Windows.Forms.LinkLabel();
             this.rdoStartUp_Form1 = new System.Windows.Forms.RadioButton();
             this.rdoStartUp_Menu1 = new System.Windows.Forms.RadioButton();
-            this.lblStartup_Delimeter = new System.Windows.Forms.Label();
-            this.cbxStartup_Delimeter = new System.Windows.Forms.ComboBox();
+            this.lblStartup_Delimiter = new System.Windows.Forms.Label();
+            this.cbxStartup_Delimiter = new System.Windows.Forms.ComboBox();
             this.cbxField_Delimiter_1 = new System.Windows.Forms.ComboBox();
             this.cbxField_Delimiter_2 = new System.Windows.Forms.ComboBox();
             this.tvwPrompt = new System.Windows.Forms.TreeView();
@@ -184,7 +184,7 @@ namespace RenraTro
             this.lblLEAN8_3 = new System.Windows.Forms.Label();
             this.panLaser_EAN13 = new System.Windows.Forms.Panel();
             this.chkLEAN13_Enable = new System.Windows.Forms.CheckBox();
-            this.gbxLENA13 = new System.Windows.Forms.GroupBox();
+            this.gbxLEAN13 = new System.Windows.Forms.GroupBox();
             this.chkLEAN13_SendCheckDigit = new System.Windows.Forms.CheckBox();
             this.lblLEAN13_3 = new System.Windows.Forms.Label();
             this.panLaser_UPCA = new System.Windows.Forms.Panel();
@@ -339,15 +339,15 @@ namespace RenraTro
             this.lblLC11_Max = new System.Windows.Forms.Label();
             this.cbxLC11_Max = new System.Windows.Forms.ComboBox();
             this.panLaser_Matrix25 = new System.Windows.Forms.Panel();
-            this.chkLMartix25_Enable = new System.Windows.Forms.CheckBox();
+            this.chkLMatrix25_Enable = new System.Windows.Forms.CheckBox();
             this.gbxLMatrix25 = new System.Windows.Forms.GroupBox();
-            this.chkLMartix25_2 = new System.Windows.Forms.CheckBox();
-            this.chkLMartix25_1 = new System.Windows.Forms.CheckBox();
-            this.lblLMartix25_2 = new System.Windows.Forms.Label();
-            this.lblLMartix25_Min = new System.Windows.Forms.Label();
-            this.cbxLMartix25_Min = new System.Windows.Forms.ComboBox();
-            this.lblLMartix25_Max = new System.Windows.Forms.Label();
-            this.cbxLMartix25_Max = new System.Windows.Forms.ComboBox();
+            this.chkLMatrix25_2 = new System.Windows.Forms.CheckBox();
+            this.chkLMatrix25_1 = new System.Windows.Forms.CheckBox();
+            this.lblLMatrix25_2 = new System.Windows.Forms.Label();
+            this.lblLMatrix25_Min = new System.Windows.Forms.Label();
+            this.cbxLMatrix25_Min = new System.Windows.Forms.ComboBox();
+            this.lblLMatrix25_Max = new System.Windows.Forms.Label();
+            this.cbxLMatrix25_Max = new System.Windows.Forms.ComboBox();
             this.panLaser_Telepen = new System.Windows.Forms.Panel();
             this.chkLTelepen_Enable = new System.Windows.Forms.CheckBox();
             this.gbxLTelepen = new System.Windows.Forms.GroupBox();
@@ -357,10 +357,10 @@ namespace RenraTro
             this.cbxLTelepen_Min = new System.Windows.Forms.ComboBox();
             this.lblLTelepen_Max = new System.Windows.Forms.Label();
             this.cbxLTelepen_Max = new System.Windows.Forms.ComboBox();
-            this.lblLaser_Preambe = new System.Windows.Forms.Label();
-            this.txtLaser_Preambe = new System.Windows.Forms.TextBox();
-            this.lblLaser_Postambe = new System.Windows.Forms.Label();
-            this.txtLaser_Postambe = new System.Windows.Forms.TextBox();
+            this.lblLaser_Preamble = new System.Windows.Forms.Label();
+            this.txtLaser_Preamble = new System.Windows.Forms.TextBox();
+            this.lblLaser_Postamble = new System.Windows.Forms.Label();
+            this.txtLaser_Postamble = new System.Windows.Forms.TextBox();
             this.btnLaser_UpdatePrePostamble = new System.Windows.Forms.Button();
             this.btnLaser_CodeID = new System.Windows.Forms.Button();
             this.tbc2D_Engine = new System.Windows.Forms.TabControl();
@@ -391,9 +391,9 @@ namespace RenraTro
             this.lblReader_UPCE1_Preamble = new System.Windows.Forms.Label();
             this.cbxReader_UPCE1_Preamble = new System.Windows.Forms.ComboBox();
             this.panReader_UE = new System.Windows.Forms.Panel();
-            this.chkReader_UE_Boolland = new System.Windows.Forms.CheckBox();
-            this.lblReader_UE_Boolland = new System.Windows.Forms.Label();
-            this.cbxReader_UE_Boolland = new System.Windows.Forms.ComboBox();
+            this.chkReader_UE_Bookland = new System.Windows.Forms.CheckBox();
+            this.lblReader_UE_Bookland = new System.Windows.Forms.Label();
+            this.cbxReader_UE_Bookland = new System.Windows.Forms.ComboBox();
             this.lblReader_UE_Decode = new System.Windows.Forms.Label();
             this.cbxReader_UE_Decode = new System.Windows.Forms.ComboBox();
             this.chkReader_UE_UPCE_A = new System.Windows.Forms.CheckBox();
@@ -510,7 +510,7 @@ namespace RenraTro
             this.chkReader_GS1_Expanded = new System.Windows.Forms.CheckBox();
             this.panReader_Other1 = new System.Windows.Forms.Panel();
             this.chkReader_GS128_Emulation = new System.Windows.Forms.CheckBox();
-            this.chkReader_Chinses25_Enable = new System.Windows.Forms.CheckBox();
+            this.chkReader_Chinese25_Enable = new System.Windows.Forms.CheckBox();
             this.chkReader_Korean35_Enable = new System.Windows.Forms.CheckBox();
             this.lblReader_Inverse_1D = new System.Windows.Forms.Label();
             this.cbxReader_Inverse_1D = new System.Windows.Forms.ComboBox();
@@ -787,7 +787,7 @@ namespace RenraTro
             this.tsmTransfer_SendApplication,
             this.tsmTransfer_RecvApplication,
             this.tsmTransfer_SendLookup,
-            this.tsmTransfer_DirectlLinkData});
+            this.tsmTransfer_DirectLinkData});
             this.tsmTransfer.Name = "tsmTransfer";
             this.tsmTransfer.Size = new System.Drawing.Size(200, 22);
             this.tsmTransfer.Text = "Transfer";
@@ -814,12 +814,12 @@ namespace RenraTro
             this.tsmTransfer_SendLookup.Text = "Send Lookup";
             this.tsmTransfer_SendLookup.Click += new System.EventHandler(this.tsmTransfer_SendLookup_Click);
             // 
-            // tsmTransfer_DirectlLinkData
+            // tsmTransfer_DirectLinkData
             // 
-            this.tsmTransfer_DirectlLinkData.Name = "tsmTransfer_DirectlLinkData";
-            this.tsmTransfer_DirectlLinkData.Size = new System.Drawing.Size(200, 22);
-            this.tsmTransfer_DirectlLinkData.Text = "Direct-Link Data Transfer";
-            this.tsmTransfer_DirectlLinkData.Click += new System.EventHandler(this.tsmTransfer_DirectlLinkData_Click);
+            this.tsmTransfer_DirectLinkData.Name = "tsmTransfer_DirectLinkData";
+            this.tsmTransfer_DirectLinkData.Size = new System.Drawing.Size(200, 22);
+            this.tsmTransfer_DirectLinkData.Text = "Direct-Link Data Transfer";
+            this.tsmTransfer_DirectLinkData.Click += new System.EventHandler(this.tsmTransfer_DirectLinkData_Click);
             // 
             // tsmTools
             // 
@@ -985,8 +985,8 @@ namespace RenraTro
             // 
             this.panPage_StartUp.Controls.Add(this.rdoStartUp_Form1);
             this.panPage_StartUp.Controls.Add(this.rdoStartUp_Menu1);
-            this.panPage_StartUp.Controls.Add(this.lblStartup_Delimeter);
-            this.panPage_StartUp.Controls.Add(this.cbxStartup_Delimeter);
+            this.panPage_StartUp.Controls.Add(this.lblStartup_Delimiter);
+            this.panPage_StartUp.Controls.Add(this.cbxStartup_Delimiter);
             this.panPage_StartUp.Controls.Add(this.cbxField_Delimiter_1);
             this.panPage_StartUp.Controls.Add(this.cbxField_Delimiter_2);
             this.panPage_StartUp.Controls.Add(this.tvwPrompt);
@@ -1138,25 +1138,25 @@ namespace RenraTro
             this.rdoStartUp_Menu1.Text = "Start at Menu 1";
             this.rdoStartUp_Menu1.UseVisualStyleBackColor = true;
             // 
-            // lblStartup_Delimeter
+            // lblStartup_Delimiter
             // 
-            this.lblStartup_Delimeter.AutoSize = true;
-            this.lblStartup_Delimeter.Location = new System.Drawing.Point(8, 34);
-            this.lblStartup_Delimeter.Name = "lblStartup_Delimeter";
-            this.lblStartup_Delimeter.Size = new System.Drawing.Size(172, 20);
-            this.lblStartup_Delimeter.Tag = "Screen data delimiters :";
-            this.lblStartup_Delimeter.Text = "Screen data delimiters :";
+            this.lblStartup_Delimiter.AutoSize = true;
+            this.lblStartup_Delimiter.Location = new System.Drawing.Point(8, 34);
+            this.lblStartup_Delimiter.Name = "lblStartup_Delimiter";
+            this.lblStartup_Delimiter.Size = new System.Drawing.Size(172, 20);
+            this.lblStartup_Delimiter.Tag = "Screen data delimiters :";
+            this.lblStartup_Delimiter.Text = "Screen data delimiters :";
             // 
-            // cbxStartup_Delimeter
+            // cbxStartup_Delimiter
             // 
-            this.cbxStartup_Delimeter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxStartup_Delimeter.FormattingEnabled = true;
-            this.cbxStartup_Delimeter.Items.AddRange(new object[] {
+            this.cbxStartup_Delimiter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxStartup_Delimiter.FormattingEnabled = true;
+            this.cbxStartup_Delimiter.Items.AddRange(new object[] {
             "Nil", "One delimiter", "Two delimiters"});
-            this.cbxStartup_Delimeter.Location = new System.Drawing.Point(186, 34);
-            this.cbxStartup_Delimeter.Name = "cbxStartup_Delimeter";
-            this.cbxStartup_Delimeter.Size = new System.Drawing.Size(140, 21);
-            this.cbxStartup_Delimeter.SelectedIndexChanged += new System.EventHandler(this.cbxStartup_Delimeter_SelectedIndexChanged);
+            this.cbxStartup_Delimiter.Location = new System.Drawing.Point(186, 34);
+            this.cbxStartup_Delimiter.Name = "cbxStartup_Delimiter";
+            this.cbxStartup_Delimiter.Size = new System.Drawing.Size(140, 21);
+            this.cbxStartup_Delimiter.SelectedIndexChanged += new System.EventHandler(this.cbxStartup_Delimiter_SelectedIndexChanged);
             // 
             // cbxField_Delimiter_1
             // 
@@ -2216,10 +2216,10 @@ namespace RenraTro
             this.tabBarcode_Laser.Controls.Add(this.panLaser_C11);
             this.tabBarcode_Laser.Controls.Add(this.panLaser_Matrix25);
             this.tabBarcode_Laser.Controls.Add(this.panLaser_Telepen);
-            this.tabBarcode_Laser.Controls.Add(this.lblLaser_Preambe);
-            this.tabBarcode_Laser.Controls.Add(this.txtLaser_Preambe);
-            this.tabBarcode_Laser.Controls.Add(this.lblLaser_Postambe);
-            this.tabBarcode_Laser.Controls.Add(this.txtLaser_Postambe);
+            this.tabBarcode_Laser.Controls.Add(this.lblLaser_Preamble);
+            this.tabBarcode_Laser.Controls.Add(this.txtLaser_Preamble);
+            this.tabBarcode_Laser.Controls.Add(this.lblLaser_Postamble);
+            this.tabBarcode_Laser.Controls.Add(this.txtLaser_Postamble);
             this.tabBarcode_Laser.Controls.Add(this.btnLaser_UpdatePrePostamble);
             this.tabBarcode_Laser.Controls.Add(this.btnLaser_CodeID);
             this.tabBarcode_Laser.Location = new System.Drawing.Point(4, 22);
@@ -2381,7 +2381,7 @@ namespace RenraTro
             // panLaser_EAN13
             // 
             this.panLaser_EAN13.Controls.Add(this.chkLEAN13_Enable);
-            this.panLaser_EAN13.Controls.Add(this.gbxLENA13);
+            this.panLaser_EAN13.Controls.Add(this.gbxLEAN13);
             this.panLaser_EAN13.Location = new System.Drawing.Point(220, 40);
             this.panLaser_EAN13.Name = "panLaser_EAN13";
             this.panLaser_EAN13.Size = new System.Drawing.Size(530, 400);
@@ -2397,14 +2397,14 @@ namespace RenraTro
             this.chkLEAN13_Enable.UseVisualStyleBackColor = true;
             this.chkLEAN13_Enable.CheckedChanged += new System.EventHandler(this.chkEAN_CheckedChanged);
             // 
-            // gbxLENA13
+            // gbxLEAN13
             // 
-            this.gbxLENA13.Controls.Add(this.chkLEAN13_SendCheckDigit);
-            this.gbxLENA13.Controls.Add(this.lblLEAN13_3);
-            this.gbxLENA13.Location = new System.Drawing.Point(0, 30);
-            this.gbxLENA13.Name = "gbxLENA13";
-            this.gbxLENA13.Size = new System.Drawing.Size(520, 300);
-            this.gbxLENA13.Text = "Options";
+            this.gbxLEAN13.Controls.Add(this.chkLEAN13_SendCheckDigit);
+            this.gbxLEAN13.Controls.Add(this.lblLEAN13_3);
+            this.gbxLEAN13.Location = new System.Drawing.Point(0, 30);
+            this.gbxLEAN13.Name = "gbxLEAN13";
+            this.gbxLEAN13.Size = new System.Drawing.Size(520, 300);
+            this.gbxLEAN13.Text = "Options";
             // 
             // chkLEAN13_SendCheckDigit
             // 
@@ -3907,98 +3907,98 @@ namespace RenraTro
             // 
             // panLaser_Matrix25
             // 
-            this.panLaser_Matrix25.Controls.Add(this.chkLMartix25_Enable);
+            this.panLaser_Matrix25.Controls.Add(this.chkLMatrix25_Enable);
             this.panLaser_Matrix25.Controls.Add(this.gbxLMatrix25);
             this.panLaser_Matrix25.Location = new System.Drawing.Point(220, 40);
             this.panLaser_Matrix25.Name = "panLaser_Matrix25";
             this.panLaser_Matrix25.Size = new System.Drawing.Size(530, 400);
             this.panLaser_Matrix25.Visible = false;
             // 
-            // chkLMartix25_Enable
+            // chkLMatrix25_Enable
             // 
-            this.chkLMartix25_Enable.AutoSize = true;
-            this.chkLMartix25_Enable.Location = new System.Drawing.Point(0, 4);
-            this.chkLMartix25_Enable.Name = "chkLMartix25_Enable";
-            this.chkLMartix25_Enable.Size = new System.Drawing.Size(164, 20);
-            this.chkLMartix25_Enable.Text = "Enable Matrix 2 of 5";
-            this.chkLMartix25_Enable.UseVisualStyleBackColor = true;
-            this.chkLMartix25_Enable.CheckedChanged += new System.EventHandler(this.chkLMartix25_CheckedChanged);
+            this.chkLMatrix25_Enable.AutoSize = true;
+            this.chkLMatrix25_Enable.Location = new System.Drawing.Point(0, 4);
+            this.chkLMatrix25_Enable.Name = "chkLMatrix25_Enable";
+            this.chkLMatrix25_Enable.Size = new System.Drawing.Size(164, 20);
+            this.chkLMatrix25_Enable.Text = "Enable Matrix 2 of 5";
+            this.chkLMatrix25_Enable.UseVisualStyleBackColor = true;
+            this.chkLMatrix25_Enable.CheckedChanged += new System.EventHandler(this.chkLMatrix25_CheckedChanged);
             // 
             // gbxLMatrix25
             // 
-            this.gbxLMatrix25.Controls.Add(this.chkLMartix25_2);
-            this.gbxLMatrix25.Controls.Add(this.chkLMartix25_1);
-            this.gbxLMatrix25.Controls.Add(this.lblLMartix25_2);
-            this.gbxLMatrix25.Controls.Add(this.lblLMartix25_Min);
-            this.gbxLMatrix25.Controls.Add(this.cbxLMartix25_Min);
-            this.gbxLMatrix25.Controls.Add(this.lblLMartix25_Max);
-            this.gbxLMatrix25.Controls.Add(this.cbxLMartix25_Max);
+            this.gbxLMatrix25.Controls.Add(this.chkLMatrix25_2);
+            this.gbxLMatrix25.Controls.Add(this.chkLMatrix25_1);
+            this.gbxLMatrix25.Controls.Add(this.lblLMatrix25_2);
+            this.gbxLMatrix25.Controls.Add(this.lblLMatrix25_Min);
+            this.gbxLMatrix25.Controls.Add(this.cbxLMatrix25_Min);
+            this.gbxLMatrix25.Controls.Add(this.lblLMatrix25_Max);
+            this.gbxLMatrix25.Controls.Add(this.cbxLMatrix25_Max);
             this.gbxLMatrix25.Location = new System.Drawing.Point(0, 30);
             this.gbxLMatrix25.Name = "gbxLMatrix25";
             this.gbxLMatrix25.Size = new System.Drawing.Size(520, 300);
             this.gbxLMatrix25.Text = "Options";
             // 
-            // chkLMartix25_2
+            // chkLMatrix25_2
             // 
-            this.chkLMartix25_2.AutoSize = true;
-            this.chkLMartix25_2.Location = new System.Drawing.Point(10, 20);
-            this.chkLMartix25_2.Name = "chkLMartix25_2";
-            this.chkLMartix25_2.Size = new System.Drawing.Size(192, 20);
-            this.chkLMartix25_2.Text = "Check digit verification";
-            this.chkLMartix25_2.UseVisualStyleBackColor = true;
-            this.chkLMartix25_2.CheckedChanged += new System.EventHandler(this.chkLMartix25_CheckedChanged);
+            this.chkLMatrix25_2.AutoSize = true;
+            this.chkLMatrix25_2.Location = new System.Drawing.Point(10, 20);
+            this.chkLMatrix25_2.Name = "chkLMatrix25_2";
+            this.chkLMatrix25_2.Size = new System.Drawing.Size(192, 20);
+            this.chkLMatrix25_2.Text = "Check digit verification";
+            this.chkLMatrix25_2.UseVisualStyleBackColor = true;
+            this.chkLMatrix25_2.CheckedChanged += new System.EventHandler(this.chkLMatrix25_CheckedChanged);
             // 
-            // chkLMartix25_1
+            // chkLMatrix25_1
             // 
-            this.chkLMartix25_1.AutoSize = true;
-            this.chkLMartix25_1.Location = new System.Drawing.Point(208, 20);
-            this.chkLMartix25_1.Name = "chkLMartix25_1";
-            this.chkLMartix25_1.Size = new System.Drawing.Size(136, 20);
-            this.chkLMartix25_1.Text = "Send check digit";
-            this.chkLMartix25_1.UseVisualStyleBackColor = true;
-            this.chkLMartix25_1.CheckedChanged += new System.EventHandler(this.chkLMartix25_CheckedChanged);
+            this.chkLMatrix25_1.AutoSize = true;
+            this.chkLMatrix25_1.Location = new System.Drawing.Point(208, 20);
+            this.chkLMatrix25_1.Name = "chkLMatrix25_1";
+            this.chkLMatrix25_1.Size = new System.Drawing.Size(136, 20);
+            this.chkLMatrix25_1.Text = "Send check digit";
+            this.chkLMatrix25_1.UseVisualStyleBackColor = true;
+            this.chkLMatrix25_1.CheckedChanged += new System.EventHandler(this.chkLMatrix25_CheckedChanged);
             // 
-            // lblLMartix25_2
+            // lblLMatrix25_2
             // 
-            this.lblLMartix25_2.AutoSize = true;
-            this.lblLMartix25_2.Location = new System.Drawing.Point(10, 46);
-            this.lblLMartix25_2.Name = "lblLMartix25_2";
-            this.lblLMartix25_2.Size = new System.Drawing.Size(214, 20);
-            this.lblLMartix25_2.Text = "The check digit is transmitted";
+            this.lblLMatrix25_2.AutoSize = true;
+            this.lblLMatrix25_2.Location = new System.Drawing.Point(10, 46);
+            this.lblLMatrix25_2.Name = "lblLMatrix25_2";
+            this.lblLMatrix25_2.Size = new System.Drawing.Size(214, 20);
+            this.lblLMatrix25_2.Text = "The check digit is transmitted";
             // 
-            // lblLMartix25_Min
+            // lblLMatrix25_Min
             // 
-            this.lblLMartix25_Min.AutoSize = true;
-            this.lblLMartix25_Min.Location = new System.Drawing.Point(10, 72);
-            this.lblLMartix25_Min.Name = "lblLMartix25_Min";
-            this.lblLMartix25_Min.Size = new System.Drawing.Size(95, 20);
-            this.lblLMartix25_Min.Text = "Min. length :";
+            this.lblLMatrix25_Min.AutoSize = true;
+            this.lblLMatrix25_Min.Location = new System.Drawing.Point(10, 72);
+            this.lblLMatrix25_Min.Name = "lblLMatrix25_Min";
+            this.lblLMatrix25_Min.Size = new System.Drawing.Size(95, 20);
+            this.lblLMatrix25_Min.Text = "Min. length :";
             // 
-            // cbxLMartix25_Min
+            // cbxLMatrix25_Min
             // 
-            this.cbxLMartix25_Min.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxLMartix25_Min.FormattingEnabled = true;
-            this.cbxLMartix25_Min.Location = new System.Drawing.Point(111, 72);
-            this.cbxLMartix25_Min.Name = "cbxLMartix25_Min";
-            this.cbxLMartix25_Min.Size = new System.Drawing.Size(60, 21);
-            this.cbxLMartix25_Min.SelectedIndexChanged += new System.EventHandler(this.cbxLMartix25_SelectedIndexChanged);
+            this.cbxLMatrix25_Min.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxLMatrix25_Min.FormattingEnabled = true;
+            this.cbxLMatrix25_Min.Location = new System.Drawing.Point(111, 72);
+            this.cbxLMatrix25_Min.Name = "cbxLMatrix25_Min";
+            this.cbxLMatrix25_Min.Size = new System.Drawing.Size(60, 21);
+            this.cbxLMatrix25_Min.SelectedIndexChanged += new System.EventHandler(this.cbxLMatrix25_SelectedIndexChanged);
             // 
-            // lblLMartix25_Max
+            // lblLMatrix25_Max
             // 
-            this.lblLMartix25_Max.AutoSize = true;
-            this.lblLMartix25_Max.Location = new System.Drawing.Point(177, 72);
-            this.lblLMartix25_Max.Name = "lblLMartix25_Max";
-            this.lblLMartix25_Max.Size = new System.Drawing.Size(95, 20);
-            this.lblLMartix25_Max.Text = "Max. length :";
+            this.lblLMatrix25_Max.AutoSize = true;
+            this.lblLMatrix25_Max.Location = new System.Drawing.Point(177, 72);
+            this.lblLMatrix25_Max.Name = "lblLMatrix25_Max";
+            this.lblLMatrix25_Max.Size = new System.Drawing.Size(95, 20);
+            this.lblLMatrix25_Max.Text = "Max. length :";
             // 
-            // cbxLMartix25_Max
+            // cbxLMatrix25_Max
             // 
-            this.cbxLMartix25_Max.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxLMartix25_Max.FormattingEnabled = true;
-            this.cbxLMartix25_Max.Location = new System.Drawing.Point(278, 72);
-            this.cbxLMartix25_Max.Name = "cbxLMartix25_Max";
-            this.cbxLMartix25_Max.Size = new System.Drawing.Size(60, 21);
-            this.cbxLMartix25_Max.SelectedIndexChanged += new System.EventHandler(this.cbxLMartix25_SelectedIndexChanged);
+            this.cbxLMatrix25_Max.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxLMatrix25_Max.FormattingEnabled = true;
+            this.cbxLMatrix25_Max.Location = new System.Drawing.Point(278, 72);
+            this.cbxLMatrix25_Max.Name = "cbxLMatrix25_Max";
+            this.cbxLMatrix25_Max.Size = new System.Drawing.Size(60, 21);
+            this.cbxLMatrix25_Max.SelectedIndexChanged += new System.EventHandler(this.cbxLMatrix25_SelectedIndexChanged);
             // 
             // panLaser_Telepen
             // 
@@ -4085,37 +4085,37 @@ namespace RenraTro
             this.cbxLTelepen_Max.Size = new System.Drawing.Size(60, 21);
             this.cbxLTelepen_Max.SelectedIndexChanged += new System.EventHandler(this.cbxLTelepen_SelectedIndexChanged);
             // 
-            // lblLaser_Preambe
+            // lblLaser_Preamble
             // 
-            this.lblLaser_Preambe.AutoSize = true;
-            this.lblLaser_Preambe.Location = new System.Drawing.Point(220, 450);
-            this.lblLaser_Preambe.Name = "lblLaser_Preambe";
-            this.lblLaser_Preambe.Size = new System.Drawing.Size(74, 20);
-            this.lblLaser_Preambe.Tag = "Preamble :";
-            this.lblLaser_Preambe.Text = "Preamble :";
+            this.lblLaser_Preamble.AutoSize = true;
+            this.lblLaser_Preamble.Location = new System.Drawing.Point(220, 450);
+            this.lblLaser_Preamble.Name = "lblLaser_Preamble";
+            this.lblLaser_Preamble.Size = new System.Drawing.Size(74, 20);
+            this.lblLaser_Preamble.Tag = "Preamble :";
+            this.lblLaser_Preamble.Text = "Preamble :";
             // 
-            // txtLaser_Preambe
+            // txtLaser_Preamble
             // 
-            this.txtLaser_Preambe.Location = new System.Drawing.Point(300, 450);
-            this.txtLaser_Preambe.Name = "txtLaser_Preambe";
-            this.txtLaser_Preambe.Size = new System.Drawing.Size(120, 20);
-            this.txtLaser_Preambe.MaxLength = 10;
+            this.txtLaser_Preamble.Location = new System.Drawing.Point(300, 450);
+            this.txtLaser_Preamble.Name = "txtLaser_Preamble";
+            this.txtLaser_Preamble.Size = new System.Drawing.Size(120, 20);
+            this.txtLaser_Preamble.MaxLength = 10;
             // 
-            // lblLaser_Postambe
+            // lblLaser_Postamble
             // 
-            this.lblLaser_Postambe.AutoSize = true;
-            this.lblLaser_Postambe.Location = new System.Drawing.Point(426, 450);
-            this.lblLaser_Postambe.Name = "lblLaser_Postambe";
-            this.lblLaser_Postambe.Size = new System.Drawing.Size(81, 20);
-            this.lblLaser_Postambe.Tag = "Postamble :";
-            this.lblLaser_Postambe.Text = "Postamble :";
+            this.lblLaser_Postamble.AutoSize = true;
+            this.lblLaser_Postamble.Location = new System.Drawing.Point(426, 450);
+            this.lblLaser_Postamble.Name = "lblLaser_Postamble";
+            this.lblLaser_Postamble.Size = new System.Drawing.Size(81, 20);
+            this.lblLaser_Postamble.Tag = "Postamble :";
+            this.lblLaser_Postamble.Text = "Postamble :";
             // 
-            // txtLaser_Postambe
+            // txtLaser_Postamble
             // 
-            this.txtLaser_Postambe.Location = new System.Drawing.Point(513, 450);
-            this.txtLaser_Postambe.Name = "txtLaser_Postambe";
-            this.txtLaser_Postambe.Size = new System.Drawing.Size(120, 20);
-            this.txtLaser_Postambe.MaxLength = 10;
+            this.txtLaser_Postamble.Location = new System.Drawing.Point(513, 450);
+            this.txtLaser_Postamble.Name = "txtLaser_Postamble";
+            this.txtLaser_Postamble.Size = new System.Drawing.Size(120, 20);
+            this.txtLaser_Postamble.MaxLength = 10;
             // 
             // btnLaser_UpdatePrePostamble
             // 
@@ -4474,9 +4474,9 @@ namespace RenraTro
             // 
             // panReader_UE
             // 
-            this.panReader_UE.Controls.Add(this.chkReader_UE_Boolland);
-            this.panReader_UE.Controls.Add(this.lblReader_UE_Boolland);
-            this.panReader_UE.Controls.Add(this.cbxReader_UE_Boolland);
+            this.panReader_UE.Controls.Add(this.chkReader_UE_Bookland);
+            this.panReader_UE.Controls.Add(this.lblReader_UE_Bookland);
+            this.panReader_UE.Controls.Add(this.cbxReader_UE_Bookland);
             this.panReader_UE.Controls.Add(this.lblReader_UE_Decode);
             this.panReader_UE.Controls.Add(this.cbxReader_UE_Decode);
             this.panReader_UE.Controls.Add(this.chkReader_UE_UPCE_A);
@@ -4491,34 +4491,34 @@ namespace RenraTro
             this.panReader_UE.Size = new System.Drawing.Size(510, 440);
             this.panReader_UE.Visible = false;
             // 
-            // chkReader_UE_Boolland
+            // chkReader_UE_Bookland
             // 
-            this.chkReader_UE_Boolland.AutoSize = true;
-            this.chkReader_UE_Boolland.Location = new System.Drawing.Point(0, 4);
-            this.chkReader_UE_Boolland.Name = "chkReader_UE_Boolland";
-            this.chkReader_UE_Boolland.Size = new System.Drawing.Size(108, 20);
-            this.chkReader_UE_Boolland.Text = "Bookland EAN";
-            this.chkReader_UE_Boolland.UseVisualStyleBackColor = true;
-            this.chkReader_UE_Boolland.CheckedChanged += new System.EventHandler(this.chkReader_UE_CheckedChanged);
+            this.chkReader_UE_Bookland.AutoSize = true;
+            this.chkReader_UE_Bookland.Location = new System.Drawing.Point(0, 4);
+            this.chkReader_UE_Bookland.Name = "chkReader_UE_Bookland";
+            this.chkReader_UE_Bookland.Size = new System.Drawing.Size(108, 20);
+            this.chkReader_UE_Bookland.Text = "Bookland EAN";
+            this.chkReader_UE_Bookland.UseVisualStyleBackColor = true;
+            this.chkReader_UE_Bookland.CheckedChanged += new System.EventHandler(this.chkReader_UE_CheckedChanged);
             // 
-            // lblReader_UE_Boolland
+            // lblReader_UE_Bookland
             // 
-            this.lblReader_UE_Boolland.AutoSize = true;
-            this.lblReader_UE_Boolland.Location = new System.Drawing.Point(114, 4);
-            this.lblReader_UE_Boolland.Name = "lblReader_UE_Boolland";
-            this.lblReader_UE_Boolland.Size = new System.Drawing.Size(60, 20);
-            this.lblReader_UE_Boolland.Text = "Format :";
+            this.lblReader_UE_Bookland.AutoSize = true;
+            this.lblReader_UE_Bookland.Location = new System.Drawing.Point(114, 4);
+            this.lblReader_UE_Bookland.Name = "lblReader_UE_Bookland";
+            this.lblReader_UE_Bookland.Size = new System.Drawing.Size(60, 20);
+            this.lblReader_UE_Bookland.Text = "Format :";
             // 
-            // cbxReader_UE_Boolland
+            // cbxReader_UE_Bookland
             // 
-            this.cbxReader_UE_Boolland.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxReader_UE_Boolland.FormattingEnabled = true;
-            this.cbxReader_UE_Boolland.Items.AddRange(new object[] {
+            this.cbxReader_UE_Bookland.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxReader_UE_Bookland.FormattingEnabled = true;
+            this.cbxReader_UE_Bookland.Items.AddRange(new object[] {
             "Bookland ISBN-10", "Bookland ISBN-13"});
-            this.cbxReader_UE_Boolland.Location = new System.Drawing.Point(180, 4);
-            this.cbxReader_UE_Boolland.Name = "cbxReader_UE_Boolland";
-            this.cbxReader_UE_Boolland.Size = new System.Drawing.Size(200, 21);
-            this.cbxReader_UE_Boolland.SelectedIndexChanged += new System.EventHandler(this.cbxReader_UE_SelectedIndexChanged);
+            this.cbxReader_UE_Bookland.Location = new System.Drawing.Point(180, 4);
+            this.cbxReader_UE_Bookland.Name = "cbxReader_UE_Bookland";
+            this.cbxReader_UE_Bookland.Size = new System.Drawing.Size(200, 21);
+            this.cbxReader_UE_Bookland.SelectedIndexChanged += new System.EventHandler(this.cbxReader_UE_SelectedIndexChanged);
             // 
             // lblReader_UE_Decode
             // 
@@ -5800,7 +5800,7 @@ namespace RenraTro
             // panReader_Other1
             // 
             this.panReader_Other1.Controls.Add(this.chkReader_GS128_Emulation);
-            this.panReader_Other1.Controls.Add(this.chkReader_Chinses25_Enable);
+            this.panReader_Other1.Controls.Add(this.chkReader_Chinese25_Enable);
             this.panReader_Other1.Controls.Add(this.chkReader_Korean35_Enable);
             this.panReader_Other1.Controls.Add(this.lblReader_Inverse_1D);
             this.panReader_Other1.Controls.Add(this.cbxReader_Inverse_1D);
@@ -5820,15 +5820,15 @@ namespace RenraTro
             this.chkReader_GS128_Emulation.UseVisualStyleBackColor = true;
             this.chkReader_GS128_Emulation.CheckedChanged += new System.EventHandler(this.chkReader_Other_CheckedChanged);
             // 
-            // chkReader_Chinses25_Enable
+            // chkReader_Chinese25_Enable
             // 
-            this.chkReader_Chinses25_Enable.AutoSize = true;
-            this.chkReader_Chinses25_Enable.Location = new System.Drawing.Point(0, 30);
-            this.chkReader_Chinses25_Enable.Name = "chkReader_Chinses25_Enable";
-            this.chkReader_Chinses25_Enable.Size = new System.Drawing.Size(122, 20);
-            this.chkReader_Chinses25_Enable.Text = "Chinese 2 of 5";
-            this.chkReader_Chinses25_Enable.UseVisualStyleBackColor = true;
-            this.chkReader_Chinses25_Enable.CheckedChanged += new System.EventHandler(this.chkReader_Other_CheckedChanged);
+            this.chkReader_Chinese25_Enable.AutoSize = true;
+            this.chkReader_Chinese25_Enable.Location = new System.Drawing.Point(0, 30);
+            this.chkReader_Chinese25_Enable.Name = "chkReader_Chinese25_Enable";
+            this.chkReader_Chinese25_Enable.Size = new System.Drawing.Size(122, 20);
+            this.chkReader_Chinese25_Enable.Text = "Chinese 2 of 5";
+            this.chkReader_Chinese25_Enable.UseVisualStyleBackColor = true;
+            this.chkReader_Chinese25_Enable.CheckedChanged += new System.EventHandler(this.chkReader_Other_CheckedChanged);
             // 
             // chkReader_Korean35_Enable
             // 
@@ -7296,7 +7296,7 @@ namespace RenraTro
         private System.Windows.Forms.ToolStripMenuItem tsmTransfer_SendApplication;
         private System.Windows.Forms.ToolStripMenuItem tsmTransfer_RecvApplication;
         private System.Windows.Forms.ToolStripMenuItem tsmTransfer_SendLookup;
-        private System.Windows.Forms.ToolStripMenuItem tsmTransfer_DirectlLinkData;
+        private System.Windows.Forms.ToolStripMenuItem tsmTransfer_DirectLinkData;
         private System.Windows.Forms.ToolStripMenuItem tsmTools;
         private System.Windows.Forms.ToolStripMenuItem tsmTools_Simulator;
         private System.Windows.Forms.ToolStripMenuItem tsmHelp;
@@ -7329,8 +7329,8 @@ namespace RenraTro
         private System.Windows.Forms.LinkLabel lklWebSite;
         private System.Windows.Forms.RadioButton rdoStartUp_Form1;
         private System.Windows.Forms.RadioButton rdoStartUp_Menu1;
-        private System.Windows.Forms.Label lblStartup_Delimeter;
-        private System.Windows.Forms.ComboBox cbxStartup_Delimeter;
+        private System.Windows.Forms.Label lblStartup_Delimiter;
+        private System.Windows.Forms.ComboBox cbxStartup_Delimiter;
         private System.Windows.Forms.ComboBox cbxField_Delimiter_1;
         private System.Windows.Forms.ComboBox cbxField_Delimiter_2;
         private System.Windows.Forms.TreeView tvwPrompt;
@@ -7373,7 +7373,7 @@ namespace RenraTro
         private System.Windows.Forms.Label lblLEAN8_3;
         private System.Windows.Forms.Panel panLaser_EAN13;
         private System.Windows.Forms.CheckBox chkLEAN13_Enable;
-        private System.Windows.Forms.GroupBox gbxLENA13;
+        private System.Windows.Forms.GroupBox gbxLEAN13;
         private System.Windows.Forms.CheckBox chkLEAN13_SendCheckDigit;
         private System.Windows.Forms.Label lblLEAN13_3;
         private System.Windows.Forms.Panel panLaser_UPCA;
@@ -7507,13 +7507,13 @@ namespace RenraTro
         private System.Windows.Forms.Label lblLC11_Max;
         private System.Windows.Forms.ComboBox cbxLC11_Max;
         private System.Windows.Forms.Panel panLaser_Matrix25;
-        private System.Windows.Forms.CheckBox chkLMartix25_Enable;
+        private System.Windows.Forms.CheckBox chkLMatrix25_Enable;
         private System.Windows.Forms.GroupBox gbxLMatrix25;
-        private System.Windows.Forms.CheckBox chkLMartix25_2;
-        private System.Windows.Forms.CheckBox chkLMartix25_1;
-        private System.Windows.Forms.Label lblLMartix25_2;
-        private System.Windows.Forms.Label lblLMartix25_Min;
-        private System.Windows.Forms.Label lblLMartix25_Max;
+        private System.Windows.Forms.CheckBox chkLMatrix25_2;
+        private System.Windows.Forms.CheckBox chkLMatrix25_1;
+        private System.Windows.Forms.Label lblLMatrix25_2;
+        private System.Windows.Forms.Label lblLMatrix25_Min;
+        private System.Windows.Forms.Label lblLMatrix25_Max;
         private System.Windows.Forms.Panel panLaser_Telepen;
         private System.Windows.Forms.CheckBox chkLTelepen_Enable;
         private System.Windows.Forms.GroupBox gbxLTelepen;
@@ -7521,10 +7521,10 @@ namespace RenraTro
         private System.Windows.Forms.ComboBox cbxTelepen_Mode;
         private System.Windows.Forms.Label lblLTelepen_Min;
         private System.Windows.Forms.Label lblLTelepen_Max;
-        private System.Windows.Forms.Label lblLaser_Preambe;
-        private System.Windows.Forms.TextBox txtLaser_Preambe;
-        private System.Windows.Forms.Label lblLaser_Postambe;
-        private System.Windows.Forms.TextBox txtLaser_Postambe;
+        private System.Windows.Forms.Label lblLaser_Preamble;
+        private System.Windows.Forms.TextBox txtLaser_Preamble;
+        private System.Windows.Forms.Label lblLaser_Postamble;
+        private System.Windows.Forms.TextBox txtLaser_Postamble;
         private System.Windows.Forms.Button btnLaser_UpdatePrePostamble;
         private System.Windows.Forms.Button btnLaser_CodeID;
         private System.Windows.Forms.TabControl tbc2D_Engine;
@@ -7555,9 +7555,9 @@ namespace RenraTro
         private System.Windows.Forms.Label lblReader_UPCE1_Preamble;
         private System.Windows.Forms.ComboBox cbxReader_UPCE1_Preamble;
         private System.Windows.Forms.Panel panReader_UE;
-        private System.Windows.Forms.CheckBox chkReader_UE_Boolland;
-        private System.Windows.Forms.Label lblReader_UE_Boolland;
-        private System.Windows.Forms.ComboBox cbxReader_UE_Boolland;
+        private System.Windows.Forms.CheckBox chkReader_UE_Bookland;
+        private System.Windows.Forms.Label lblReader_UE_Bookland;
+        private System.Windows.Forms.ComboBox cbxReader_UE_Bookland;
         private System.Windows.Forms.Label lblReader_UE_Decode;
         private System.Windows.Forms.ComboBox cbxReader_UE_Decode;
         private System.Windows.Forms.CheckBox chkReader_UE_UPCE_A;
@@ -7674,7 +7674,7 @@ namespace RenraTro
         private System.Windows.Forms.CheckBox chkReader_GS1_Expanded;
         private System.Windows.Forms.Panel panReader_Other1;
         private System.Windows.Forms.CheckBox chkReader_GS128_Emulation;
-        private System.Windows.Forms.CheckBox chkReader_Chinses25_Enable;
+        private System.Windows.Forms.CheckBox chkReader_Chinese25_Enable;
         private System.Windows.Forms.CheckBox chkReader_Korean35_Enable;
         private System.Windows.Forms.Label lblReader_Inverse_1D;
         private System.Windows.Forms.ComboBox cbxReader_Inverse_1D;

@@ -779,7 +779,7 @@ namespace RenraTro
 			
 			// The stamp dialog edits zacFile directly, so the file is marked changed afterwards
 			// unless it is already flagged unsaved.
-			if(! ZAC_SaveFile) ZAC_Chenged(false);
+			if(! ZAC_SaveFile) ZAC_Changed(false);
 		}
 		
 		private void lvwForm_MouseWheel(object sender, System.Windows.Forms.MouseEventArgs e)

@@ -650,7 +650,7 @@ namespace RenraTro
             // The dialogs can clear ZAC_SaveFile. When that happens, the main window is told about
             // the unsaved change here.
             if (ZAC_SaveFile == false)
-                ZAC_Chenged(false);
+                ZAC_Changed(false);
         }
 
         public static List<_LangInfo> lang = new List<_LangInfo>();

@@ -25,7 +25,7 @@ namespace RenraTro
                     this.lblLEAN8_3.Enabled = checkBox.Checked;
                     break;
                 case "chkLEAN13_Enable":
-                    this.gbxLENA13.Enabled = checkBox.Checked;
+                    this.gbxLEAN13.Enabled = checkBox.Checked;
                     break;
                 case "chkLEAN13_SendCheckDigit":
                     this.lblLEAN13_3.Enabled = checkBox.Checked;
@@ -61,7 +61,7 @@ namespace RenraTro
             }
             // Reached for every listed checkbox once Setting is false, including options that
             // exist only in ccd.
-            this.ZAC_Chenged(false);
+            this.ZAC_Changed(false);
         }
 
         private void chkUPC_CheckedChanged(object sender, EventArgs e)
@@ -122,7 +122,7 @@ namespace RenraTro
                     zacFile.symbology.Upce.TCD = ((byte)(checkBox.Checked ? 1 : 0));
                     break;
             }
-            this.ZAC_Chenged(false);
+            this.ZAC_Changed(false);
         }
 
         private void chkUE_CheckedChanged(object sender, EventArgs e)
@@ -165,7 +165,7 @@ namespace RenraTro
                     zacFile.ccd.ue.EAN13First0CantTransmitted = checkBox.Checked;
                     break;
             }
-            this.ZAC_Chenged(false);
+            this.ZAC_Changed(false);
         }
 
         private void chkC39_CheckedChanged(object sender, EventArgs e)
@@ -245,7 +245,7 @@ namespace RenraTro
                     zacFile.ccd.code39.ConcatenationEnable = checkBox.Checked;
                     break;
             }
-            this.ZAC_Chenged(false);
+            this.ZAC_Changed(false);
         }
 
         /// <summary>
@@ -274,7 +274,7 @@ namespace RenraTro
                     zacFile.ccd.code39.Max = byte.Parse(comboBox.Text);
                 }
             }
-            this.ZAC_Chenged(false);
+            this.ZAC_Changed(false);
         }
 
         private void chkLCodabar_CheckedChanged(object sender, EventArgs e)
@@ -331,7 +331,7 @@ namespace RenraTro
                     this.Setting = false;
                     break;
             }
-            this.ZAC_Chenged(false);
+            this.ZAC_Changed(false);
         }
 
         private void cbxLCodabar_SelectedIndexChanged(object sender, EventArgs e)
@@ -375,7 +375,7 @@ namespace RenraTro
                     }
                 }
             }
-            this.ZAC_Chenged(false);
+            this.ZAC_Changed(false);
         }
 
         private void chkLITF25_CheckedChanged(object sender, EventArgs e)
@@ -427,7 +427,7 @@ namespace RenraTro
                     this.Setting = false;
                     break;
             }
-            this.ZAC_Chenged(false);
+            this.ZAC_Changed(false);
         }
 
         private void cbxLITF25_SelectedIndexChanged(object sender, EventArgs e)
@@ -473,7 +473,7 @@ namespace RenraTro
                     zacFile.symbology.Inter25.Max = byte.Parse(comboBox.Text);
                     break;
             }
-            this.ZAC_Chenged(false);
+            this.ZAC_Changed(false);
         }
 
         private void chkLC128_CheckedChanged(object sender, EventArgs e)
@@ -527,7 +527,7 @@ namespace RenraTro
                     this.Setting = false;
                     break;
             }
-            this.ZAC_Chenged(false);
+            this.ZAC_Changed(false);
         }
 
         private void cbxLC128_SelectedIndexChanged(object sender, EventArgs e)
@@ -551,7 +551,7 @@ namespace RenraTro
                     zacFile.ccd.code128.Max = byte.Parse(comboBox.Text);
                 }
             }
-            this.ZAC_Chenged(false);
+            this.ZAC_Changed(false);
         }
 
         private void chkLC93_CheckedChanged(object sender, EventArgs e)
@@ -602,7 +602,7 @@ namespace RenraTro
                     zacFile.ccd.code93.SendCheckDigit = checkBox.Checked;
                     break;
             }
-            this.ZAC_Chenged(false);
+            this.ZAC_Changed(false);
         }
 
         private void cbxLC93_SelectedIndexChanged(object sender, EventArgs e)
@@ -625,7 +625,7 @@ namespace RenraTro
                     zacFile.ccd.code93.Max = byte.Parse(comboBox.Text);
                 }
             }
-            this.ZAC_Chenged(false);
+            this.ZAC_Changed(false);
         }
 
         private void chkLCP_CheckedChanged(object sender, EventArgs e)
@@ -646,7 +646,7 @@ namespace RenraTro
             {
                 zacFile.ccd.chinapost.Enable = checkBox.Checked;
             }
-            this.ZAC_Chenged(false);
+            this.ZAC_Changed(false);
         }
 
         private void cbxLCP_SelectedIndexChanged(object sender, EventArgs e)
@@ -670,7 +670,7 @@ namespace RenraTro
                     zacFile.ccd.chinapost.Max = byte.Parse(comboBox.Text);
                 }
             }
-            this.ZAC_Chenged(false);
+            this.ZAC_Changed(false);
         }
 
         private void chkLMSI_CheckedChanged(object sender, EventArgs e)
@@ -697,7 +697,7 @@ namespace RenraTro
                 // toggle.
                 zacFile.ccd.msi.MSI_Flag = (byte)(checkBox.Checked ? 131 : 130);
             }
-            this.ZAC_Chenged(false);
+            this.ZAC_Changed(false);
         }
     }
 }

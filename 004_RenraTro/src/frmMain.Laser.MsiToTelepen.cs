@@ -97,7 +97,7 @@ namespace RenraTro
 			            }
 			        }
 			    }
-			    ZAC_Chenged(false);
+			    ZAC_Changed(false);
 			}
 		}
 
@@ -151,7 +151,7 @@ namespace RenraTro
 			            {
 			                zacFile.ccd.standard25.CheckDigitVerification = control.Checked;
 			                // Setting is raised so that unchecking chkLS25_2 below does not run
-			                // its handler's model write or call ZAC_Chenged again. SendCheckDigit
+			                // its handler's model write or call ZAC_Changed again. SendCheckDigit
 			                // is cleared directly instead, and Setting must be lowered again or
 			                // every later edit on the form is ignored.
 			                Setting = true;
@@ -169,7 +169,7 @@ namespace RenraTro
 			            zacFile.ccd.standard25.Enable = control.Checked;
 			        }
 			    }
-			    ZAC_Chenged(false);
+			    ZAC_Changed(false);
 			}
 		}
 
@@ -206,7 +206,7 @@ namespace RenraTro
 			            zacFile.ccd.standard25.Min = byte.Parse(control.Text);
 			        }
 			    }
-			    ZAC_Chenged(false);
+			    ZAC_Changed(false);
 			}
 		}
 
@@ -275,7 +275,7 @@ namespace RenraTro
 			            zacFile.symbology.Ind25.Enable = (control.Checked ? ((byte)1) : ((byte)0));
 			        }
 			    }
-			    ZAC_Chenged(false);
+			    ZAC_Changed(false);
 			}
 		}
 
@@ -316,7 +316,7 @@ namespace RenraTro
 			            zacFile.symbology.Ind25.Min = byte.Parse(control.Text);
 			        }
 			    }
-			    ZAC_Chenged(false);
+			    ZAC_Changed(false);
 			}
 		}
 
@@ -345,7 +345,7 @@ namespace RenraTro
 			}
 			if (!Setting)
 			{
-				// A null Name is mapped to "", which matches no case, so only ZAC_Chenged runs.
+				// A null Name is mapped to "", which matches no case, so only ZAC_Changed runs.
 				switch (control.Name ?? "")
 				{
 					case "chkLRSS14_Enable":
@@ -358,7 +358,7 @@ namespace RenraTro
 						zacFile.ccd.rss14.Expanded_Enable = control.Checked;
 						break;
 				}
-				ZAC_Chenged(false);
+				ZAC_Changed(false);
 			}
 		}
 
@@ -395,7 +395,7 @@ namespace RenraTro
 						zacFile.ccd.rss14.RSS14E_Min = byte.Parse(control.Text);
 					}
 				}
-				ZAC_Chenged(false);
+				ZAC_Changed(false);
 			}
 		}
 
@@ -470,7 +470,7 @@ namespace RenraTro
 							{
 								// Setting is false here, so this runs
 								// cbxLC11_SelectedIndexChanged, which stores OneTwoCheckDigit = 1
-								// and calls ZAC_Chenged a second time.
+								// and calls ZAC_Changed a second time.
 								cbxLC11_nCheck.SelectedIndex = 0;
 							}
 						}
@@ -480,7 +480,7 @@ namespace RenraTro
 						zacFile.ccd.code11.Enable = control.Checked;
 					}
 				}
-				ZAC_Chenged(false);
+				ZAC_Changed(false);
 			}
 		}
 
@@ -547,7 +547,7 @@ namespace RenraTro
 						zacFile.ccd.code11.OneTwoCheckDigit = oneTwoCheckDigit;
 					}
 				}
-				ZAC_Chenged(false);
+				ZAC_Changed(false);
 			}
 		}
 
@@ -555,7 +555,7 @@ namespace RenraTro
 		/// Matrix 2 of 5 follows the same pattern as Industrial 2 of 5: ccd bool plus symbology
 		/// byte, with verification gating send-check-digit.
 		/// </summary>
-		private void chkLMartix25_CheckedChanged(object sender, EventArgs e)
+		private void chkLMatrix25_CheckedChanged(object sender, EventArgs e)
 		{
 			CheckBox control = (CheckBox)sender;
 			ReleaseFocus();
@@ -563,15 +563,15 @@ namespace RenraTro
 			string a = name;
 			if (a != null)
 			{
-				if (!(a == "chkLMartix25_Enable"))
+				if (!(a == "chkLMatrix25_Enable"))
 				{
-					if (a == "chkLMartix25_1")
+					if (a == "chkLMatrix25_1")
 					{
-						lblLMartix25_2.Enabled = control.Checked;
+						lblLMatrix25_2.Enabled = control.Checked;
 					}
-					else if (a == "chkLMartix25_2")
+					else if (a == "chkLMatrix25_2")
 					{
-						chkLMartix25_1.Enabled = control.Checked;
+						chkLMatrix25_1.Enabled = control.Checked;
 					}
 				}
 				else
@@ -585,11 +585,11 @@ namespace RenraTro
 				string a3 = a2;
 				if (a3 != null)
 				{
-					if (!(a3 == "chkLMartix25_Enable"))
+					if (!(a3 == "chkLMatrix25_Enable"))
 					{
-						if (!(a3 == "chkLMartix25_1"))
+						if (!(a3 == "chkLMatrix25_1"))
 						{
-							if (a3 == "chkLMartix25_2")
+							if (a3 == "chkLMatrix25_2")
 							{
 								zacFile.ccd.matrix25.CheckDigitVerification = control.Checked;
 								zacFile.symbology.Matrix25.VCD = (control.Checked ? ((byte) 1) : ((byte) 0));
@@ -597,12 +597,12 @@ namespace RenraTro
 								// send-check-digit values must be cleared together so that the two
 								// copies stay in agreement.
 								Setting = true;
-								chkLMartix25_1.Enabled = zacFile.ccd.matrix25.CheckDigitVerification;
+								chkLMatrix25_1.Enabled = zacFile.ccd.matrix25.CheckDigitVerification;
 								if (!zacFile.ccd.matrix25.CheckDigitVerification)
 								{
 									zacFile.ccd.matrix25.SendCheckDigit = false;
 									zacFile.symbology.Matrix25.TCD = 0;
-									chkLMartix25_1.Checked = false;
+									chkLMatrix25_1.Checked = false;
 								}
 								Setting = false;
 							}
@@ -619,11 +619,11 @@ namespace RenraTro
 						zacFile.symbology.Matrix25.Enable = (control.Checked ? ((byte) 1) : ((byte) 0));
 					}
 				}
-				ZAC_Chenged(false);
+				ZAC_Changed(false);
 			}
 		}
 
-		private void cbxLMartix25_SelectedIndexChanged(object sender, EventArgs e)
+		private void cbxLMatrix25_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			ComboBox control = (ComboBox)sender;
 			ReleaseFocus();
@@ -631,9 +631,9 @@ namespace RenraTro
 			string a = name;
 			if (a != null)
 			{
-			    if (!(a == "cbxLMartix25_Min"))
+			    if (!(a == "cbxLMatrix25_Min"))
 			    {
-			        if (a == "cbxLMartix25_Max")
+			        if (a == "cbxLMatrix25_Max")
 			        {
 			        }
 			    }
@@ -644,9 +644,9 @@ namespace RenraTro
 			    string a3 = a2;
 			    if (a3 != null)
 			    {
-			        if (!(a3 == "cbxLMartix25_Min"))
+			        if (!(a3 == "cbxLMatrix25_Min"))
 			        {
-			            if (a3 == "cbxLMartix25_Max")
+			            if (a3 == "cbxLMatrix25_Max")
 			            {
 			                zacFile.ccd.matrix25.Max = byte.Parse(control.Text);
 			                zacFile.symbology.Matrix25.Max = byte.Parse(control.Text);
@@ -658,7 +658,7 @@ namespace RenraTro
 			            zacFile.symbology.Matrix25.Min = byte.Parse(control.Text);
 			        }
 			    }
-			    ZAC_Chenged(false);
+			    ZAC_Changed(false);
 			}
 		}
 
@@ -689,7 +689,7 @@ namespace RenraTro
 			            zacFile.symbology.Telepen.Enable = (control.Checked ? (byte)1 : (byte)0);
 			        }
 			    }
-			    ZAC_Chenged(false);
+			    ZAC_Changed(false);
 			}
 		}
 
@@ -726,7 +726,7 @@ namespace RenraTro
 				        zacFile.ccd.telepen.Max = byte.Parse(control.Text);
 				        break;
 				}
-				ZAC_Chenged(false);
+				ZAC_Changed(false);
 			}
 		}
 
@@ -738,13 +738,13 @@ namespace RenraTro
 		{
 			if (!Setting)
 			{
-				PromptingToArray(txtLaser_Preambe.Text, ref zacFile.ccd.text[0].text);
+				PromptingToArray(txtLaser_Preamble.Text, ref zacFile.ccd.text[0].text);
 				// The stored length is the character count of the text box, taken after the text
 				// is copied into the array.
-				zacFile.ccd.text[0].length = (byte) txtLaser_Preambe.Text.Length;
-				PromptingToArray(txtLaser_Postambe.Text, ref zacFile.ccd.text[1].text);
-				zacFile.ccd.text[1].length = (byte) txtLaser_Postambe.Text.Length;
-				ZAC_Chenged(false);
+				zacFile.ccd.text[0].length = (byte) txtLaser_Preamble.Text.Length;
+				PromptingToArray(txtLaser_Postamble.Text, ref zacFile.ccd.text[1].text);
+				zacFile.ccd.text[1].length = (byte) txtLaser_Postamble.Text.Length;
+				ZAC_Changed(false);
 				MessageBox.Show(Message[33], Message[0], MessageBoxButtons.OK);
 			}
 		}
@@ -769,8 +769,8 @@ namespace RenraTro
 			cbxReader_UPCA_Preamble.SelectedIndex = 1;
 			cbxReader_UPCE_Preamble.SelectedIndex = 1;
 			cbxReader_UPCE1_Preamble.SelectedIndex = 1;
-			chkReader_UE_Boolland.Checked = true;
-			cbxReader_UE_Boolland.SelectedIndex = 0;
+			chkReader_UE_Bookland.Checked = true;
+			cbxReader_UE_Bookland.SelectedIndex = 0;
 			cbxReader_UE_Decode.SelectedIndex = 0;
 			chkReader_UE_UPCE_A.Checked = false;
 			chkReader_UE_UPCE1_A.Checked = false;
@@ -836,7 +836,7 @@ namespace RenraTro
 			chkReader_GS1_Limited.Checked = true;
 			chkReader_GS1_Expanded.Checked = false;
 			chkReader_GS128_Emulation.Checked = false;
-			chkReader_Chinses25_Enable.Checked = false;
+			chkReader_Chinese25_Enable.Checked = false;
 			chkReader_Korean35_Enable.Checked = false;
 			cbxReader_Inverse_1D.SelectedIndex = 0;
 			chkReader_PDF417_Enable.Checked = true;

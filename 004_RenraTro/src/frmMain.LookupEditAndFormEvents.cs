@@ -213,7 +213,7 @@ namespace RenraTro
 			zacFile.lookup[idxLookup].key_field = (byte)value;
 			zacFile.lookup[idxLookup].length = (ushort)recordLength;
 			CheckFormSettings();
-			ZAC_Chenged(false);
+			ZAC_Changed(false);
 		}
 
 		private void Check_Calculator_Prompt()
@@ -375,7 +375,7 @@ namespace RenraTro
 					readOnce = 2;
 				}
 				zacFile.lookup[idxLookup].only_read_data_once = readOnce;
-				ZAC_Chenged(false);
+				ZAC_Changed(false);
 			}
 		}
 
@@ -385,7 +385,7 @@ namespace RenraTro
 			if (!Setting)
 			{
 				zacFile.lookup[idxLookup].can_be_uploaded = (byte)(chkLookUp_CanbeUpload.Checked ? 1 : 0);
-				ZAC_Chenged(false);
+				ZAC_Changed(false);
 			}
 		}
 
@@ -395,7 +395,7 @@ namespace RenraTro
 			if (!Setting)
 			{
 				zacFile.lookup[idxLookup].trim_space = (byte)(chkLookUp_TrimSpace.Checked ? 1 : 0);
-				ZAC_Chenged(false);
+				ZAC_Changed(false);
 			}
 		}
 
@@ -434,7 +434,7 @@ namespace RenraTro
 					break;
 				}
 				zacFile.lookup[idxLookup].input_no_match = input_no_match;
-				ZAC_Chenged(false);
+				ZAC_Changed(false);
 			}
 		}
 
@@ -461,7 +461,7 @@ namespace RenraTro
 					break;
 				}
 				zacFile.lookup[idxLookup].record_wrong = record_wrong;
-				ZAC_Chenged(false);
+				ZAC_Changed(false);
 			}
 		}
 
@@ -880,7 +880,7 @@ namespace RenraTro
 				}
 			}
 			zacFile.form[idxForm].MSQI = (byte)(chkForm_MSQI.Checked ? 1 : 0);
-			ZAC_Chenged(false);
+			ZAC_Changed(false);
 		}
 	}
 }

@@ -252,7 +252,7 @@ namespace RenraTro
                 zacFile.menu[idxMenu].item[i].next = 0;
             }
 
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
 
         private void chkMenu_Caption_CheckedChanged(System.Object sender, System.EventArgs e)
@@ -271,7 +271,7 @@ namespace RenraTro
             // The ref local is the array element itself, so the assignment lands in zacFile.menu.
             ref ZAC.MENU menu = ref zacFile.menu[idxMenu];
             menu.caption_enable = (byte)(chkMenu_Caption.Checked ? 1 : 0);
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
 
         private void txtMenu_Caption_TextChanged(System.Object sender, System.EventArgs e)
@@ -287,7 +287,7 @@ namespace RenraTro
             memset(ref buff, 0, 0, buff.Length);
             Encoder(txtMenu_Caption.Text, ref buff, false);
             Array.Copy(buff, 0, zacFile.menu[idxMenu].caption, 0, buff.Length);
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
 
         private void cbxMenu_ESC_SelectedIndexChanged(System.Object sender, System.EventArgs e)
@@ -299,7 +299,7 @@ namespace RenraTro
 
             // The combo index is the stored esc value.
             zacFile.menu[idxMenu].esc = (byte)(cbxMenu_ESC.SelectedIndex);
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
 
         private void chkMenu_SaveCaption_CheckedChanged(System.Object sender, System.EventArgs e)
@@ -331,7 +331,7 @@ namespace RenraTro
             zacFile.menu[idxMenu].save_caption       = (byte)(chkMenu_SaveCaption.Checked    ? 1 : 0);
             zacFile.menu[idxMenu].save_selected_item = (byte)(chkMenu_SaveItem.Checked       ? 1 : 0);
             zacFile.menu[idxMenu].pass_down          = (byte)(chkMenu_PassDown.Checked       ? 1 : 0);
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
 
         private void chkMenu_SaveItem_CheckedChanged(System.Object sender, System.EventArgs e)
@@ -358,7 +358,7 @@ namespace RenraTro
             zacFile.menu[idxMenu].save_caption       = (byte)(chkMenu_SaveCaption.Checked    ? 1 : 0);
             zacFile.menu[idxMenu].save_selected_item = (byte)(chkMenu_SaveItem.Checked       ? 1 : 0);
             zacFile.menu[idxMenu].pass_down          = (byte)(chkMenu_PassDown.Checked       ? 1 : 0);
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
 
         private void chkMenu_PassDown_CheckedChanged(System.Object sender, System.EventArgs e)
@@ -372,7 +372,7 @@ namespace RenraTro
 
             ref ZAC.MENU menu = ref zacFile.menu[idxMenu];
             menu.pass_down = (byte)(chkMenu_PassDown.Checked ? 1 : 0);
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
 
         /// <summary>
@@ -525,7 +525,7 @@ namespace RenraTro
 
                 Encoder(txtMenu_ItemName.Text, ref buff, false);
                 Array.Copy(buff, 0, zacFile.menu[idxMenu].item[idxMenuItem].prompt, 0, buff.Length);
-                ZAC_Chenged(false);
+                ZAC_Changed(false);
                 
                 txtMenu_ItemName.Hide();
                 ReleaseFocus();
@@ -558,7 +558,7 @@ namespace RenraTro
 
                     Encoder(txtMenu_ItemName.Text, ref buff, false);
                     Array.Copy(buff, 0, zacFile.menu[idxMenu].item[idxMenuItem].prompt, 0, buff.Length);
-                    ZAC_Chenged(false);
+                    ZAC_Changed(false);
                 }
 
                 txtMenu_ItemName.Hide();
@@ -581,7 +581,7 @@ namespace RenraTro
                 lvwMenu.Items[idxMenuItem].SubItems[2].Text = cbxMenu_NextItem.Text;
                 // The position in the target list is the stored next value.
                 zacFile.menu[idxMenu].item[idxMenuItem].next = (byte)(cbxMenu_NextItem.SelectedIndex);
-                ZAC_Chenged(false);
+                ZAC_Changed(false);
             }
         }
 

@@ -126,7 +126,7 @@ namespace RenraTro
             // 儲存所有設定並檔為 ZAC 副檔名
             zac.SaveZAC_ToFile(zacFile);
             // Both saves pass true here, while every edit handler passes false.
-            ZAC_Chenged(true);
+            ZAC_Changed(true);
             Change_TitleString(zacFile.filename + "." + zacFile.subname);
         }
 
@@ -176,7 +176,7 @@ namespace RenraTro
 
                 Change_TitleString(zacFile.filename + "." + zacFile.subname);
                 zac.SaveZAC_ToFile(zacFile);
-                ZAC_Chenged(true);
+                ZAC_Changed(true);
 
                 fi = null;
             }
@@ -223,7 +223,7 @@ namespace RenraTro
             f = null;
         }
 
-        private void tsmTransfer_DirectlLinkData_Click(object sender, EventArgs e)
+        private void tsmTransfer_DirectLinkData_Click(object sender, EventArgs e)
         {
             frmDataTransfer f = new frmDataTransfer(cbxLanguage.Text);
 
@@ -281,7 +281,7 @@ namespace RenraTro
 
         private void tspMain_LoadFile_Click(object sender, EventArgs e)
         {
-            tsmTransfer_DirectlLinkData_Click(sender, e);
+            tsmTransfer_DirectLinkData_Click(sender, e);
         }
 
         private void tspMain_About_Click(object sender, EventArgs e)
@@ -371,7 +371,7 @@ namespace RenraTro
             tvwPrompt.Nodes[0].Expand();
             tvwPrompt.Nodes[0].Nodes[0].Expand();
             tvwPrompt.SelectedNode = tvwPrompt.Nodes[0];
-            cbxStartup_Delimeter.SelectedIndex = 1;
+            cbxStartup_Delimiter.SelectedIndex = 1;
             // 為兩個公用螢幕分隔字元下拉式選單插入 ASCII 碼
             AddFullASCII(cbxField_Delimiter_1);
             AddFullASCII(cbxField_Delimiter_2);
@@ -394,15 +394,15 @@ namespace RenraTro
             // {44, 59} gives 2, and {0, 0} gives 0.
             if (zacFile.startup.data_delimiter[1] != 0)
             {
-                cbxStartup_Delimeter.SelectedIndex = 2;
+                cbxStartup_Delimiter.SelectedIndex = 2;
             }
             else if (zacFile.startup.data_delimiter[0] != 0)
             {
-                cbxStartup_Delimeter.SelectedIndex = 1;
+                cbxStartup_Delimiter.SelectedIndex = 1;
             }
             else
             {
-                cbxStartup_Delimeter.SelectedIndex = 0;
+                cbxStartup_Delimiter.SelectedIndex = 0;
             }
 
             // 展開「Prompt」的節點並設定第一個選取項目
@@ -608,7 +608,7 @@ namespace RenraTro
             zacFile.startup.prompt[idxPrompt].data.RemoveAt(idxWord);
             zacFile.startup.prompt[idxPrompt].data.Insert(idxWord, temp_str);
 
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
 
         private void tvwPrompt_AfterSelect(object sender, TreeViewEventArgs e)
@@ -722,16 +722,16 @@ namespace RenraTro
             // Only this button's handler is shown. It stores 0 when Form1 is checked and 1
             // otherwise.
             zacFile.startup.start_form = (byte)((rdoStartUp_Form1.Checked) ? 0 : 1);
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
 
-        private void cbxStartup_Delimeter_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbxStartup_Delimiter_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Index 0 means no delimiter, 1 means one, and 2 means two. A disabled list is forced
             // to index 0, and through its own handler that stores a zero byte unless Setting is
             // set.
-            cbxField_Delimiter_1.Enabled = (cbxStartup_Delimeter.SelectedIndex >= 1);
-            cbxField_Delimiter_2.Enabled = (cbxStartup_Delimeter.SelectedIndex >= 2);
+            cbxField_Delimiter_1.Enabled = (cbxStartup_Delimiter.SelectedIndex >= 1);
+            cbxField_Delimiter_2.Enabled = (cbxStartup_Delimiter.SelectedIndex >= 2);
 
             if (!cbxField_Delimiter_1.Enabled)
             {
@@ -752,7 +752,7 @@ namespace RenraTro
             // selections.
             zacFile.startup.data_delimiter[0] = (byte)cbxField_Delimiter_1.SelectedIndex;
             zacFile.startup.data_delimiter[1] = (byte)cbxField_Delimiter_2.SelectedIndex;
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
 
         private void lvwPrompt_MouseDown(object sender, MouseEventArgs e)
@@ -898,7 +898,7 @@ namespace RenraTro
                 // Calling the handler again with the current node redraws both columns from the
                 // new data.
                 tvwPrompt_AfterSelect(new object(), new TreeViewEventArgs(tvwPrompt.SelectedNode));
-                ZAC_Chenged(false);
+                ZAC_Changed(false);
             }
 
             fd = null;
@@ -933,7 +933,7 @@ namespace RenraTro
             // Calling the handler again with the current node redraws both columns from the reset
             // data.
             tvwPrompt_AfterSelect(new object(), new TreeViewEventArgs(tvwPrompt.SelectedNode));
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
 
         #endregion
@@ -953,7 +953,7 @@ namespace RenraTro
             rdoInit_StayLCD.Checked = (zacFile.initial.Stay_LCD_ms > 0);
             rdoInit_Press.Checked = (zacFile.initial.Stay_LCD_ms == 0);
             cbxInit_StayLCD.Text = zacFile.initial.Stay_LCD_ms.ToString();
-            cbxInit_CursorMode.SelectedIndex = (int)zacFile.initial.Corsor_Mode;
+            cbxInit_CursorMode.SelectedIndex = (int)zacFile.initial.Cursor_Mode;
             cbxInit_KeyClick.SelectedIndex = (int)zacFile.initial.Key_Click;
             cbxInit_Backlight.SelectedIndex = (int)zacFile.initial.Backlight;
             cbxInit_Backlight_ms.Text = zacFile.initial.Backlight_Idle.ToString();
@@ -1043,7 +1043,7 @@ namespace RenraTro
             if (Setting) return;
 
             zacFile.initial.Data_Deletion = (byte)cbxInit_DataDeletion.SelectedIndex;
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
 
         private void cbxInit_EntryOptions_SelectedIndexChanged(object sender, EventArgs e)
@@ -1053,7 +1053,7 @@ namespace RenraTro
             if (Setting) return;
 
             zacFile.initial.Entry_Options = (byte)cbxInit_EntryOptions.SelectedIndex;
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
 
         private void rdoInit_StayLCD_CheckedChanged(object sender, EventArgs e)
@@ -1074,7 +1074,7 @@ namespace RenraTro
             }
 
             zacFile.initial.Stay_LCD_ms = tmpValue;
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
 
         private void cbxInit_StayLCD_SelectedIndexChanged(object sender, EventArgs e)
@@ -1083,7 +1083,7 @@ namespace RenraTro
 
             // This runs only for a pick from the list, so the value is always one of 1 to 99.
             zacFile.initial.Stay_LCD_ms = Byte.Parse(cbxInit_StayLCD.Text);
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
 
         private void cbxInit_KeyClick_SelectedIndexChanged(object sender, EventArgs e)
@@ -1091,7 +1091,7 @@ namespace RenraTro
             if (Setting) return;
 
             zacFile.initial.Key_Click = (byte)cbxInit_KeyClick.SelectedIndex;
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
 
         private void cbxInit_Backlight_SelectedIndexChanged(object sender, EventArgs e)
@@ -1099,15 +1099,15 @@ namespace RenraTro
             if (Setting) return;
 
             zacFile.initial.Backlight = (byte)cbxInit_Backlight.SelectedIndex;
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
 
         private void cbxInit_CursorMode_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (Setting) return;
 
-            zacFile.initial.Corsor_Mode = (byte)cbxInit_CursorMode.SelectedIndex;
-            ZAC_Chenged(false);
+            zacFile.initial.Cursor_Mode = (byte)cbxInit_CursorMode.SelectedIndex;
+            ZAC_Changed(false);
         }
 
         #endregion

@@ -48,7 +48,7 @@ public partial class frmMain : Form
 		}
 
 		// Reached only for user changes, since the Setting guard returns first.
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	private void chkReader_C93_CheckedChanged(object sender, System.EventArgs e)
@@ -79,7 +79,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	private void cbxReader_C93_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -109,7 +109,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	/// <summary>
@@ -145,7 +145,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	private void cbxReader_C11_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -181,7 +181,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	private void chkReader_ITF_CheckedChanged(object sender, System.EventArgs e)
@@ -219,7 +219,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	private void cbxReader_ITF_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -253,7 +253,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	/// <summary>
@@ -284,7 +284,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	private void cbxReader_Discrete_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -314,7 +314,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	private void chkReader_Codabar_CheckedChanged(object sender, System.EventArgs e)
@@ -340,7 +340,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	private void cbxReader_Codabar_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -370,7 +370,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	private void chkReader_MSI_CheckedChanged(object sender, System.EventArgs e)
@@ -402,7 +402,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	/// <summary>
@@ -443,7 +443,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	/// <summary>
@@ -483,7 +483,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	private void cbxReader_Matrix_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -513,7 +513,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	/// <summary>
@@ -599,7 +599,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	private void chkReader_GS1_CheckedChanged(object sender, System.EventArgs e)
@@ -636,7 +636,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	/// <summary>
@@ -652,7 +652,7 @@ public partial class frmMain : Form
 			case "chkReader_GS128_Emulation":
 
 				break;
-			case "chkReader_Chinses25_Enable":
+			case "chkReader_Chinese25_Enable":
 
 				break;
 			case "chkReader_Korean35_Enable":
@@ -669,7 +669,7 @@ public partial class frmMain : Form
 				case "chkReader_GS128_Emulation":
 					zacFile._2d.Composite.GS1_128_Emulation.value = (byte)((chk.Checked) ? 1 : 0);
 					break;
-				case "chkReader_Chinses25_Enable":
+				case "chkReader_Chinese25_Enable":
 					zacFile._2d.Chinese25.Enable.value = (byte)((chk.Checked) ? 1 : 0);
 					break;
 				case "chkReader_Korean35_Enable":
@@ -678,7 +678,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	/// <summary>
@@ -708,7 +708,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	private void chkReader_PDF417_CheckedChanged(object sender, System.EventArgs e)
@@ -741,7 +741,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	private void chkReader_DataMatrix_CheckedChanged(object sender, System.EventArgs e)
@@ -768,7 +768,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	private void cbxReader_DataMatrix_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -794,7 +794,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	/// <summary>
@@ -831,7 +831,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	private void cbxReader_QR_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -857,7 +857,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	private void chkReader_Aztec_CheckedChanged(object sender, System.EventArgs e)
@@ -884,7 +884,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 
 	private void cbxReader_Aztec_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -910,7 +910,7 @@ public partial class frmMain : Form
 			}
 		}
 
-		ZAC_Chenged(false);
+		ZAC_Changed(false);
 	}
 }
 }

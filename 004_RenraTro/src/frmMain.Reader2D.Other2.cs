@@ -37,7 +37,7 @@ namespace RenraTro
                 break;
             }
 
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
     }
 }

@@ -18,8 +18,8 @@ namespace RenraTro
 			chkReader_UPCE1_Enable.Checked = zacFile._2d.UE.UPCE1_Enable.value == 1;
 			chkReader_UPCE1_SCD.Checked = zacFile._2d.UE.UPCE1_SendCheckDigit.value == 1;
 			cbxReader_UPCE1_Preamble.SelectedIndex = (int)zacFile._2d.UE.UPCE1_Preamble.value;
-			chkReader_UE_Boolland.Checked = zacFile._2d.UE.Bookland_EAN.value == 1;
-			cbxReader_UE_Boolland.SelectedIndex = (int)zacFile._2d.UE.ISBN.value;
+			chkReader_UE_Bookland.Checked = zacFile._2d.UE.Bookland_EAN.value == 1;
+			cbxReader_UE_Bookland.SelectedIndex = (int)zacFile._2d.UE.ISBN.value;
 			cbxReader_UE_Decode.SelectedIndex = (int)zacFile._2d.UE.Supplementals.value;
 			chkReader_UE_UPCE_A.Checked = zacFile._2d.UE.UPCE_A.value == 1;
 			chkReader_UE_UPCE1_A.Checked = zacFile._2d.UE.UPCE1_A.value == 1;
@@ -88,7 +88,7 @@ namespace RenraTro
 			chkReader_GS1_Limited.Checked = zacFile._2d.GS1.Limited.value == 1;
 			chkReader_GS1_Expanded.Checked = zacFile._2d.GS1.Expanded.value == 1;
 			chkReader_GS128_Emulation.Checked = zacFile._2d.Composite.GS1_128_Emulation.value == 1;
-			chkReader_Chinses25_Enable.Checked = zacFile._2d.Chinese25.Enable.value == 1;
+			chkReader_Chinese25_Enable.Checked = zacFile._2d.Chinese25.Enable.value == 1;
 			chkReader_Korean35_Enable.Checked = zacFile._2d.Korean35.Enable.value == 1;
 			cbxReader_Inverse_1D.SelectedIndex = (int)zacFile._2d.Other.Inverse_1D.value;
 			chkReader_PDF417_Enable.Checked = zacFile._2d.PDF417.Enable.value == 1;
@@ -174,7 +174,7 @@ namespace RenraTro
 			if (!Setting)
 			{
 				zacFile._2d.Other.Inverse_1D.value = (byte)(chk2D_Inverse_1D.Checked ? 1 : 0);
-				ZAC_Chenged(false);
+				ZAC_Changed(false);
 			}
 		}
 
@@ -202,7 +202,7 @@ namespace RenraTro
 					zacFile._2d.UE.EAN13_Enable.value = (byte)(checkBox.Checked ? 1 : 0);
 					break;
 				}
-				ZAC_Chenged(false);
+				ZAC_Changed(false);
 			}
 		}
 
@@ -245,7 +245,7 @@ namespace RenraTro
 					zacFile._2d.UE.UPCE1_SendCheckDigit.value = (byte)(checkBox.Checked ? 1 : 0);
 					break;
 				}
-				ZAC_Chenged(false);
+				ZAC_Changed(false);
 			}
 		}
 
@@ -267,7 +267,7 @@ namespace RenraTro
 					zacFile._2d.UE.UPCE1_Preamble.value = (byte)comboBox.SelectedIndex;
 					break;
 				}
-				ZAC_Chenged(false);
+				ZAC_Changed(false);
 			}
 		}
 
@@ -277,8 +277,8 @@ namespace RenraTro
 			ReleaseFocus();
 			switch (checkBox.Name)
 			{
-			case "chkReader_UE_Boolland":
-				cbxReader_UE_Boolland.Enabled = checkBox.Checked;
+			case "chkReader_UE_Bookland":
+				cbxReader_UE_Bookland.Enabled = checkBox.Checked;
 				break;
 			case "chkReader_UE_Coupon":
 				cbxReader_UE_Coupon.Enabled = checkBox.Checked;
@@ -288,7 +288,7 @@ namespace RenraTro
 			{
 				switch (checkBox.Name)
 				{
-				case "chkReader_UE_Boolland":
+				case "chkReader_UE_Bookland":
 					zacFile._2d.UE.Bookland_EAN.value = (byte)(checkBox.Checked ? 1 : 0);
 					break;
 				case "chkReader_UE_UPCE_A":
@@ -307,7 +307,7 @@ namespace RenraTro
 					zacFile._2d.UE.ISSN_EAN.value = (byte)(checkBox.Checked ? 1 : 0);
 					break;
 				}
-				ZAC_Chenged(false);
+				ZAC_Changed(false);
 			}
 		}
 
@@ -319,7 +319,7 @@ namespace RenraTro
 			{
 				switch (comboBox.Name)
 				{
-				case "cbxReader_UE_Boolland":
+				case "cbxReader_UE_Bookland":
 					zacFile._2d.UE.ISBN.value = (byte)comboBox.SelectedIndex;
 					break;
 				case "cbxReader_UE_Decode":
@@ -329,7 +329,7 @@ namespace RenraTro
 					zacFile._2d.UE.Coupon_Report.value = (byte)comboBox.SelectedIndex;
 					break;
 				}
-				ZAC_Chenged(false);
+				ZAC_Changed(false);
 			}
 		}
 
@@ -363,7 +363,7 @@ namespace RenraTro
 					zacFile._2d.Code128.Check_ISBT_Table.value = (byte)(checkBox.Checked ? 1 : 0);
 					break;
 				}
-				ZAC_Chenged(false);
+				ZAC_Changed(false);
 			}
 		}
 
@@ -385,7 +385,7 @@ namespace RenraTro
 					zacFile._2d.Code128.Max.value = (byte)comboBox.SelectedIndex;
 					break;
 				}
-				ZAC_Chenged(false);
+				ZAC_Changed(false);
 			}
 		}
 
@@ -423,7 +423,7 @@ namespace RenraTro
 					zacFile._2d.Code39.Full_ASCII.value = (byte)(checkBox.Checked ? 1 : 0);
 					break;
 				}
-				ZAC_Chenged(false);
+				ZAC_Changed(false);
 			}
 		}
 	}

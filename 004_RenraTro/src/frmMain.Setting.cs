@@ -188,16 +188,16 @@ namespace RenraTro
 
 		private ComboBox cbxLTelepen_Max;
 
-		private ComboBox cbxLMartix25_Min;
+		private ComboBox cbxLMatrix25_Min;
 
-		private ComboBox cbxLMartix25_Max;
+		private ComboBox cbxLMatrix25_Max;
 
 		private ComboBox cbxLMSI_1;
 
 
 		/// <summary>
 		/// While true, handlers still update enabled states but skip writing to zacFile and skip
-		/// ZAC_Chenged, so loading values into the controls doesn't count as an edit.
+		/// ZAC_Changed, so loading values into the controls doesn't count as an edit.
 		/// </summary>
 		private bool Setting = false;
 
@@ -215,7 +215,7 @@ namespace RenraTro
 			// The text is parsed as a number, so text that is not a byte value (for example "300"
 			// or "") throws here.
 			zacFile.initial.Backlight_Idle = byte.Parse(cbxInit_Backlight_ms.Text);
-			ZAC_Chenged(false);
+			ZAC_Changed(false);
 		}
 
 		private void cbxInit_WarningBeep_SelectedIndexChanged(object sender, EventArgs e)
@@ -225,7 +225,7 @@ namespace RenraTro
 			// The list position is what gets stored, so reordering the items changes the saved
 			// values.
 			zacFile.initial.Warning_Beep = (byte) cbxInit_WarningBeep.SelectedIndex;
-			ZAC_Chenged(false);
+			ZAC_Changed(false);
 		}
 
 		private void cbxInit_GoodRead_SelectedIndexChanged(object sender, EventArgs e)
@@ -233,7 +233,7 @@ namespace RenraTro
 			if (Setting) return;
 
 			zacFile.initial.Good_Read = (byte) cbxInit_GoodRead.SelectedIndex;
-			ZAC_Chenged(false);
+			ZAC_Changed(false);
 		}
 
 		private void FuncKey_Initialize()
@@ -259,7 +259,7 @@ namespace RenraTro
 			if (Setting) return;
 
 			zacFile.function_key.enable = (byte) (chkFunc.Checked? 1: 0);
-			ZAC_Chenged(false);
+			ZAC_Changed(false);
 		}
 
 		private void cbxFunc_SelectedIndexChanged(object sender, EventArgs e)
@@ -271,7 +271,7 @@ namespace RenraTro
 			byte index = byte.Parse(myCom.Name.Substring(myCom.Name.Length-1, 1));
 			
 			zacFile.function_key.fn[index - 1] = (byte) myCom.SelectedIndex;
-			ZAC_Chenged(false);
+			ZAC_Changed(false);
 		}
 
 		private void Security_Initialize()
@@ -306,7 +306,7 @@ namespace RenraTro
 				chkSecurity_Backlight.Checked = false;
 			}
 
-			ZAC_Chenged(false);
+			ZAC_Changed(false);
 		}
 
 		private void chkSecurity_Settings_CheckedChanged(object sender, EventArgs e)
@@ -318,7 +318,7 @@ namespace RenraTro
 			if (Setting) return;
 
 			zacFile.security.Settings = (byte)(chkSecurity_Settings.Checked ? 1 : 0);
-			ZAC_Chenged(false);
+			ZAC_Changed(false);
 		}
 
 		private void chkSecurity_EditData_CheckedChanged(object sender, EventArgs e)
@@ -328,7 +328,7 @@ namespace RenraTro
 			if (Setting) return;
 
 			zacFile.security.EditData = (byte) (chkSecurity_EditData.Checked? 1: 0);
-			ZAC_Chenged(false);
+			ZAC_Changed(false);
 		}
 
 		private void chkSecurity_DeleteData_CheckedChanged(object sender, EventArgs e)
@@ -338,7 +338,7 @@ namespace RenraTro
 			if (Setting) return;
 
 			zacFile.security.DeleteData = (byte)(chkSecurity_DeleteData.Checked ? 1 : 0);
-			ZAC_Chenged(false);
+			ZAC_Changed(false);
 		}
 
 		private void chkSecurity_SetDateTime_CheckedChanged(object sender, EventArgs e)
@@ -348,7 +348,7 @@ namespace RenraTro
 			if (Setting) return;
 
 			zacFile.security.SetDateTime = (byte)(chkSecurity_SetDateTime.Checked ? 1 : 0);
- 			ZAC_Chenged(false);
+ 			ZAC_Changed(false);
 		}
 
 		private void chkSecurity_LoadApplication_CheckedChanged(object sender, EventArgs e)
@@ -358,7 +358,7 @@ namespace RenraTro
 			if (Setting) return;
 
 			zacFile.security.LoadApplication = (byte) (chkSecurity_LoadApplication.Checked? 1: 0);
-			ZAC_Chenged(false);
+			ZAC_Changed(false);
 		}
 
 		private void chkSecurity_LoadLookup_CheckedChanged(object sender, EventArgs e)
@@ -368,7 +368,7 @@ namespace RenraTro
 			if (Setting) return;
 
 			zacFile.security.LoadLookupFile = (byte) (chkSecurity_LoadLookup.Checked? 1: 0);
- 			ZAC_Chenged(false);
+ 			ZAC_Changed(false);
 		}
 
 		private void chkSecurity_Backlight_CheckedChanged(object sender, EventArgs e)
@@ -378,7 +378,7 @@ namespace RenraTro
 			if (Setting) return;
 
 			zacFile.security.Backlight = (byte) (chkSecurity_Backlight.Checked? 1: 0);
-			ZAC_Chenged(false);
+			ZAC_Changed(false);
 		}
 
 		private void chkSecurity_AllowUpload_CheckedChanged(object sender, EventArgs e)
@@ -390,7 +390,7 @@ namespace RenraTro
 			if (Setting) return;
 
 			zacFile.security.AllowUploadAGX = (byte) (chkSecurity_AllowUpload.Checked? 1: 0);
-			ZAC_Chenged(false);
+			ZAC_Changed(false);
 		}
 
 		private void txtSecurity_Password5_TextChanged(object sender, EventArgs e)
@@ -403,7 +403,7 @@ namespace RenraTro
 			StrToByteArray(txtSecurity_Password5.Text, ref password5);
 			Array.Copy(password5, 0, zacFile.security.Password5, 0, password5.Length);
 
-			ZAC_Chenged(false);
+			ZAC_Changed(false);
 		}
 
 		private void DataFile_Initialize()
@@ -463,7 +463,7 @@ namespace RenraTro
 					}
 				}
 			}
-			ZAC_Chenged(false);
+			ZAC_Changed(false);
 		}
 
 		private void chkFn_Form_CheckedChanged(object sender, EventArgs e)
@@ -480,7 +480,7 @@ namespace RenraTro
 
 			if (Setting) return;
 			zacFile.data_file[index].enable = (byte) (chk.Checked? 1: 0);
-			ZAC_Chenged(false);
+			ZAC_Changed(false);
 		}
 
 		private void txtFn_Form_TextChanged(object sender, EventArgs e)
@@ -499,7 +499,7 @@ namespace RenraTro
 			StrToByteArray(txt.Text, ref filename);
 			Array.Copy(filename, 0, zacFile.data_file[index].filename, 0, filename.Length);
 
-			ZAC_Chenged(false);
+			ZAC_Changed(false);
 		}
 
 		private void btnInit_Reset_Click(object sender, EventArgs e)
@@ -595,8 +595,8 @@ namespace RenraTro
 			cbxLRSS14E_Max.Items.Clear();
 			cbxLTelepen_Min.Items.Clear();
 			cbxLTelepen_Max.Items.Clear();
-			cbxLMartix25_Min.Items.Clear();
-			cbxLMartix25_Max.Items.Clear();
+			cbxLMatrix25_Min.Items.Clear();
+			cbxLMatrix25_Max.Items.Clear();
 
 			// Lengths 0..64 are listed in order, so each SelectedIndex equals the length it shows.
 			for (int i = 0; i <= 64; i++)
@@ -623,8 +623,8 @@ namespace RenraTro
 				cbxLRSS14E_Max.Items.Add(i.ToString());
 				cbxLTelepen_Min.Items.Add(i.ToString());
 				cbxLTelepen_Max.Items.Add(i.ToString());
-				cbxLMartix25_Min.Items.Add(i.ToString());
-				cbxLMartix25_Max.Items.Add(i.ToString());
+				cbxLMatrix25_Min.Items.Add(i.ToString());
+				cbxLMatrix25_Max.Items.Add(i.ToString());
 			}
 
 			cbxC39_Min.SelectedIndex = 0;
@@ -649,8 +649,8 @@ namespace RenraTro
 			cbxLRSS14E_Max.SelectedIndex = 0;
 			cbxLTelepen_Min.SelectedIndex = 0;
 			cbxLTelepen_Max.SelectedIndex = 0;
-			cbxLMartix25_Min.SelectedIndex = 0;
-			cbxLMartix25_Max.SelectedIndex = 0;
+			cbxLMatrix25_Min.SelectedIndex = 0;
+			cbxLMatrix25_Max.SelectedIndex = 0;
 
 			cbxLMSI_1.SelectedIndex = 3;
 

@@ -186,7 +186,7 @@ namespace RenraTro
 
         /// <summary>saved true: the application has no unsaved changes; the title shows a * while
         /// it has.</summary>
-        private void ZAC_Chenged(bool saved)
+        private void ZAC_Changed(bool saved)
         {
             ZAC_SaveFile = saved;
             string text = this.Text.TrimEnd('*', ' ');
@@ -370,17 +370,17 @@ namespace RenraTro
             cbxLC11_nCheck.SelectedIndex = ccd.code11.OneTwoCheckDigit == 3 ? 1 : 0;
             cbxLC11_Min.Text = ccd.code11.Min.ToString();
             cbxLC11_Max.Text = ccd.code11.Max.ToString();
-            chkLMartix25_Enable.Checked = ccd.matrix25.Enable;
-            chkLMartix25_2.Checked = ccd.matrix25.CheckDigitVerification;
-            chkLMartix25_1.Checked = ccd.matrix25.SendCheckDigit;
-            cbxLMartix25_Min.Text = ccd.matrix25.Min.ToString();
-            cbxLMartix25_Max.Text = ccd.matrix25.Max.ToString();
+            chkLMatrix25_Enable.Checked = ccd.matrix25.Enable;
+            chkLMatrix25_2.Checked = ccd.matrix25.CheckDigitVerification;
+            chkLMatrix25_1.Checked = ccd.matrix25.SendCheckDigit;
+            cbxLMatrix25_Min.Text = ccd.matrix25.Min.ToString();
+            cbxLMatrix25_Max.Text = ccd.matrix25.Max.ToString();
             chkLTelepen_Enable.Checked = ccd.telepen.Enable;
             cbxTelepen_Mode.SelectedIndex = ccd.telepen.Mode ? 0 : 1;
             cbxLTelepen_Min.Text = ccd.telepen.Min.ToString();
             cbxLTelepen_Max.Text = ccd.telepen.Max.ToString();
-            txtLaser_Preambe.Text = ArrayToPrompting(ccd.text[0].text, 0, ccd.text[0].length);
-            txtLaser_Postambe.Text = ArrayToPrompting(ccd.text[1].text, 0, ccd.text[1].length);
+            txtLaser_Preamble.Text = ArrayToPrompting(ccd.text[0].text, 0, ccd.text[0].length);
+            txtLaser_Postamble.Text = ArrayToPrompting(ccd.text[1].text, 0, ccd.text[1].length);
             Setting = save_setting;
         }
 
@@ -389,7 +389,7 @@ namespace RenraTro
             ReleaseFocus();
             if (Setting) return;
             zacFile.ccd.Scan_Mode = (byte)cbxLaser_ScanMode.SelectedIndex;
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
 
         private void cbxLaser_TimeOut_SelectedIndexChanged(object sender, EventArgs e)
@@ -397,7 +397,7 @@ namespace RenraTro
             ReleaseFocus();
             if (Setting) return;
             zacFile.ccd.TimeOut = byte.Parse(cbxLaser_TimeOut.Text);
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
 
         private void cbxUE_FirstCode_SelectedIndexChanged(object sender, EventArgs e)
@@ -405,7 +405,7 @@ namespace RenraTro
             ReleaseFocus();
             if (Setting) return;
             zacFile.ccd.ue.EAN13WithFirst0IDCode = (cbxUE_FirstCode.SelectedIndex == 1);
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
 
         /// <summary>Opens the Barcode Identification Editor, which edits the application's code
@@ -416,7 +416,7 @@ namespace RenraTro
             frmCodeID form = new frmCodeID();
             form.ShowDialog();
             form.Dispose();
-            if (!ZAC_SaveFile) ZAC_Chenged(false);
+            if (!ZAC_SaveFile) ZAC_Changed(false);
         }
         #endregion
 
@@ -436,7 +436,7 @@ namespace RenraTro
             ReleaseFocus();
             if (Setting) return;
             value = (byte)(box.Checked ? 1 : 0);
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
         #endregion
 
@@ -446,7 +446,7 @@ namespace RenraTro
             if (Setting) return;
             // The items are reset, since their columns mean something else with MSQI.
             LvwForm_Settings(true, true);
-            ZAC_Chenged(false);
+            ZAC_Changed(false);
         }
     }
 }

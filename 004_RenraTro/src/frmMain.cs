@@ -128,7 +128,7 @@ namespace RenraTro
                         tsmTransfer_SendApplication.Text = "Enviar Aplicação";
                         tsmTransfer_RecvApplication.Text = "Receba Aplicação";
                         tsmTransfer_SendLookup.Text = "Enviar Tab.Busca";
-                        tsmTransfer_DirectlLinkData.Text = "Transfêrencia rápida";
+                        tsmTransfer_DirectLinkData.Text = "Transfêrencia rápida";
                         tsmTools.Text = "Ferramentas";
                         tsmTools_Simulator.Text = "simulador";
                         tsmHelp.Text = "Ajuda";
@@ -146,7 +146,7 @@ namespace RenraTro
                         tsmTransfer_SendApplication.Text = "Send Application";
                         tsmTransfer_RecvApplication.Text = "Receive Application";
                         tsmTransfer_SendLookup.Text = "Send Lookup";
-                        tsmTransfer_DirectlLinkData.Text = "Direct-Link Data Transfer";
+                        tsmTransfer_DirectLinkData.Text = "Direct-Link Data Transfer";
                         tsmTools.Text = "Tools";
                         tsmTools_Simulator.Text = "Simulator";
                         tsmHelp.Text = "Help";
@@ -262,7 +262,7 @@ namespace RenraTro
 
                         // Item 0 of the delimiter list is the "none" entry; only that item is
                         // translated.
-                        cbxStartup_Delimeter.Items[0] = "Nada";
+                        cbxStartup_Delimiter.Items[0] = "Nada";
 
                         lvwLookup.Columns[1].Text = "Deslocamento";
                         lvwLookup.Columns[2].Text = "Tamanho";
@@ -382,7 +382,7 @@ namespace RenraTro
                                 btnMore[n].Text = "More";
                         }
 
-                        cbxStartup_Delimeter.Items[0] = "Nil";
+                        cbxStartup_Delimiter.Items[0] = "Nil";
 
                         lvwLookup.Columns[1].Text = "Offset";
                         lvwLookup.Columns[2].Text = "Length";

@@ -1738,7 +1738,7 @@ namespace RenraTro
                         item_no = 1;
                         break;
 
-                    case '3':   // Utilitis
+                    case '3':   // Utilities
                         Utilities();
                         item_no = 2;
                         break;
@@ -1756,7 +1756,7 @@ namespace RenraTro
                                 item_no = 1;
                                 break;
 
-                            case 2:     // Utilitis
+                            case 2:     // Utilities
                                 Utilities();
                                 item_no = 2;
                                 break;
