@@ -1038,7 +1038,7 @@ public class frmCodeID : Form
 			for (int j = 0; j < 2; j++)
 			{
 				RenraTro.frmMain.zacFile.ccd.codeid[i].ID[j] = array[i * 2 + j];
-				lblID[i, j].Text = cbxID.Items[(int)array[i * 2 + j]].ToString();
+				lblID[i, j].Text = cbxID.Items[array[i * 2 + j]].ToString();
 			}
 		}
 		RenraTro.frmMain.ZAC_SaveFile = false;
@@ -1248,7 +1248,7 @@ public class frmCodeID : Form
 			for (int j = 0; j < 2; j++)
 			{
 				// Labels must be mapped into lblID before this loop indexes them.
-				lblID[i, j].Text = cbxID.Items[(int)RenraTro.frmMain.zacFile.ccd.codeid[i].ID[j]].ToString();
+				lblID[i, j].Text = cbxID.Items[RenraTro.frmMain.zacFile.ccd.codeid[i].ID[j]].ToString();
 			}
 		}
 		// CheckedChanged fires only if this changes the value. When it stays false, panCode is

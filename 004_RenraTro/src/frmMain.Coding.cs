@@ -216,27 +216,27 @@ namespace RenraTro
 				{
 					if (isoData[i] == 0x5B && !num_only)  // '['
 					{
-						tmpIsoList.Add((byte)0x5D);        // ']'
+						tmpIsoList.Add(0x5D);        // ']'
 					}
 					else if (isoData[i] == 0x5D && !num_only) // ']'
 					{
-						tmpIsoList.Add((byte)0x5B);        // '['
+						tmpIsoList.Add(0x5B);        // '['
 					}
 					else if (isoData[i] == 0x28 && !num_only) // '('
 					{
-						tmpIsoList.Add((byte)0x29);        // ')'
+						tmpIsoList.Add(0x29);        // ')'
 					}
 					else if (isoData[i] == 0x29 && !num_only) // ')'
 					{
-						tmpIsoList.Add((byte)0x28);        // '('
+						tmpIsoList.Add(0x28);        // '('
 					}
 					else if (isoData[i] == 0x7B && !num_only) // '{'
 					{
-						tmpIsoList.Add((byte)0x7D);        // '}'
+						tmpIsoList.Add(0x7D);        // '}'
 					}
 					else if (isoData[i] == 0x7D && !num_only) // '}'
 					{
-						tmpIsoList.Add((byte)0x7B);        // '{'
+						tmpIsoList.Add(0x7B);        // '{'
 					}
 					else
 					{

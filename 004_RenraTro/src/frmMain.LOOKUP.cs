@@ -191,7 +191,7 @@ namespace RenraTro
             if(lvwLookup.Items.Count > 0)
             {
                 lvwLookup.Items[0].SubItems[1].Text = "1";
-                zacFile.lookup[idxLookup].item[0].offset = (ushort)(1);
+                zacFile.lookup[idxLookup].item[0].offset = 1;
 
                 if(lvwLookup.Items.Count > 1)
                 {

@@ -16,19 +16,18 @@ namespace RenraTro
 			ComboBox control = (ComboBox)sender;
 			ReleaseFocus();
 			string name = control.Name;
-			string a = name;
-			if (a != null)
+			if (name != null)
 			{
-				if (!(a == "cbxLMSI_1"))
+				if (!(name == "cbxLMSI_1"))
 				{
-				    if (a == "cbxLMSI_Min")
+				    if (name == "cbxLMSI_Min")
 				    {
 				        // This block runs even while Setting is true, so MSI Min and Max reach
 				        // zacFile.ccd during a programmatic fill. zacFile.symbology is only
 				        // written in the guarded block below.
 				        zacFile.ccd.msi.Min = byte.Parse(cbxLMSI_Min.Text);
 				    }
-				    else if (a == "cbxLMSI_Max")
+				    else if (name == "cbxLMSI_Max")
 					{
 						zacFile.ccd.msi.Max = byte.Parse(cbxLMSI_Max.Text);
 					}
@@ -38,20 +37,18 @@ namespace RenraTro
 			// true, only control enabled and visible states are updated.
 			if (!Setting)
 			{
-			    string a2 = control.Name;
-			    string a3 = a2;
-			    if (a3 != null)
+			    if (name != null)
 			    {
-			        if (!(a3 == "cbxLMSI_1"))
+			        if (!(name == "cbxLMSI_1"))
 			        {
-			            if (a3 == "cbxLMSI_Min")
+			            if (name == "cbxLMSI_Min")
 			            {
 			                // byte.Parse throws on text that is empty or non-numeric, or above
 			                // 255, so the combo items must be plain numbers from 0 to 255.
 			                zacFile.ccd.msi.Min = byte.Parse(control.Text);
 			                zacFile.symbology.Msi.Min = byte.Parse(control.Text);
 			            }
-			            else if (a3 == "cbxLMSI_Max")
+			            else if (name == "cbxLMSI_Max")
 			            {
 			                zacFile.ccd.msi.Max = byte.Parse(control.Text);
 			                zacFile.symbology.Msi.Max = byte.Parse(control.Text);
@@ -110,16 +107,15 @@ namespace RenraTro
 			CheckBox control = (CheckBox)sender;
 			ReleaseFocus();
 			string name = control.Name;
-			string a = name;
-			if (a != null)
+			if (name != null)
 			{
-			    if (!(a == "chkLS25_Enable"))
+			    if (!(name == "chkLS25_Enable"))
 			    {
-			        if (a == "chkLS25_2")
+			        if (name == "chkLS25_2")
 			        {
 			            lblLS25_2.Enabled = control.Checked;
 			        }
-			        else if (a == "chkLS25_3")
+			        else if (name == "chkLS25_3")
 			        {
 			            chkLS25_2.Enabled = control.Checked;
 			        }
@@ -131,23 +127,21 @@ namespace RenraTro
 			}
 			if (!Setting)
 			{
-			    string a2 = control.Name;
-			    string a3 = a2;
-			    if (a3 != null)
+			    if (name != null)
 			    {
-			        if (!(a3 == "chkLS25_Enable"))
+			        if (!(name == "chkLS25_Enable"))
 			        {
-			            if (a3 == "chkLS25_1")
+			            if (name == "chkLS25_1")
 			            {
 			                // Standard 2 of 5 writes only zacFile.ccd. No symbology copy is kept
 			                // for it here.
 			                zacFile.ccd.standard25.ReadIATAEnable = control.Checked;
 			            }
-			            else if (a3 == "chkLS25_2")
+			            else if (name == "chkLS25_2")
 			            {
 			                zacFile.ccd.standard25.SendCheckDigit = control.Checked;
 			            }
-			            else if (a3 == "chkLS25_3")
+			            else if (name == "chkLS25_3")
 			            {
 			                zacFile.ccd.standard25.CheckDigitVerification = control.Checked;
 			                // Setting is raised so that unchecking chkLS25_2 below does not run
@@ -178,25 +172,22 @@ namespace RenraTro
 			ComboBox control = (ComboBox)sender;
 			ReleaseFocus();
 			string name = control.Name;
-			string a = name;
-			if (a != null)
+			if (name != null)
 			{
-			    if (!(a == "cbxLS25_Min"))
+			    if (!(name == "cbxLS25_Min"))
 			    {
-			        if (a == "cbxLS25_Max")
+			        if (name == "cbxLS25_Max")
 			        {
 			        }
 			    }
 			}
 			if (!Setting)
 			{
-			    string a2 = control.Name;
-			    string a3 = a2;
-			    if (a3 != null)
+			    if (name != null)
 			    {
-			        if (!(a3 == "cbxLS25_Min"))
+			        if (!(name == "cbxLS25_Min"))
 			        {
-			            if (a3 == "cbxLS25_Max")
+			            if (name == "cbxLS25_Max")
 			            {
 			                zacFile.ccd.standard25.Max = byte.Parse(control.Text);
 			            }
@@ -219,16 +210,15 @@ namespace RenraTro
 			CheckBox control = (CheckBox)sender;
 			ReleaseFocus();
 			string name = control.Name;
-			string a = name;
-			if (a != null)
+			if (name != null)
 			{
-			    if (!(a == "chkLI25_Enable"))
+			    if (!(name == "chkLI25_Enable"))
 			    {
-			        if (a == "chkLI25_1")
+			        if (name == "chkLI25_1")
 			        {
 			            lblLI25_2.Enabled = control.Checked;
 			        }
-			        else if (a == "chkLI25_2")
+			        else if (name == "chkLI25_2")
 			        {
 			            chkLI25_1.Enabled = control.Checked;
 			        }
@@ -240,18 +230,16 @@ namespace RenraTro
 			}
 			if (!Setting)
 			{
-			    string a2 = control.Name;
-			    string a3 = a2;
-			    if (a3 != null)
+			    if (name != null)
 			    {
-			        if (!(a3 == "chkLI25_Enable"))
+			        if (!(name == "chkLI25_Enable"))
 			        {
-			            if (a3 == "chkLI25_1")
+			            if (name == "chkLI25_1")
 			            {
 			                zacFile.ccd.industry25.SendCheckDigit = control.Checked;
 			                zacFile.symbology.Ind25.TCD = (control.Checked ? ((byte)1) : ((byte)0));
 			            }
-			            else if (a3 == "chkLI25_2")
+			            else if (name == "chkLI25_2")
 			            {
 			                zacFile.ccd.industry25.CheckDigitVerification = control.Checked;
 			                zacFile.symbology.Ind25.VCD = (control.Checked ? ((byte)1) : ((byte)0));
@@ -284,25 +272,22 @@ namespace RenraTro
 			ComboBox control = (ComboBox)sender;
 			ReleaseFocus();
 			string name = control.Name;
-			string a = name;
-			if (a != null)
+			if (name != null)
 			{
-			    if (!(a == "cbxLI25_Min"))
+			    if (!(name == "cbxLI25_Min"))
 			    {
-			        if (a == "cbxLI25_Max")
+			        if (name == "cbxLI25_Max")
 			        {
 			        }
 			    }
 			}
 			if (!Setting)
 			{
-			    string a2 = control.Name;
-			    string a3 = a2;
-			    if (a3 != null)
+			    if (name != null)
 			    {
-			        if (!(a3 == "cbxLI25_Min"))
+			        if (!(name == "cbxLI25_Min"))
 			        {
-			            if (a3 == "cbxLI25_Max")
+			            if (name == "cbxLI25_Max")
 			            {
 			                // Parsed twice from the same text, so the ccd and symbology Max values
 			                // are always equal after a user edit.
@@ -329,14 +314,13 @@ namespace RenraTro
 			CheckBox control = (CheckBox)sender;
 			ReleaseFocus();
 			string name = control.Name;
-			string a = name;
-			if (a != null)
+			if (name != null)
 			{
-				if (!(a == "chkLRSS14_Enable"))
+				if (!(name == "chkLRSS14_Enable"))
 				{
-					if (!(a == "chkLRSS14L_Enable"))
+					if (!(name == "chkLRSS14L_Enable"))
 					{
-						if (a == "chkLRSS14E_Enable")
+						if (name == "chkLRSS14E_Enable")
 						{
 							gbxLRSS14E.Enabled = control.Checked;
 						}
@@ -367,25 +351,22 @@ namespace RenraTro
 			ComboBox control = (ComboBox)sender;
 			ReleaseFocus();
 			string name = control.Name;
-			string a = name;
-			if (a != null)
+			if (name != null)
 			{
-				if (!(a == "cbxLRSS14E_Min"))
+				if (!(name == "cbxLRSS14E_Min"))
 				{
-					if (a == "cbxLRSS14E_Max")
+					if (name == "cbxLRSS14E_Max")
 					{
 					}
 				}
 			}
 			if (!Setting)
 			{
-				string a2 = control.Name;
-				string a3 = a2;
-				if (a3 != null)
+				if (name != null)
 				{
-					if (!(a3 == "cbxLRSS14E_Min"))
+					if (!(name == "cbxLRSS14E_Min"))
 					{
-						if (a3 == "cbxLRSS14E_Max")
+						if (name == "cbxLRSS14E_Max")
 						{
 							zacFile.ccd.rss14.RSS14E_Max = byte.Parse(control.Text);
 						}
@@ -408,18 +389,17 @@ namespace RenraTro
 			CheckBox control = (CheckBox)sender;
 			ReleaseFocus();
 			string name = control.Name;
-			string a = name;
-			if (a != null)
+			if (name != null)
 			{
-				if (!(a == "chkLC11_Enable"))
+				if (!(name == "chkLC11_Enable"))
 				{
-					if (a == "chkLC11_1")
+					if (name == "chkLC11_1")
 					{
 						lblLC11_2.Enabled = control.Checked;
 						lblLC11_3.Enabled = control.Checked;
 						cbxLC11_nCheck.Enabled = control.Checked;
 					}
-					else if (a == "chkLC11_2")
+					else if (name == "chkLC11_2")
 					{
 						chkLC11_1.Enabled = control.Checked;
 					}
@@ -431,15 +411,13 @@ namespace RenraTro
 			}
 			if (!Setting)
 			{
-				string a2 = control.Name;
-				string a3 = a2;
-				if (a3 != null)
+				if (name != null)
 				{
-					if (!(a3 == "chkLC11_Enable"))
+					if (!(name == "chkLC11_Enable"))
 					{
-						if (!(a3 == "chkLC11_1"))
+						if (!(name == "chkLC11_1"))
 						{
-							if (a3 == "chkLC11_2")
+							if (name == "chkLC11_2")
 							{
 								zacFile.ccd.code11.CheckDigitVerification = control.Checked;
 								// While Setting is true, the cbxLC11_nCheck change below only
@@ -490,14 +468,13 @@ namespace RenraTro
 			byte oneTwoCheckDigit = 0;
 			ReleaseFocus();
 			string name = control.Name;
-			string a = name;
-			if (a != null)
+			if (name != null)
 			{
-				if (!(a == "cbxLC11_nCheck"))
+				if (!(name == "cbxLC11_nCheck"))
 				{
-					if (!(a == "cbxLC11_Min"))
+					if (!(name == "cbxLC11_Min"))
 					{
-						if (a == "cbxLC11_Max")
+						if (name == "cbxLC11_Max")
 						{
 							
 						}
@@ -512,15 +489,13 @@ namespace RenraTro
 			}
 			if (!Setting)
 			{
-				string a2 = control.Name;
-				string a3 = a2;
-				if (a3 != null)
+				if (name != null)
 				{
-					if (!(a3 == "cbxLC11_nCheck"))
+					if (!(name == "cbxLC11_nCheck"))
 					{
-						if (!(a3 == "cbxLC11_Min"))
+						if (!(name == "cbxLC11_Min"))
 						{
-							if (a3 == "cbxLC11_Max")
+							if (name == "cbxLC11_Max")
 							{
 								zacFile.ccd.code11.Max = byte.Parse(control.Text);
 							}
@@ -560,16 +535,15 @@ namespace RenraTro
 			CheckBox control = (CheckBox)sender;
 			ReleaseFocus();
 			string name = control.Name;
-			string a = name;
-			if (a != null)
+			if (name != null)
 			{
-				if (!(a == "chkLMatrix25_Enable"))
+				if (!(name == "chkLMatrix25_Enable"))
 				{
-					if (a == "chkLMatrix25_1")
+					if (name == "chkLMatrix25_1")
 					{
 						lblLMatrix25_2.Enabled = control.Checked;
 					}
-					else if (a == "chkLMatrix25_2")
+					else if (name == "chkLMatrix25_2")
 					{
 						chkLMatrix25_1.Enabled = control.Checked;
 					}
@@ -581,15 +555,13 @@ namespace RenraTro
 			}
 			if (!Setting)
 			{
-				string a2 = control.Name;
-				string a3 = a2;
-				if (a3 != null)
+				if (name != null)
 				{
-					if (!(a3 == "chkLMatrix25_Enable"))
+					if (!(name == "chkLMatrix25_Enable"))
 					{
-						if (!(a3 == "chkLMatrix25_1"))
+						if (!(name == "chkLMatrix25_1"))
 						{
-							if (a3 == "chkLMatrix25_2")
+							if (name == "chkLMatrix25_2")
 							{
 								zacFile.ccd.matrix25.CheckDigitVerification = control.Checked;
 								zacFile.symbology.Matrix25.VCD = (control.Checked ? ((byte) 1) : ((byte) 0));
@@ -628,25 +600,22 @@ namespace RenraTro
 			ComboBox control = (ComboBox)sender;
 			ReleaseFocus();
 			string name = control.Name;
-			string a = name;
-			if (a != null)
+			if (name != null)
 			{
-			    if (!(a == "cbxLMatrix25_Min"))
+			    if (!(name == "cbxLMatrix25_Min"))
 			    {
-			        if (a == "cbxLMatrix25_Max")
+			        if (name == "cbxLMatrix25_Max")
 			        {
 			        }
 			    }
 			}
 			if (!Setting)
 			{
-			    string a2 = control.Name;
-			    string a3 = a2;
-			    if (a3 != null)
+			    if (name != null)
 			    {
-			        if (!(a3 == "cbxLMatrix25_Min"))
+			        if (!(name == "cbxLMatrix25_Min"))
 			        {
-			            if (a3 == "cbxLMatrix25_Max")
+			            if (name == "cbxLMatrix25_Max")
 			            {
 			                zacFile.ccd.matrix25.Max = byte.Parse(control.Text);
 			                zacFile.symbology.Matrix25.Max = byte.Parse(control.Text);
@@ -667,23 +636,20 @@ namespace RenraTro
 			CheckBox control = (CheckBox)sender;
 			ReleaseFocus();
 			string name = control.Name;
-			string a = name;
-			if (a != null)
+			if (name != null)
 			{
-			    if (a == "chkLTelepen_Enable")
+			    if (name == "chkLTelepen_Enable")
 			    {
 			        gbxLTelepen.Enabled = control.Checked;
 			    }
 			}
 			if (!Setting)
 			{
-			    string a2 = control.Name;
-			    string a3 = a2;
-			    if (a3 != null)
+			    if (name != null)
 			    {
 			        // Only the Enable box is handled. Any other Telepen check box wired here just
 			        // marks the configuration changed.
-			        if (a3 == "chkLTelepen_Enable")
+			        if (name == "chkLTelepen_Enable")
 			        {
 			            zacFile.ccd.telepen.Enable = control.Checked;
 			            zacFile.symbology.Telepen.Enable = (control.Checked ? (byte)1 : (byte)0);
@@ -698,14 +664,13 @@ namespace RenraTro
 			ComboBox control = (ComboBox)sender;
 			ReleaseFocus();
 			string name = control.Name;
-			string a = name;
-			if (a != null)
+			if (name != null)
 			{
-				if (!(a == "cbxTelepen_Mode"))
+				if (!(name == "cbxTelepen_Mode"))
 				{
-					if (!(a == "cbxLTelepen_Min"))
+					if (!(name == "cbxLTelepen_Min"))
 					{
-						if (a == "cbxLTelepen_Max")
+						if (name == "cbxLTelepen_Max")
 						{
 						}
 					}

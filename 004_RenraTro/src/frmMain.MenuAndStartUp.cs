@@ -387,8 +387,8 @@ namespace RenraTro
             rdoStartUp_Menu1.Checked = (zacFile.startup.start_form == 1);
 
             // 載入螢幕分隔字元設定
-            cbxField_Delimiter_1.SelectedIndex = (int)zacFile.startup.data_delimiter[0];
-            cbxField_Delimiter_2.SelectedIndex = (int)zacFile.startup.data_delimiter[1];
+            cbxField_Delimiter_1.SelectedIndex = zacFile.startup.data_delimiter[0];
+            cbxField_Delimiter_2.SelectedIndex = zacFile.startup.data_delimiter[1];
 
             // The number of delimiters shown comes from which bytes are non-zero. {44, 0} gives 1,
             // {44, 59} gives 2, and {0, 0} gives 0.
@@ -946,25 +946,25 @@ namespace RenraTro
             // not write back into zacFile or mark it changed.
             Setting = true;
 
-            cbxInit_DataDeletion.SelectedIndex = (int)zacFile.initial.Data_Deletion;
-            cbxInit_EntryOptions.SelectedIndex = (int)zacFile.initial.Entry_Options;
+            cbxInit_DataDeletion.SelectedIndex = zacFile.initial.Data_Deletion;
+            cbxInit_EntryOptions.SelectedIndex = zacFile.initial.Entry_Options;
             // A Stay_LCD_ms of 0 selects the press-a-key mode. Any other value selects timed mode
             // with that value.
             rdoInit_StayLCD.Checked = (zacFile.initial.Stay_LCD_ms > 0);
             rdoInit_Press.Checked = (zacFile.initial.Stay_LCD_ms == 0);
             cbxInit_StayLCD.Text = zacFile.initial.Stay_LCD_ms.ToString();
-            cbxInit_CursorMode.SelectedIndex = (int)zacFile.initial.Cursor_Mode;
-            cbxInit_KeyClick.SelectedIndex = (int)zacFile.initial.Key_Click;
-            cbxInit_Backlight.SelectedIndex = (int)zacFile.initial.Backlight;
+            cbxInit_CursorMode.SelectedIndex = zacFile.initial.Cursor_Mode;
+            cbxInit_KeyClick.SelectedIndex = zacFile.initial.Key_Click;
+            cbxInit_Backlight.SelectedIndex = zacFile.initial.Backlight;
             cbxInit_Backlight_ms.Text = zacFile.initial.Backlight_Idle.ToString();
-            cbxInit_WarningBeep.SelectedIndex = (int)zacFile.initial.Warning_Beep;
-            cbxInit_GoodRead.SelectedIndex = (int)zacFile.initial.Good_Read;
+            cbxInit_WarningBeep.SelectedIndex = zacFile.initial.Warning_Beep;
+            cbxInit_GoodRead.SelectedIndex = zacFile.initial.Good_Read;
 
             chkFunc.Checked = (zacFile.function_key.enable == 1);
 
             for (int i = 0; i < 7; i++)
             {
-                cbxFunc[i].SelectedIndex = (int)zacFile.function_key.fn[i];
+                cbxFunc[i].SelectedIndex = zacFile.function_key.fn[i];
             }
 
             txtSecurity_Password.Text = SiftArrayToString(zacFile.security.Password10, 0, zacFile.security.Password10.Length);
