@@ -339,7 +339,7 @@ namespace RenraTro
 						case 0x0F:
 							item.SubItems[1].Text = "MSQI";
 							break;
-						case 0x10:
+						case ZAC.Data_Type_Date:
 							item.SubItems[1].Text = "Date";
 							
 							if(proj_alias == ZAC.PROJ_NAME.PRIRIRO)
@@ -353,7 +353,7 @@ namespace RenraTro
 							// item and a stamp.
 							isStampYes = false;
 							break;
-						case 0x11:
+						case ZAC.Data_Type_Time:
 							if(proj_alias == ZAC.PROJ_NAME.PRIRIRO)
 							{
 								if(this.cbxLanguage.Text == "Português")
@@ -366,7 +366,7 @@ namespace RenraTro
 							
 							isStampYes = false;
 							break;
-						case 0x20:
+						case ZAC.Data_Type_Accumulator:
 							if(proj_alias == ZAC.PROJ_NAME.PRIRIRO)
 							{
 								if(this.cbxLanguage.Text == "Português")

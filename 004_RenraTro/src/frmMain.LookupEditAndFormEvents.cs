@@ -102,10 +102,10 @@ namespace RenraTro
 				{
 					for (int j = 0; j < zacFile.form[i].item.Length; j++)
 					{
-						// Without a lookup, any item whose data_type is 32 is reset to 1.
-						if (zacFile.form[i].item[j].data_type == 32)
+						// Without a lookup, any Accumulator item is reset to Text.
+						if (zacFile.form[i].item[j].data_type == ZAC.Data_Type_Accumulator)
 						{
-							zacFile.form[i].item[j].data_type = 1;
+							zacFile.form[i].item[j].data_type = ZAC.Data_Type_Text;
 						}
 					}
 				}

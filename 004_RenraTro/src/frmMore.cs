@@ -110,10 +110,10 @@ namespace RenraTro
 			// Accumulator items (data_type 32) show the accumulator group instead of the barcode
 			// group; both sit at the same spot, and the accumulator group is shorter, so the
 			// window shrinks.
-			this.Height = zacFile.form[idxForm].item[idxFormItem].data_type == 32 ? 370 : 460;
+			this.Height = zacFile.form[idxForm].item[idxFormItem].data_type == ZAC.Data_Type_Accumulator ? 370 : 460;
 			
-			gbxAccumulator.Visible = (zacFile.form[idxForm].item[idxFormItem].data_type == 32);
-			gbxFrom_Barcode.Visible = (zacFile.form[idxForm].item[idxFormItem].data_type != 32);
+			gbxAccumulator.Visible = (zacFile.form[idxForm].item[idxFormItem].data_type == ZAC.Data_Type_Accumulator);
+			gbxFrom_Barcode.Visible = (zacFile.form[idxForm].item[idxFormItem].data_type != ZAC.Data_Type_Accumulator);
 			
 			// The range must be widened before Value is set: NumericUpDown throws when a value
 			// falls outside Minimum and Maximum, and the designer leaves it at 0 to 100.

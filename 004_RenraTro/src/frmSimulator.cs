@@ -1582,7 +1582,7 @@ namespace RenraTro
             {
                 for (int i = 0; i < zacFile.form[0].item.Length; i++)
                 {
-                    if (zacFile.form[0].item[i].data_type != 0)
+                    if (zacFile.form[0].item[i].data_type != ZAC.Data_Type_Nil)
                     {
                         complete_task++;
                     }
@@ -2425,7 +2425,7 @@ namespace RenraTro
                         {
                             for (int i = col - 1; i >= 0; i--)
                             {
-                                if (form.item[i].data_type != 0)
+                                if (form.item[i].data_type != ZAC.Data_Type_Nil)
                                 {
                                     DrawString(scr_x, index, dataInfo[index].text, 100);
                                     // The item found is i, but index is set to i - 1 because
@@ -2445,7 +2445,7 @@ namespace RenraTro
                         {
                             for (int i = col + 1; i < 8; i++)
                             {
-                                if (form.item[i].data_type != 0)
+                                if (form.item[i].data_type != ZAC.Data_Type_Nil)
                                 {
                                     DrawString(scr_x, index, dataInfo[index].text, 100);
                                     // Same i - 1 offset as for Left. From item 2, with item 5 the
@@ -2739,7 +2739,7 @@ namespace RenraTro
 
             for (i = 0; i < fm.item.Length; i++)
             {
-                if (fm.item[i].data_type != 0)
+                if (fm.item[i].data_type != ZAC.Data_Type_Nil)
                 {
                     line++;
                 }
@@ -2757,7 +2757,7 @@ namespace RenraTro
             for (i = 0; i < fm.item.Length; i++)
             {
                 dataInfo[i].line = Decoder(fm.item[i].prompt, 0, fm.item[i].prompt.Length, true);
-                if (fm.item[i].data_type == 0)
+                if (fm.item[i].data_type == ZAC.Data_Type_Nil)
                 {
                     dataInfo[i].line = "";
                 }
