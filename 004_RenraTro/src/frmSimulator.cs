@@ -2732,7 +2732,7 @@ namespace RenraTro
             int key_E = 0;
             int line = 0;
             ZAC.FORM fm;
-            byte a;
+            byte data_type;
             int i;
 
             fm = zacFile.form[task_index];
@@ -2792,8 +2792,8 @@ namespace RenraTro
                 
                 for (i = 0; i < fm.item.Length; i++)
                 {
-                    a = fm.item[i].data_type;
-                    switch (a)
+                    data_type = fm.item[i].data_type;
+                    switch (data_type)
                     {
                         case 0:
                             break;
@@ -2804,7 +2804,7 @@ namespace RenraTro
                         default:
                             // Types 7–9 never stop here for input. Together with 0 and 11 above,
                             // every other type goes to InputData.
-                            if (a < 7 || a > 9)      //日期與時間都是自動加上去的
+                            if (data_type < 7 || data_type > 9)      //日期與時間都是自動加上去的
                             {
                                 key_E = InputData(fm, ref i);
                             }
