@@ -74,7 +74,7 @@ namespace Tests
             foreach (string ini in Directory.GetFiles(Application.StartupPath, "*.ini")) File.Delete(ini);
             string settings = Path.Combine(Application.StartupPath, "settings.dat");
             if (File.Exists(settings)) File.Delete(settings);
-            if (!File.Exists(settings)) File.Copy(Path.Combine(Repo.Root, "004_RenraTro", "settings.dat"), settings);
+            if (!File.Exists(settings)) File.Copy(Path.Combine(Repo.Root, "RenraTro", "settings.dat"), settings);
             // Mono's Windows Forms keeps to the thread that first used it, so every window of the
             // test run lives on this one thread, as in a Windows Forms program.
             Thread thread = new Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) a(); });

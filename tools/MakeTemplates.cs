@@ -1,6 +1,6 @@
-// Makes the data files of the application-file class (004_RenraTro/resources) and settings.dat,
+// Makes the data files of the application-file class (RenraTro/resources) and settings.dat,
 // with the class itself. Build and run under Mono from the repository root:
-//   mcs tools/MakeTemplates.cs 004_RenraTro/src/ZAC.cs 004_RenraTro/src/ZAC.Model.cs 004_RenraTro/src/ZAC.Image.cs 003_ReceiveApplication/src/*ZAC_Controller*.cs \
+//   mcs tools/MakeTemplates.cs RenraTro/src/ZAC.cs RenraTro/src/ZAC.Model.cs RenraTro/src/ZAC.Image.cs 003_ReceiveApplication/src/*ZAC_Controller*.cs \
 //     003_ReceiveApplication/src/Zac_Controller.cs 005_SendApplication/src/ZAC_Controller*.cs \
 //     stubs/OleDb/OleDb.cs -r:Mono.Data.Sqlite -r:System.Data -r:System.Management -r:System.Windows.Forms -out:/tmp/MakeTemplates.exe
 //   mono /tmp/MakeTemplates.exe
@@ -27,10 +27,10 @@ namespace RenraTro.Properties
 {
     static class Resources
     {
-        public static byte[] source { get { return File.ReadAllBytes("004_RenraTro/resources/source.gab"); } }
-        public static byte[] newSetting { get { return File.ReadAllBytes("004_RenraTro/resources/newSetting.bin"); } }
-        public static byte[] English { get { return File.ReadAllBytes("004_RenraTro/resources/English.gab"); } }
-        public static byte[] agx { get { return File.ReadAllBytes("004_RenraTro/resources/agx.agx"); } }
+        public static byte[] source { get { return File.ReadAllBytes("RenraTro/resources/source.gab"); } }
+        public static byte[] newSetting { get { return File.ReadAllBytes("RenraTro/resources/newSetting.bin"); } }
+        public static byte[] English { get { return File.ReadAllBytes("RenraTro/resources/English.gab"); } }
+        public static byte[] agx { get { return File.ReadAllBytes("RenraTro/resources/agx.agx"); } }
     }
 }
 
@@ -73,7 +73,7 @@ static class MakeTemplates
 
     static void Main()
     {
-        const string dir = "004_RenraTro/resources/";
+        const string dir = "RenraTro/resources/";
         Directory.CreateDirectory(dir);
         File.WriteAllBytes(dir + "newSetting.bin", new byte[250]);
         Database(dir + "source.gab", "CREATE TABLE ZAC (Name TEXT, Content BLOB)", "ZAC",
@@ -81,7 +81,7 @@ static class MakeTemplates
             "Menu01", "Menu02", "Menu03", "Menu04", "Menu05", "Menu06", "Menu07", "Menu08", "Menu09", "Menu10",
             "LookUp01", "LookUp02", "LookUp03",
             "Form01", "Form02", "Form03", "Form04", "Form05", "Form06", "Form07", "Form08", "Form09", "Form10");
-        Database("004_RenraTro/settings.dat", "CREATE TABLE SETTINGS (Name TEXT, Content BLOB)", "SETTINGS");
+        Database("RenraTro/settings.dat", "CREATE TABLE SETTINGS (Name TEXT, Content BLOB)", "SETTINGS");
 
         ZAC zac = new ZAC();
         ZAC.ZACFile zacFile = new ZAC.ZACFile();

@@ -49,7 +49,7 @@ import tty
 
 CR = b"\r"
 PACKETS = 304
-DEFAULT_IMAGE = os.path.join(os.path.dirname(os.path.abspath(__file__)), "..", "..", "004_RenraTro", "resources", "agx.agx")
+DEFAULT_IMAGE = os.path.join(os.path.dirname(os.path.abspath(__file__)), "..", "..", "RenraTro", "resources", "agx.agx")
 
 
 def checksum(data):
