@@ -19,8 +19,7 @@ namespace RenraTro
             // 壓縮檔檔名
             string zacFN = path + "\\template";
             byte[] buffer = new byte[] { };
-            string tmp = "";
-            tmp = zacFN;
+            string folder = zacFN;
 
             // A leftover folder from an earlier run is removed first, so the template file is
             // written into an empty folder.
@@ -56,10 +55,10 @@ namespace RenraTro
             LoadZAC_ToZAC(zacFN, ref zacFile);
             if (lang != null) zacFile.lang = lang;
 
-            // tmp keeps the folder path because zacFN now names the file inside it.
-            if (Directory.Exists(tmp))
+            // folder keeps the folder path because zacFN now names the file inside it.
+            if (Directory.Exists(folder))
             {
-                Directory.Delete(tmp, true);
+                Directory.Delete(folder, true);
             }
         }
 
