@@ -55,7 +55,7 @@ namespace RenraTro
             LoadZAC_ToZAC(zacFN, ref zacFile);
             if (lang != null) zacFile.lang = lang;
 
-            // folder keeps the folder path because zacFN now names the file inside it.
+            // zacFN now names the file inside the folder, so the folder goes by its own path.
             if (Directory.Exists(folder))
             {
                 Directory.Delete(folder, true);
