@@ -219,18 +219,18 @@ namespace Send_Lookup
 
         private void btnFile_Directory_Click(object sender, EventArgs e)
         {
-            OpenFileDialog openFileFirm = new OpenFileDialog();
+            OpenFileDialog openFile = new OpenFileDialog();
             ReleaseFocus();
-            if (txtFile_Directory.Text != "") openFileFirm.FileName = txtFile_Directory.Text;
-            openFileFirm.Filter = "Data File(*.txt)|*.txt|All File(*.*)|*.*";
-            openFileFirm.Multiselect = false;
-            if (openFileFirm.ShowDialog() != DialogResult.Cancel)
+            if (txtFile_Directory.Text != "") openFile.FileName = txtFile_Directory.Text;
+            openFile.Filter = "Data File(*.txt)|*.txt|All File(*.*)|*.*";
+            openFile.Multiselect = false;
+            if (openFile.ShowDialog() != DialogResult.Cancel)
             {
-                txtFile_Directory.Text = openFileFirm.FileName;
+                txtFile_Directory.Text = openFile.FileName;
                 WriteSetting();
             }
-            openFileFirm.Dispose();
-            openFileFirm = null;
+            openFile.Dispose();
+            openFile = null;
         }
 
         private void nudOffset_ValueChanged(object sender, EventArgs e)
@@ -376,25 +376,25 @@ namespace Send_Lookup
         }
         private void StrToByteArray(string str, ref byte[] data)
         {
-            ASCIIEncoding AscII = new ASCIIEncoding();
+            ASCIIEncoding ascii = new ASCIIEncoding();
 
-            byte[] Atest = AscII.GetBytes(str);
+            byte[] bytes = ascii.GetBytes(str);
             memset(ref data, 0x00, 0, data.Length);
             // Throws if str encodes to more bytes than data holds. Shorter text leaves zeros after
             // it.
-            Array.Copy(Atest, 0, data, 0, Atest.Length);
+            Array.Copy(bytes, 0, data, 0, bytes.Length);
         }
 
         private void PromptingToArray(string str, ref byte[] data)
         {
-            byte[] AscII = Encoding.Unicode.GetBytes(str);
+            byte[] unicode = Encoding.Unicode.GetBytes(str);
             // Converts to the system ANSI code page (Encoding.Default), the same one btnSend_Click
             // uses to read the file, giving the bytes that are sent.
-            byte[] Tatol = Encoding.Convert(Encoding.Unicode, Encoding.Default, AscII);
+            byte[] converted = Encoding.Convert(Encoding.Unicode, Encoding.Default, unicode);
 
-            data = new byte[Tatol.Length];
+            data = new byte[converted.Length];
             memset(ref data, 0x00, 0, data.Length);
-            Array.Copy(Tatol, 0, data, 0, Tatol.Length);
+            Array.Copy(converted, 0, data, 0, converted.Length);
         }
         #region - 串口函数 -
         public void GetSerialPortNames(ref List<String> PortNames)
@@ -940,17 +940,17 @@ namespace Send_Lookup
             // The whole file is turned into records before the worker starts. The file is decoded
             // with the system ANSI code page.
             StreamReader sr = new StreamReader(fn, Encoding.Default);
-            string vtstr = "";
+            string line = "";
             lookUpTable.Clear();
-            vtstr = sr.ReadLine();
-            while (vtstr != null)
+            line = sr.ReadLine();
+            while (line != null)
             {
-                byte[] Tatol = new byte[vtstr.Length + 3];
+                byte[] record = new byte[line.Length + 3];
                 byte[] buf = new byte[0];
                 byte[] temp = new byte[0];
                 UInt16 CRCValue = 0;
 
-                PromptingToArray(vtstr, ref temp);
+                PromptingToArray(line, ref temp);
                 if (chkParagraph.Checked == true)
                 {
                     byte[] para = new byte[(int)nudLength.Value];
@@ -965,40 +965,40 @@ namespace Send_Lookup
                         // nudOffset, so offsets 0 and 1 both start at the first byte. The cut
                         // counts encoded bytes, not characters. With "ABCDEFG", offset 3 and
                         // length 4 give "CDEF"; offset 6 and length 4 give "FG" plus two spaces.
-                        if (((decimal)(i + 1) >= nudOffset.Value) && ((decimal)j < nudLength.Value))
+                        if ((i + 1 >= nudOffset.Value) && (j < nudLength.Value))
                             para[j++] = temp[i];
-                        if ((decimal)j >= nudLength.Value) break;
+                        if (j >= nudLength.Value) break;
                     }
                     temp = new byte[para.Length];
                     Array.Copy(para, 0, temp, 0, temp.Length);
                 }
-                Tatol = new byte[temp.Length + 3];
-                memset(ref Tatol, 0x00, 0, Tatol.Length);
-                Array.Copy(temp, 0, Tatol, 0, temp.Length);
+                record = new byte[temp.Length + 3];
+                memset(ref record, 0x00, 0, record.Length);
+                Array.Copy(temp, 0, record, 0, temp.Length);
                 // The checksum is the plain sum of the data bytes in a UInt16, so it wraps at
                 // 65536. For the line "AB" (0x41 + 0x42) the sum is 0x0083, and the record is 41
                 // 42 00 83 0D.
-                for (int i = 0; i < Tatol.Length - 3; i++) CRCValue += Tatol[i];
+                for (int i = 0; i < record.Length - 3; i++) CRCValue += record[i];
                 buf = BitConverter.GetBytes(CRCValue);
                 // The high byte is sent first, then the low byte. A checksum byte equal to 13 is
                 // sent as 14, so 13 appears only as the record terminator; a sum of 0x010D goes
                 // out as 01 0E. The data bytes need no such check because ReadLine never returns
                 // CR or LF.
-                Tatol[Tatol.Length - 3] = buf[1] != 13 ? buf[1] : (byte)14;
-                Tatol[Tatol.Length - 2] = buf[0] != 13 ? buf[0] : (byte)14;
-                Tatol[Tatol.Length - 1] = 13;
-                lookUpTable.Add(Tatol);
-                vtstr = sr.ReadLine();
+                record[record.Length - 3] = buf[1] != 13 ? buf[1] : (byte)14;
+                record[record.Length - 2] = buf[0] != 13 ? buf[0] : (byte)14;
+                record[record.Length - 1] = 13;
+                lookUpTable.Add(record);
+                line = sr.ReadLine();
             }
             sr.Close();
             sr.Dispose();
             sr = null;
 
-            byte[] fifa = new byte[5];
+            byte[] over = new byte[5];
             // "OVER\r" is added after the data as the end marker and goes through the same ACK
-            // loop as the records. fifa is exactly five bytes, the length of this text.
-            StrToByteArray("OVER\r", ref fifa);
-            lookUpTable.Add(fifa);
+            // loop as the records. over is exactly five bytes, the length of this text.
+            StrToByteArray("OVER\r", ref over);
+            lookUpTable.Add(over);
 
             tsbMain.Value = 0;
             // Maximum leaves out the trailing "OVER" record, so the bar counts data records only.
