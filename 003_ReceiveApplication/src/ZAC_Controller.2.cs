@@ -220,7 +220,7 @@ namespace RenraTro
             // Negative_Barcode and the four laser scan settings are stored inside the "Symbology"
             // section, so their position right after Coop25 is part of that section's layout.
             list.Add(zacFile.symbology.Negative_Barcode);
-            list.Add(buffer2[(int)zacFile.ccd.Scan_Mode]);
+            list.Add(buffer2[zacFile.ccd.Scan_Mode]);
             list.Add(zacFile.ccd.Read_Redundancy);
             list.Add(zacFile.ccd.TimeOut);
             list.Add(zacFile.ccd.Aiming_Duration);

@@ -13,9 +13,9 @@ namespace RenraTro
             ushort type = 0;
             string language = "English";
 
-            // Reads two bytes at offset 30322, so data must hold at least 30324 bytes or this
+            // Reads two bytes at ImageCodingOffset, so data must hold at least 30324 bytes or this
             // throws. Byte order follows the host, little-endian on Windows.
-            type = BitConverter.ToUInt16(data, 30322);
+            type = BitConverter.ToUInt16(data, ImageCodingOffset);
 
             switch (type)
             {

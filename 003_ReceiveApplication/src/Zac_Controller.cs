@@ -70,7 +70,7 @@ namespace RenraTro
                 Cmd.CommandType = CommandType.Text;
                 Cmd.CommandText = "UPDATE ZAC" + " SET Content" + " = @btyContent" + " WHERE Name = @Name;";
                 Cmd.Parameters.Add("@btyContent", OleDbType.Binary).Value = rawdata[i].data;
-                Cmd.Parameters.Add("@Name", OleDbType.VarWChar).Value = (object)rawdata[i].name ?? string.Empty;
+                Cmd.Parameters.Add("@Name", OleDbType.VarWChar).Value = rawdata[i].name ?? string.Empty;
                 Cmd.ExecuteNonQuery();
                 Cmd = null;
             }

@@ -206,7 +206,7 @@ namespace Receive_Application
             // With no port the form closes before Initialize, and startup stays true.
             if (lstPortName.Count <= 0)
             {
-                MessageBox.Show(zac.msg1[6], zac.msg1[0], MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(zac.msg[6], zac.msg[0], MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 this.Close();
             }
             else
@@ -876,7 +876,7 @@ namespace Receive_Application
 
         }
         /// <summary>
-        /// default.message is rewritten from zac.msg1 on every start, in the "[00001] text" form
+        /// default.message is rewritten from zac.msg on every start, in the "[00001] text" form
         /// that MessageText reads. The language message files are written only when absent, so
         /// edits to them are kept.
         /// </summary>
@@ -892,9 +892,9 @@ namespace Receive_Application
             string temp = "";
 
             sw = new StreamWriter(m_msg + "default.message", false, Encoding.UTF8);
-            for (i = 0; i < zac.msg1.Length; i++)
+            for (i = 0; i < zac.msg.Length; i++)
             {
-                sw.WriteLine("[" + (i + 1).ToString("00000") + "] " + zac.msg1[i]);
+                sw.WriteLine("[" + (i + 1).ToString("00000") + "] " + zac.msg[i]);
             }
             sw.Close();
             sw = null;

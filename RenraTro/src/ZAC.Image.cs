@@ -22,7 +22,7 @@ namespace RenraTro
         private const int ImageCodingOffset = 30322;
 
         /// <summary>The message texts, in the order of frmMain.Message.</summary>
-        public string[] msg1 = (string[])frmMain.Message.Clone();
+        public string[] msg = (string[])frmMain.Message.Clone();
 
         private OleDbConnection cnn;
         private OleDbDataReader dbReader;
