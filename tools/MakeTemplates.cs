@@ -1,7 +1,6 @@
 // Makes the data files of the application-file class (RenraTro/resources) and settings.dat,
 // with the class itself. Build and run under Mono from the repository root:
-//   mcs tools/MakeTemplates.cs RenraTro/src/ZAC*.cs 003_ReceiveApplication/src/*ZAC_Controller*.cs \
-//     003_ReceiveApplication/src/Zac_Controller.cs \
+//   mcs tools/MakeTemplates.cs RenraTro/src/ZAC*.cs \
 //     stubs/OleDb/OleDb.cs -r:Mono.Data.Sqlite -r:System.Data -r:System.Management -r:System.Windows.Forms -out:/tmp/MakeTemplates.exe
 //   mono /tmp/MakeTemplates.exe
 // source.gab   an empty application file: table ZAC(Name, Content) with a row for each package
